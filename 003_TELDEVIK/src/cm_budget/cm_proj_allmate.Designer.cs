@@ -1,0 +1,525 @@
+using System;
+using RalteRen.form;
+using RalteRen.controls;
+
+namespace TELDEVIK.cm_budget
+{
+	public partial class cm_proj_allmate : RalteRen.form.F_SHEET_LIST
+	{
+		/// <summary>
+		/// Required designer variable.
+		/// </summary>
+		private System.ComponentModel.IContainer components = null;
+
+		/// <summary>
+		/// Clean up any resources being used.
+		/// </summary>
+		protected override void Dispose( bool disposing )
+		{
+			if( disposing )
+			{
+				if (components != null) 
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose( disposing );
+		}
+
+		#region Windows Form Designer generated code
+		/// <summary>
+		/// Required method for Designer support - do not modify
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(cm_proj_allmate));
+            RalteRen.global.CurContext curContext1 = new RalteRen.global.CurContext();
+            this.grid_m = new RalteRen.controls.framegrid(this.components);
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colmainid = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colid = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colkind = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colsubprjname = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colmatecode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colmatename = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colspec = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.coltexture = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colunit = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colqty = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colprice = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colamount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colmarketprice = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colmarketamount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.collinenum = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colremark = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colcreater = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colcreatedate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colmodifier = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colmodifydate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colprojcode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colcomcode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.coldeptfullcode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.frametoolbar1 = new RalteRen.controls.frametoolbar();
+            this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton3 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton4 = new System.Windows.Forms.ToolStripButton();
+            ((System.ComponentModel.ISupportInitialize)(this.framesplitcon1)).BeginInit();
+            this.framesplitcon1.Panel1.SuspendLayout();
+            this.framesplitcon1.Panel2.SuspendLayout();
+            this.framesplitcon1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.grid_m)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.frametoolbar1)).BeginInit();
+            this.frametoolbar1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // framesplitcon1
+            // 
+            // 
+            // framesplitcon1.Panel1
+            // 
+            this.framesplitcon1.Panel1.Controls.Add(this.frametoolbar1);
+            // 
+            // framesplitcon1.Panel2
+            // 
+            this.framesplitcon1.Panel2.Controls.Add(this.grid_m);
+            this.framesplitcon1.Size = new System.Drawing.Size(1140, 442);
+            // 
+            // uo_find1
+            // 
+            this.uo_find1.Location = new System.Drawing.Point(925, 3);
+            // 
+            // imageList1
+            // 
+            this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+            this.imageList1.Images.SetKeyName(0, "ARROW_GREEN_UP.bmp");
+            this.imageList1.Images.SetKeyName(1, "ARROW_GREEN_DOWN.bmp");
+            this.imageList1.Images.SetKeyName(2, "LOCK.bmp");
+            this.imageList1.Images.SetKeyName(3, "REDO.bmp");
+            this.imageList1.Images.SetKeyName(4, "TOOLS.bmp");
+            this.imageList1.Images.SetKeyName(5, "VIEW_TEXT.bmp");
+            this.imageList1.Images.SetKeyName(6, "ARROW_DOWN.bmp");
+            this.imageList1.Images.SetKeyName(7, "print_yulan.gif");
+            this.imageList1.Images.SetKeyName(8, "PrintableList.Icon.png");
+            this.imageList1.Images.SetKeyName(9, "PrintTemplates.Icon.png");
+            this.imageList1.Images.SetKeyName(10, "Layout.Icon.png");
+            this.imageList1.Images.SetKeyName(11, "Invoice.Icon.png");
+            this.imageList1.Images.SetKeyName(12, "AdvancedGridEditing.Icon.png");
+            this.imageList1.Images.SetKeyName(13, "AutoFilterRow.Icon.png");
+            this.imageList1.Images.SetKeyName(14, "filesave.png");
+            // 
+            // imageList2
+            // 
+            this.imageList2.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList2.ImageStream")));
+            this.imageList2.Images.SetKeyName(0, "FOLDER_OPEN.bmp");
+            this.imageList2.Images.SetKeyName(1, "VIEW_CHOOSE.bmp");
+            this.imageList2.Images.SetKeyName(2, "Table.Icon.png");
+            this.imageList2.Images.SetKeyName(3, "folder_close.png");
+            this.imageList2.Images.SetKeyName(4, "folder_open.png");
+            this.imageList2.Images.SetKeyName(5, "Folder_Closed.png");
+            this.imageList2.Images.SetKeyName(6, "Folder_Opened.png");
+            this.imageList2.Images.SetKeyName(7, "GroupedReportModule.Icon.png");
+            this.imageList2.Images.SetKeyName(8, "File.png");
+            // 
+            // imageList3
+            // 
+            this.imageList3.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList3.ImageStream")));
+            this.imageList3.Images.SetKeyName(0, "allpage.png");
+            this.imageList3.Images.SetKeyName(1, "buju.png");
+            this.imageList3.Images.SetKeyName(2, "col.png");
+            this.imageList3.Images.SetKeyName(3, "dqpage.png");
+            this.imageList3.Images.SetKeyName(4, "edit.png");
+            this.imageList3.Images.SetKeyName(5, "export.png");
+            this.imageList3.Images.SetKeyName(6, "filesave.png");
+            this.imageList3.Images.SetKeyName(7, "guolv.png");
+            this.imageList3.Images.SetKeyName(8, "import.png");
+            this.imageList3.Images.SetKeyName(9, "paixu.png");
+            this.imageList3.Images.SetKeyName(10, "print.png");
+            this.imageList3.Images.SetKeyName(11, "search.png");
+            this.imageList3.Images.SetKeyName(12, "select-all.png");
+            this.imageList3.Images.SetKeyName(13, "shujuji.png");
+            this.imageList3.Images.SetKeyName(14, "sql.png");
+            this.imageList3.Images.SetKeyName(15, "yulan.png");
+            // 
+            // grid_m
+            // 
+            this.grid_m.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.grid_m.Location = new System.Drawing.Point(0, 0);
+            this.grid_m.MainView = this.gridView1;
+            this.grid_m.Name = "grid_m";
+            this.grid_m.Size = new System.Drawing.Size(1140, 413);
+            this.grid_m.TabIndex = 0;
+            this.grid_m.U_DS = null;
+            this.grid_m.U_DT = null;
+            this.grid_m.U_fkcolumn = "";
+            this.grid_m.U_ibautosetreadonly = true;
+            this.grid_m.U_newsql = resources.GetString("grid_m.U_newsql");
+            this.grid_m.U_oldsql = resources.GetString("grid_m.U_oldsql");
+            this.grid_m.U_pagecontrol = null;
+            this.grid_m.U_pageordercolumn = "";
+            this.grid_m.U_parentgrid = null;
+            this.grid_m.U_pkcolumn = "";
+            this.grid_m.U_setpageshow = false;
+            this.grid_m.U_tablecode = "cm_proj_allmate";
+            this.grid_m.U_tablename = "cm_proj_allmate";
+            this.grid_m.U_text = "预算人材机";
+            this.grid_m.U_toolbar = this.frametoolbar1;
+            this.grid_m.U_updatesql = " mainid,id,kind,subprjname,matecode,matename,spec,texture,unit,qty,price,amount,ma" +
+                "rketprice,marketamount,linenum,remark,creater,createdate,modifier,modifydate,pro" +
+                "jcode,comcode,deptfullcode";
+            this.grid_m.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridView1});
+            // 
+            // gridView1
+            // 
+            this.gridView1.Appearance.EvenRow.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(229)))));
+            this.gridView1.Appearance.EvenRow.Options.UseBackColor = true;
+            this.gridView1.Appearance.OddRow.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(255)))), ((int)(((byte)(229)))));
+            this.gridView1.Appearance.OddRow.Options.UseBackColor = true;
+            this.gridView1.Appearance.SelectedRow.BackColor = System.Drawing.Color.LightBlue;
+            this.gridView1.Appearance.SelectedRow.Options.UseBackColor = true;
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colmainid,
+            this.colid,
+            this.colkind,
+            this.colsubprjname,
+            this.colmatecode,
+            this.colmatename,
+            this.colspec,
+            this.coltexture,
+            this.colunit,
+            this.colqty,
+            this.colprice,
+            this.colamount,
+            this.colmarketprice,
+            this.colmarketamount,
+            this.collinenum,
+            this.colremark,
+            this.colcreater,
+            this.colcreatedate,
+            this.colmodifier,
+            this.colmodifydate,
+            this.colprojcode,
+            this.colcomcode,
+            this.coldeptfullcode});
+            this.gridView1.GridControl = this.grid_m;
+            this.gridView1.IndicatorWidth = 40;
+            this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.gridView1.OptionsSelection.MultiSelect = true;
+            this.gridView1.OptionsView.ColumnAutoWidth = false;
+            this.gridView1.OptionsView.EnableAppearanceEvenRow = true;
+            this.gridView1.OptionsView.EnableAppearanceOddRow = true;
+            this.gridView1.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
+            this.gridView1.OptionsView.ShowFooter = true;
+            this.gridView1.OptionsView.ShowGroupedColumns = true;
+            this.gridView1.OptionsView.ShowGroupPanel = false;
+            this.gridView1.RowHeight = 20;
+            this.gridView1.SelectionChanged += new DevExpress.Data.SelectionChangedEventHandler(this.gridView1_SelectionChanged);
+            this.gridView1.MouseMove += new System.Windows.Forms.MouseEventHandler(this.gridView1_MouseMove);
+            // 
+            // colmainid
+            // 
+            this.colmainid.FieldName = "mainid";
+            this.colmainid.Name = "colmainid";
+            this.colmainid.Width = 90;
+            // 
+            // colid
+            // 
+            this.colid.AppearanceHeader.BackColor = System.Drawing.Color.Yellow;
+            this.colid.Caption = "*";
+            this.colid.FieldName = "id";
+            this.colid.Name = "colid";
+            this.colid.Width = 90;
+            // 
+            // colkind
+            // 
+            this.colkind.Caption = "类别（人工，材料，机械）";
+            this.colkind.FieldName = "kind";
+            this.colkind.Name = "colkind";
+            this.colkind.Visible = true;
+            this.colkind.VisibleIndex = 0;
+            this.colkind.Width = 148;
+            // 
+            // colsubprjname
+            // 
+            this.colsubprjname.Caption = "分部分项名称";
+            this.colsubprjname.FieldName = "subprjname";
+            this.colsubprjname.Name = "colsubprjname";
+            this.colsubprjname.Visible = true;
+            this.colsubprjname.VisibleIndex = 1;
+            this.colsubprjname.Width = 200;
+            // 
+            // colmatecode
+            // 
+            this.colmatecode.Caption = "材料代码";
+            this.colmatecode.FieldName = "matecode";
+            this.colmatecode.Name = "colmatecode";
+            this.colmatecode.Visible = true;
+            this.colmatecode.VisibleIndex = 2;
+            this.colmatecode.Width = 80;
+            // 
+            // colmatename
+            // 
+            this.colmatename.Caption = "材料名称";
+            this.colmatename.FieldName = "matename";
+            this.colmatename.Name = "colmatename";
+            this.colmatename.Visible = true;
+            this.colmatename.VisibleIndex = 3;
+            this.colmatename.Width = 100;
+            // 
+            // colspec
+            // 
+            this.colspec.Caption = "规格型号";
+            this.colspec.FieldName = "spec";
+            this.colspec.Name = "colspec";
+            this.colspec.Visible = true;
+            this.colspec.VisibleIndex = 4;
+            this.colspec.Width = 200;
+            // 
+            // coltexture
+            // 
+            this.coltexture.Caption = "材质";
+            this.coltexture.FieldName = "texture";
+            this.coltexture.Name = "coltexture";
+            this.coltexture.Visible = true;
+            this.coltexture.VisibleIndex = 5;
+            this.coltexture.Width = 80;
+            // 
+            // colunit
+            // 
+            this.colunit.Caption = "单位";
+            this.colunit.FieldName = "unit";
+            this.colunit.Name = "colunit";
+            this.colunit.Visible = true;
+            this.colunit.VisibleIndex = 6;
+            this.colunit.Width = 40;
+            // 
+            // colqty
+            // 
+            this.colqty.Caption = "数量";
+            this.colqty.FieldName = "qty";
+            this.colqty.Name = "colqty";
+            this.colqty.Visible = true;
+            this.colqty.VisibleIndex = 7;
+            this.colqty.Width = 80;
+            // 
+            // colprice
+            // 
+            this.colprice.Caption = "预算单价";
+            this.colprice.FieldName = "price";
+            this.colprice.Name = "colprice";
+            this.colprice.Visible = true;
+            this.colprice.VisibleIndex = 8;
+            this.colprice.Width = 80;
+            // 
+            // colamount
+            // 
+            this.colamount.Caption = "预算金额";
+            this.colamount.FieldName = "amount";
+            this.colamount.Name = "colamount";
+            this.colamount.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum)});
+            this.colamount.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
+            this.colamount.Visible = true;
+            this.colamount.VisibleIndex = 9;
+            this.colamount.Width = 80;
+            // 
+            // colmarketprice
+            // 
+            this.colmarketprice.Caption = "市场价";
+            this.colmarketprice.FieldName = "marketprice";
+            this.colmarketprice.Name = "colmarketprice";
+            this.colmarketprice.Visible = true;
+            this.colmarketprice.VisibleIndex = 10;
+            this.colmarketprice.Width = 80;
+            // 
+            // colmarketamount
+            // 
+            this.colmarketamount.Caption = "市场金额";
+            this.colmarketamount.FieldName = "marketamount";
+            this.colmarketamount.Name = "colmarketamount";
+            this.colmarketamount.Visible = true;
+            this.colmarketamount.VisibleIndex = 11;
+            this.colmarketamount.Width = 80;
+            // 
+            // collinenum
+            // 
+            this.collinenum.Caption = "行号";
+            this.collinenum.FieldName = "linenum";
+            this.collinenum.Name = "collinenum";
+            this.collinenum.Visible = true;
+            this.collinenum.VisibleIndex = 12;
+            this.collinenum.Width = 80;
+            // 
+            // colremark
+            // 
+            this.colremark.Caption = "备注";
+            this.colremark.FieldName = "remark";
+            this.colremark.Name = "colremark";
+            this.colremark.Visible = true;
+            this.colremark.VisibleIndex = 13;
+            this.colremark.Width = 200;
+            // 
+            // colcreater
+            // 
+            this.colcreater.Caption = "创建人";
+            this.colcreater.FieldName = "creater";
+            this.colcreater.Name = "colcreater";
+            this.colcreater.Visible = true;
+            this.colcreater.VisibleIndex = 14;
+            this.colcreater.Width = 60;
+            // 
+            // colcreatedate
+            // 
+            this.colcreatedate.Caption = "创建日期";
+            this.colcreatedate.FieldName = "createdate";
+            this.colcreatedate.Name = "colcreatedate";
+            this.colcreatedate.Visible = true;
+            this.colcreatedate.VisibleIndex = 15;
+            this.colcreatedate.Width = 90;
+            // 
+            // colmodifier
+            // 
+            this.colmodifier.Caption = "修改人";
+            this.colmodifier.FieldName = "modifier";
+            this.colmodifier.Name = "colmodifier";
+            this.colmodifier.Visible = true;
+            this.colmodifier.VisibleIndex = 16;
+            this.colmodifier.Width = 60;
+            // 
+            // colmodifydate
+            // 
+            this.colmodifydate.Caption = "修改日期";
+            this.colmodifydate.FieldName = "modifydate";
+            this.colmodifydate.Name = "colmodifydate";
+            this.colmodifydate.Visible = true;
+            this.colmodifydate.VisibleIndex = 17;
+            this.colmodifydate.Width = 90;
+            // 
+            // colprojcode
+            // 
+            this.colprojcode.Caption = "项目代码";
+            this.colprojcode.FieldName = "projcode";
+            this.colprojcode.Name = "colprojcode";
+            this.colprojcode.OptionsColumn.AllowEdit = false;
+            this.colprojcode.Visible = true;
+            this.colprojcode.VisibleIndex = 18;
+            this.colprojcode.Width = 80;
+            // 
+            // colcomcode
+            // 
+            this.colcomcode.Caption = "公司代码";
+            this.colcomcode.FieldName = "comcode";
+            this.colcomcode.Name = "colcomcode";
+            this.colcomcode.OptionsColumn.AllowEdit = false;
+            this.colcomcode.Visible = true;
+            this.colcomcode.VisibleIndex = 19;
+            this.colcomcode.Width = 80;
+            // 
+            // coldeptfullcode
+            // 
+            this.coldeptfullcode.Caption = "部门代码";
+            this.coldeptfullcode.FieldName = "deptfullcode";
+            this.coldeptfullcode.Name = "coldeptfullcode";
+            this.coldeptfullcode.Visible = true;
+            this.coldeptfullcode.VisibleIndex = 20;
+            this.coldeptfullcode.Width = 80;
+            // 
+            // frametoolbar1
+            // 
+            this.frametoolbar1.AddNewItem = null;
+            this.frametoolbar1.BackColor = System.Drawing.Color.Transparent;
+            this.frametoolbar1.Changetype = RalteRen.controls.frametoolbar.ChangeType.Grid;
+            this.frametoolbar1.CountItem = null;
+            this.frametoolbar1.Currstate = RalteRen.controls.frametoolbar.CurrState.ibGridandMain;
+            this.frametoolbar1.DeleteItem = null;
+            this.frametoolbar1.Font = new System.Drawing.Font("宋体", 9F);
+            this.frametoolbar1.Freepage = null;
+            this.frametoolbar1.Gridpage = null;
+            this.frametoolbar1.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.frametoolbar1.IbGridAndFree = false;
+            this.frametoolbar1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripButton1,
+            this.toolStripButton2,
+            this.toolStripButton3,
+            this.toolStripButton4});
+            this.frametoolbar1.Location = new System.Drawing.Point(0, 0);
+            this.frametoolbar1.MoveFirstItem = null;
+            this.frametoolbar1.MoveLastItem = null;
+            this.frametoolbar1.MoveNextItem = null;
+            this.frametoolbar1.MovePreviousItem = null;
+            this.frametoolbar1.Name = "frametoolbar1";
+            this.frametoolbar1.Padding = new System.Windows.Forms.Padding(0);
+            this.frametoolbar1.ParentForm = null;
+            this.frametoolbar1.PositionItem = null;
+            this.frametoolbar1.Size = new System.Drawing.Size(1140, 25);
+            this.frametoolbar1.TabIndex = 1;
+            this.frametoolbar1.Text = "frametoolbar1";
+            // 
+            // toolStripButton1
+            // 
+            this.toolStripButton1.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton1.Image")));
+            this.toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButton1.Name = "toolStripButton1";
+            this.toolStripButton1.Size = new System.Drawing.Size(49, 22);
+            this.toolStripButton1.Text = "增加";
+            this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click);
+            // 
+            // toolStripButton2
+            // 
+            this.toolStripButton2.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton2.Image")));
+            this.toolStripButton2.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButton2.Name = "toolStripButton2";
+            this.toolStripButton2.Size = new System.Drawing.Size(49, 22);
+            this.toolStripButton2.Text = "删除";
+            this.toolStripButton2.Click += new System.EventHandler(this.toolStripButton2_Click);
+            // 
+            // toolStripButton3
+            // 
+            this.toolStripButton3.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton3.Image")));
+            this.toolStripButton3.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButton3.Name = "toolStripButton3";
+            this.toolStripButton3.Size = new System.Drawing.Size(49, 22);
+            this.toolStripButton3.Text = "保存";
+            this.toolStripButton3.Click += new System.EventHandler(this.toolStripButton3_Click);
+            // 
+            // toolStripButton4
+            // 
+            this.toolStripButton4.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton4.Image")));
+            this.toolStripButton4.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButton4.Name = "toolStripButton4";
+            this.toolStripButton4.Size = new System.Drawing.Size(73, 22);
+            this.toolStripButton4.Text = "生成编码";
+            this.toolStripButton4.Click += new System.EventHandler(this.toolStripButton4_Click);
+            // 
+            // cm_proj_allmate
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
+            this.ClientSize = new System.Drawing.Size(1140, 442);
+            this.Curcontext = curContext1;
+            this.Cursor = System.Windows.Forms.Cursors.Default;
+            this.LookAndFeel.SkinName = "Metropolis";
+            this.Name = "cm_proj_allmate";
+            this.Text = "预算人材机";
+            this.Load += new System.EventHandler(this.cm_proj_allmate_Load);
+            this.framesplitcon1.Panel1.ResumeLayout(false);
+            this.framesplitcon1.Panel1.PerformLayout();
+            this.framesplitcon1.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.framesplitcon1)).EndInit();
+            this.framesplitcon1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.grid_m)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.frametoolbar1)).EndInit();
+            this.frametoolbar1.ResumeLayout(false);
+            this.frametoolbar1.PerformLayout();
+            this.ResumeLayout(false);
+
+		}
+
+		#endregion
+	}
+}

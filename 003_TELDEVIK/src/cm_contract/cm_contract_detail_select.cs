@@ -1,0 +1,521 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Text;
+using System.Windows.Forms;
+using RalteRen.form;
+using RalteRen.controls;
+using RalteRen.baseclass;
+
+namespace TELDEVIK.cm_contract
+{
+    /// <summary>
+    /// Picks remaining project quantities and writes them as subcontract lines; id, mainid and fg
+    /// must be set by the caller before the form opens.
+    /// </summary>
+    public class cm_contract_detail_select : F_SHEET_LIST
+    {
+        public string id;
+        public string mainid;
+        public DataTable dt_add = null;
+        public framegrid fg;
+        public cm_contract_detail_select()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Also runs on a grid double-click, adding every selected row in one pass.
+        /// </summary>
+        private void toolStripButton1_Click(object sender, EventArgs e)
+        {       
+            int[] rows = this.framegrid1.gridview.GetSelectedRows();
+            decimal max_qty;
+            decimal qty;
+            decimal uc;
+            for (int i = 0; i < rows.Length; i++)
+            {
+                DataRow dr = dt_add.NewRow();
+                dr["id"] = Guid.NewGuid();
+                // Line numbers restart at 1 on each click, so rows added in a second pass repeat
+                // earlier numbers.
+                dr["linenum"] = i + 1;
+                dr["mainid"] = mainid;
+                dr["projqtyid"] = this.framegrid1.gridview.GetRowCellValue(rows[i], "projqtyid");
+                dr["itemcode"] = this.framegrid1.gridview.GetRowCellValue(rows[i], "itemcode");
+                dr["itemname"] = this.framegrid1.gridview.GetRowCellValue(rows[i], "itemname");
+                dr["spec"] = this.framegrid1.gridview.GetRowCellValue(rows[i], "spec");
+                dr["unit"] = this.framegrid1.gridview.GetRowCellValue(rows[i], "unit");
+                // The cast to decimal throws if the cell holds DBNull or a non-decimal type, so
+                // the select query must return remain and thisqty as non-null decimals.
+                max_qty = (decimal)this.framegrid1.gridview.GetRowCellValue(rows[i], "remain");//剩余
+                qty = (decimal)this.framegrid1.gridview.GetRowCellValue(rows[i], "thisqty");//请求分包数量
+
+                // A zero or over-large request becomes the full remaining quantity; a negative
+                // request is kept as entered.
+                if (qty == 0 ||  qty >= max_qty)//如果没填或者大于剩余数量，则改变为剩余量
+                    qty = max_qty;
+                uc = decimal.Parse(this.framegrid1.gridview.GetRowCellValue(rows[i], "price").ToString());
+                if (qty == 0)
+                    qty = max_qty;
+                dr["qty"] = qty;
+                // The unit price is the source price times the toolbar discount, parsed with the
+                // current culture; for example 100.00 at 0.85 gives 85.00. A blank or non-numeric
+                // discount throws before anything is saved.
+                uc = (decimal)this.framegrid1.gridview.GetRowCellValue(rows[i], "price")*decimal.Parse(discount.Text);
+                dr["price"] = uc;
+                // Amount is rounded to two places with halves going up in size, so 3 × 0.835 =
+                // 2.505 is stored as 2.51, not 2.50.
+                dr["amount"] = Math.Round(qty * uc, 2, MidpointRounding.AwayFromZero);
+                dr["remark"] = this.framegrid1.gridview.GetRowCellValue(rows[i], "remark");
+                dr["creater"] = globalvar.cct.username;
+                dr["createdate"] = DateTime.Now;
+                dr["comcode"] = globalvar.cct.comcode;
+                dr["projcode"] = globalvar.cct.projcode;
+                dr["parentid"] = this.framegrid1.gridview.GetRowCellValue(rows[i], "id");
+                dr["subprjname"] = this.framegrid1.gridview.GetRowCellValue(rows[i], "subprjname");
+
+                dt_add.Rows.Add(dr);
+            }
+            // The rows are saved first, then both grids are reloaded, and only then is dt_add
+            // emptied so the next pass starts from no pending rows.
+            dbclient.updatedata(dt_add, "cm_contract_cont");
+            framegrid1.retrieve(id);
+            fg.f_showchildgrid();
+            dt_add.Rows.Clear();
+        }
+
+        private void auth_emp_select_Load(object sender, EventArgs e)
+        {
+            // Loads an empty-shaped table for cm_contract_cont rows; the click handler needs it
+            // before any selection.
+            dt_add = dbclient.getdt("cm_contract_cont_select", "1");
+            framegrid1.retrieve(id);
+        }
+
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(cm_contract_detail_select));
+            RalteRen.@global.CurContext curContext1 = new RalteRen.@global.CurContext();
+            this.framegrid1 = new RalteRen.controls.framegrid(this.components);
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colid = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colmainid = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colprojqtyid = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colitemcode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colitemname = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colspec = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colunit = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colqty = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colprice = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colamount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colremark = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colparentid = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colmainprice = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.frametoolbar1 = new RalteRen.controls.frametoolbar();
+            this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripLabel1 = new System.Windows.Forms.ToolStripLabel();
+            this.discount = new System.Windows.Forms.ToolStripTextBox();
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.framesplitcon1)).BeginInit();
+            this.framesplitcon1.Panel1.SuspendLayout();
+            this.framesplitcon1.Panel2.SuspendLayout();
+            this.framesplitcon1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.framegrid1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.frametoolbar1)).BeginInit();
+            this.frametoolbar1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // framesplitcon1
+            // 
+            this.framesplitcon1.Panel1.Controls.Add(this.frametoolbar1);
+            this.framesplitcon1.Panel2.Controls.Add(this.framegrid1);
+            // 
+            // imageList1
+            // 
+            this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+            this.imageList1.Images.SetKeyName(0, "ARROW_GREEN_UP.bmp");
+            this.imageList1.Images.SetKeyName(1, "ARROW_GREEN_DOWN.bmp");
+            this.imageList1.Images.SetKeyName(2, "LOCK.bmp");
+            this.imageList1.Images.SetKeyName(3, "REDO.bmp");
+            this.imageList1.Images.SetKeyName(4, "TOOLS.bmp");
+            this.imageList1.Images.SetKeyName(5, "VIEW_TEXT.bmp");
+            this.imageList1.Images.SetKeyName(6, "ARROW_DOWN.bmp");
+            this.imageList1.Images.SetKeyName(7, "print_yulan.gif");
+            this.imageList1.Images.SetKeyName(8, "PrintableList.Icon.png");
+            this.imageList1.Images.SetKeyName(9, "PrintTemplates.Icon.png");
+            this.imageList1.Images.SetKeyName(10, "Layout.Icon.png");
+            this.imageList1.Images.SetKeyName(11, "Invoice.Icon.png");
+            this.imageList1.Images.SetKeyName(12, "AdvancedGridEditing.Icon.png");
+            this.imageList1.Images.SetKeyName(13, "AutoFilterRow.Icon.png");
+            this.imageList1.Images.SetKeyName(14, "filesave.png");
+            // 
+            // imageList2
+            // 
+            this.imageList2.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList2.ImageStream")));
+            this.imageList2.Images.SetKeyName(0, "FOLDER_OPEN.bmp");
+            this.imageList2.Images.SetKeyName(1, "VIEW_CHOOSE.bmp");
+            this.imageList2.Images.SetKeyName(2, "Table.Icon.png");
+            this.imageList2.Images.SetKeyName(3, "folder_close.png");
+            this.imageList2.Images.SetKeyName(4, "folder_open.png");
+            this.imageList2.Images.SetKeyName(5, "Folder_Closed.png");
+            this.imageList2.Images.SetKeyName(6, "Folder_Opened.png");
+            this.imageList2.Images.SetKeyName(7, "GroupedReportModule.Icon.png");
+            this.imageList2.Images.SetKeyName(8, "File.png");
+            // 
+            // imageList3
+            // 
+            this.imageList3.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList3.ImageStream")));
+            this.imageList3.Images.SetKeyName(0, "allpage.png");
+            this.imageList3.Images.SetKeyName(1, "buju.png");
+            this.imageList3.Images.SetKeyName(2, "col.png");
+            this.imageList3.Images.SetKeyName(3, "dqpage.png");
+            this.imageList3.Images.SetKeyName(4, "edit.png");
+            this.imageList3.Images.SetKeyName(5, "export.png");
+            this.imageList3.Images.SetKeyName(6, "filesave.png");
+            this.imageList3.Images.SetKeyName(7, "guolv.png");
+            this.imageList3.Images.SetKeyName(8, "import.png");
+            this.imageList3.Images.SetKeyName(9, "paixu.png");
+            this.imageList3.Images.SetKeyName(10, "print.png");
+            this.imageList3.Images.SetKeyName(11, "search.png");
+            this.imageList3.Images.SetKeyName(12, "select-all.png");
+            this.imageList3.Images.SetKeyName(13, "shujuji.png");
+            this.imageList3.Images.SetKeyName(14, "sql.png");
+            this.imageList3.Images.SetKeyName(15, "yulan.png");
+            // 
+            // framegrid1
+            // 
+            this.framegrid1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.framegrid1.Location = new System.Drawing.Point(0, 0);
+            this.framegrid1.MainView = this.gridView1;
+            this.framegrid1.Name = "framegrid1";
+            this.framegrid1.Size = new System.Drawing.Size(942, 413);
+            this.framegrid1.TabIndex = 0;
+            this.framegrid1.U_DS = null;
+            this.framegrid1.U_DT = null;
+            this.framegrid1.U_fkcolumn = "";
+            this.framegrid1.U_ibautosetreadonly = true;
+            this.framegrid1.U_newsql = resources.GetString("framegrid1.U_newsql");
+            this.framegrid1.U_oldsql = resources.GetString("framegrid1.U_oldsql");
+            this.framegrid1.U_pagecontrol = null;
+            this.framegrid1.U_pageordercolumn = "";
+            this.framegrid1.U_parentgrid = null;
+            this.framegrid1.U_pkcolumn = "";
+            this.framegrid1.U_setpageshow = false;
+            this.framegrid1.U_tablecode = "cm_contract_cont_select";
+            this.framegrid1.U_tablename = "";
+            this.framegrid1.U_text = null;
+            this.framegrid1.U_toolbar = null;
+            this.framegrid1.U_updatesql = resources.GetString("framegrid1.U_updatesql");
+            this.framegrid1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridView1});
+            this.framegrid1.DoubleClick += new System.EventHandler(this.toolStripButton1_Click);
+            // 
+            // gridView1
+            // 
+            this.gridView1.Appearance.EvenRow.BackColor = System.Drawing.Color.FromArgb(255, 255, 229);
+            this.gridView1.Appearance.EvenRow.Options.UseBackColor = true;
+            this.gridView1.Appearance.OddRow.BackColor = System.Drawing.Color.FromArgb(242, 255, 229);
+            this.gridView1.Appearance.OddRow.Options.UseBackColor = true;
+            this.gridView1.Appearance.SelectedRow.BackColor = System.Drawing.Color.LightBlue;
+            this.gridView1.Appearance.SelectedRow.Options.UseBackColor = true;
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colid,
+            this.colmainid,
+            this.gridColumn1,
+            this.colprojqtyid,
+            this.gridColumn4,
+            this.colitemcode,
+            this.colitemname,
+            this.colspec,
+            this.colunit,
+            this.colqty,
+            this.colprice,
+            this.colamount,
+            this.colremark,
+            this.colparentid,
+            this.colmainprice,
+            this.gridColumn2,
+            this.gridColumn3});
+            this.gridView1.GridControl = this.framegrid1;
+            this.gridView1.IndicatorWidth = 40;
+            this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.gridView1.OptionsSelection.MultiSelect = true;
+            this.gridView1.OptionsView.ColumnAutoWidth = false;
+            this.gridView1.OptionsView.EnableAppearanceEvenRow = true;
+            this.gridView1.OptionsView.EnableAppearanceOddRow = true;
+            this.gridView1.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
+            this.gridView1.OptionsView.ShowGroupedColumns = true;
+            this.gridView1.OptionsView.ShowGroupPanel = false;
+            this.gridView1.RowHeight = 20;
+            // 
+            // colid
+            // 
+            this.colid.Caption = "*";
+            this.colid.FieldName = "id";
+            this.colid.Name = "colid";
+            this.colid.Width = 90;
+            // 
+            // colmainid
+            // 
+            this.colmainid.FieldName = "mainid";
+            this.colmainid.Name = "colmainid";
+            this.colmainid.Width = 90;
+            // 
+            // gridColumn1
+            // 
+            this.gridColumn1.Caption = "行号";
+            this.gridColumn1.FieldName = "linenum";
+            this.gridColumn1.Name = "gridColumn1";
+            this.gridColumn1.OptionsColumn.ReadOnly = true;
+            this.gridColumn1.Visible = true;
+            this.gridColumn1.VisibleIndex = 0;
+            this.gridColumn1.Width = 53;
+            // 
+            // colprojqtyid
+            // 
+            this.colprojqtyid.Caption = "工程量id";
+            this.colprojqtyid.FieldName = "projqtyid";
+            this.colprojqtyid.Name = "colprojqtyid";
+            this.colprojqtyid.OptionsColumn.ReadOnly = true;
+            this.colprojqtyid.Width = 100;
+            // 
+            // colitemcode
+            // 
+            this.colitemcode.Caption = "项目编号";
+            this.colitemcode.FieldName = "itemcode";
+            this.colitemcode.Name = "colitemcode";
+            this.colitemcode.OptionsColumn.ReadOnly = true;
+            this.colitemcode.Visible = true;
+            this.colitemcode.VisibleIndex = 2;
+            this.colitemcode.Width = 86;
+            // 
+            // colitemname
+            // 
+            this.colitemname.Caption = "项目明细名称";
+            this.colitemname.FieldName = "itemname";
+            this.colitemname.Name = "colitemname";
+            this.colitemname.OptionsColumn.ReadOnly = true;
+            this.colitemname.Visible = true;
+            this.colitemname.VisibleIndex = 3;
+            this.colitemname.Width = 120;
+            // 
+            // colspec
+            // 
+            this.colspec.Caption = "规格型号";
+            this.colspec.FieldName = "spec";
+            this.colspec.Name = "colspec";
+            this.colspec.OptionsColumn.ReadOnly = true;
+            this.colspec.Visible = true;
+            this.colspec.VisibleIndex = 4;
+            this.colspec.Width = 200;
+            // 
+            // colunit
+            // 
+            this.colunit.Caption = "单位";
+            this.colunit.FieldName = "unit";
+            this.colunit.Name = "colunit";
+            this.colunit.OptionsColumn.ReadOnly = true;
+            this.colunit.Visible = true;
+            this.colunit.VisibleIndex = 5;
+            this.colunit.Width = 40;
+            // 
+            // colqty
+            // 
+            this.colqty.Caption = "数量";
+            this.colqty.FieldName = "qty";
+            this.colqty.Name = "colqty";
+            this.colqty.OptionsColumn.ReadOnly = true;
+            this.colqty.Visible = true;
+            this.colqty.VisibleIndex = 6;
+            this.colqty.Width = 80;
+            // 
+            // colprice
+            // 
+            this.colprice.Caption = "单价";
+            this.colprice.FieldName = "price";
+            this.colprice.Name = "colprice";
+            this.colprice.OptionsColumn.ReadOnly = true;
+            this.colprice.Visible = true;
+            this.colprice.VisibleIndex = 9;
+            this.colprice.Width = 80;
+            // 
+            // colamount
+            // 
+            this.colamount.Caption = "金额";
+            this.colamount.FieldName = "amount";
+            this.colamount.Name = "colamount";
+            this.colamount.OptionsColumn.ReadOnly = true;
+            this.colamount.Visible = true;
+            this.colamount.VisibleIndex = 10;
+            this.colamount.Width = 80;
+            // 
+            // colremark
+            // 
+            this.colremark.Caption = "备注";
+            this.colremark.FieldName = "remark";
+            this.colremark.Name = "colremark";
+            this.colremark.OptionsColumn.ReadOnly = true;
+            this.colremark.Visible = true;
+            this.colremark.VisibleIndex = 11;
+            this.colremark.Width = 200;
+            // 
+            // colparentid
+            // 
+            this.colparentid.FieldName = "parentid";
+            this.colparentid.Name = "colparentid";
+            this.colparentid.OptionsColumn.ReadOnly = true;
+            this.colparentid.Width = 90;
+            // 
+            // colmainprice
+            // 
+            this.colmainprice.FieldName = "mainprice";
+            this.colmainprice.Name = "colmainprice";
+            this.colmainprice.OptionsColumn.ReadOnly = true;
+            this.colmainprice.Width = 90;
+            // 
+            // gridColumn2
+            // 
+            this.gridColumn2.Caption = "剩余数量";
+            this.gridColumn2.FieldName = "remain";
+            this.gridColumn2.Name = "gridColumn2";
+            this.gridColumn2.Visible = true;
+            this.gridColumn2.VisibleIndex = 7;
+            // 
+            // gridColumn3
+            // 
+            this.gridColumn3.Caption = "分包数量";
+            this.gridColumn3.FieldName = "thisqty";
+            this.gridColumn3.Name = "gridColumn3";
+            this.gridColumn3.Visible = true;
+            this.gridColumn3.VisibleIndex = 8;
+            this.gridColumn3.Width = 89;
+            // 
+            // frametoolbar1
+            // 
+            this.frametoolbar1.AddNewItem = null;
+            this.frametoolbar1.BackColor = System.Drawing.Color.Transparent;
+            this.frametoolbar1.Changetype = RalteRen.controls.frametoolbar.ChangeType.grid;
+            this.frametoolbar1.CountItem = null;
+            this.frametoolbar1.Currstate = RalteRen.controls.frametoolbar.CurrState.browse;
+            this.frametoolbar1.DeleteItem = null;
+            this.frametoolbar1.Font = new System.Drawing.Font("宋体", 9F);
+            this.frametoolbar1.Freepage = null;
+            this.frametoolbar1.Gridpage = null;
+            this.frametoolbar1.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.frametoolbar1.IbGridAndFree = false;
+            this.frametoolbar1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripButton1,
+            this.toolStripLabel1,
+            this.discount});
+            this.frametoolbar1.Location = new System.Drawing.Point(0, 0);
+            this.frametoolbar1.MoveFirstItem = null;
+            this.frametoolbar1.MoveLastItem = null;
+            this.frametoolbar1.MoveNextItem = null;
+            this.frametoolbar1.MovePreviousItem = null;
+            this.frametoolbar1.Name = "frametoolbar1";
+            this.frametoolbar1.Padding = new System.Windows.Forms.Padding(0);
+            this.frametoolbar1.ParentForm = null;
+            this.frametoolbar1.PositionItem = null;
+            this.frametoolbar1.Size = new System.Drawing.Size(942, 25);
+            this.frametoolbar1.TabIndex = 1;
+            this.frametoolbar1.Text = "frametoolbar1";
+            // 
+            // toolStripButton1
+            // 
+            this.toolStripButton1.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton1.Image")));
+            this.toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButton1.Name = "toolStripButton1";
+            this.toolStripButton1.Size = new System.Drawing.Size(49, 22);
+            this.toolStripButton1.Text = "选择";
+            this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click);
+            // 
+            // toolStripLabel1
+            // 
+            this.toolStripLabel1.Name = "toolStripLabel1";
+            this.toolStripLabel1.Size = new System.Drawing.Size(89, 22);
+            this.toolStripLabel1.Text = "分包价折扣比例";
+            // 
+            // discount
+            // 
+            this.discount.Name = "discount";
+            this.discount.Size = new System.Drawing.Size(100, 25);
+            this.discount.Text = "0.85";
+            // 
+            // gridColumn4
+            // 
+            this.gridColumn4.Caption = "分部分项";
+            this.gridColumn4.FieldName = "subprjname";
+            this.gridColumn4.Name = "gridColumn4";
+            this.gridColumn4.Visible = true;
+            this.gridColumn4.VisibleIndex = 1;
+            // 
+            // cm_contract_detail_select
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
+            this.ClientSize = new System.Drawing.Size(942, 442);
+            this.Curcontext = curContext1;
+            this.Cursor = System.Windows.Forms.Cursors.Default;
+            this.LookAndFeel.SkinName = "Metropolis";
+            this.Name = "cm_contract_detail_select";
+            this.Text = "工程量选择";
+            this.U_ibcheckauth = false;
+            this.Load += new System.EventHandler(this.auth_emp_select_Load);
+            this.framesplitcon1.Panel1.ResumeLayout(false);
+            this.framesplitcon1.Panel1.PerformLayout();
+            this.framesplitcon1.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.framesplitcon1)).EndInit();
+            this.framesplitcon1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.framegrid1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.frametoolbar1)).EndInit();
+            this.frametoolbar1.ResumeLayout(false);
+            this.frametoolbar1.PerformLayout();
+            this.ResumeLayout(false);
+        }
+
+        private RalteRen.controls.framegrid framegrid1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraGrid.Columns.GridColumn colid;
+        private RalteRen.controls.frametoolbar frametoolbar1;
+        private System.Windows.Forms.ToolStripButton toolStripButton1;
+        private DevExpress.XtraGrid.Columns.GridColumn colmainid;
+        private DevExpress.XtraGrid.Columns.GridColumn colprojqtyid;
+        private DevExpress.XtraGrid.Columns.GridColumn colitemcode;
+        private DevExpress.XtraGrid.Columns.GridColumn colitemname;
+        private DevExpress.XtraGrid.Columns.GridColumn colspec;
+        private DevExpress.XtraGrid.Columns.GridColumn colunit;
+        private DevExpress.XtraGrid.Columns.GridColumn colqty;
+        private DevExpress.XtraGrid.Columns.GridColumn colprice;
+        private DevExpress.XtraGrid.Columns.GridColumn colamount;
+        private DevExpress.XtraGrid.Columns.GridColumn colremark;
+        private DevExpress.XtraGrid.Columns.GridColumn colparentid;
+        private DevExpress.XtraGrid.Columns.GridColumn colmainprice;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
+        private System.Windows.Forms.ToolStripLabel toolStripLabel1;
+        private System.Windows.Forms.ToolStripTextBox discount;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
+
+    }
+}

@@ -1,0 +1,1266 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using RalteRen.baseclass;
+using RalteRen.controls;
+using RalteRen.report;
+using RalteRen.form;
+using RalteRen.flow;
+
+namespace VELVELIA.MRP
+{
+	/// <summary>
+	/// 需求计划登记
+	/// </summary>
+	public class mm_mrp_edit_list : F_UPDOWN
+    {
+       
+        private RalteRen.controls.frametoolbar frametoolbar1;
+        private RalteRen.controls.framegrid grid_m;
+        private System.Windows.Forms.ToolStripButton toolStripButton1;
+        private System.Windows.Forms.ToolStripButton toolStripButton2;
+        private System.Windows.Forms.ToolStripButton toolStripButton3;
+        private RalteRen.controls.frametoolbar frametoolbar2;
+        private RalteRen.controls.framegrid grid_d;
+        private System.Windows.Forms.ToolStripButton toolStripButton4;
+        private System.Windows.Forms.ToolStripButton toolStripButton5;
+        private System.Windows.Forms.ToolStripButton toolStripButton6;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
+        private DevExpress.XtraGrid.Columns.GridColumn colplanno;
+        private DevExpress.XtraGrid.Columns.GridColumn colplantitle;
+        private DevExpress.XtraGrid.Columns.GridColumn coltitleen;
+        private DevExpress.XtraGrid.Columns.GridColumn coldocno;
+        private DevExpress.XtraGrid.Columns.GridColumn colmateholder;
+        private DevExpress.XtraGrid.Columns.GridColumn colid;
+        private DevExpress.XtraGrid.Columns.GridColumn colcreatedate;
+        private DevExpress.XtraGrid.Columns.GridColumn colmodifydate;
+        private DevExpress.XtraGrid.Columns.GridColumn colstate;
+        private DevExpress.XtraGrid.Columns.GridColumn colcomcode;
+        private DevExpress.XtraGrid.Columns.GridColumn colsystems;
+        private DevExpress.XtraGrid.Columns.GridColumn colfloor;
+        private DevExpress.XtraGrid.Columns.GridColumn colver;
+        private DevExpress.XtraGrid.Columns.GridColumn colcreater;
+        private DevExpress.XtraGrid.Columns.GridColumn colnote;
+        private DevExpress.XtraGrid.Columns.GridColumn colarea;
+        private DevExpress.XtraGrid.Columns.GridColumn coldeptcode;
+        private DevExpress.XtraGrid.Columns.GridColumn colmodifier;
+        private DevExpress.XtraGrid.Columns.GridColumn colprojcode;
+        private DevExpress.XtraGrid.Columns.GridColumn colplantype;
+        private DevExpress.XtraGrid.Columns.GridColumn colmatecode;
+        private DevExpress.XtraGrid.Columns.GridColumn colmatename;
+        private DevExpress.XtraGrid.Columns.GridColumn colspec;
+        private DevExpress.XtraGrid.Columns.GridColumn coltexture;
+        private DevExpress.XtraGrid.Columns.GridColumn colunit;
+        private DevExpress.XtraGrid.Columns.GridColumn colqty;
+        private DevExpress.XtraGrid.Columns.GridColumn colneeddate;
+        private DevExpress.XtraGrid.Columns.GridColumn colnote1;
+        private DevExpress.XtraGrid.Columns.GridColumn colcreater1;
+        private DevExpress.XtraGrid.Columns.GridColumn colprojcode1;
+        private DevExpress.XtraGrid.Columns.GridColumn colwidth;
+        private DevExpress.XtraGrid.Columns.GridColumn colmainid;
+        private DevExpress.XtraGrid.Columns.GridColumn colid1;
+        private DevExpress.XtraGrid.Columns.GridColumn collength;
+    	
+        private RalteRen.controls.frametoolbar frametoolbar3;
+        private System.Windows.Forms.ToolStripButton toolStripButton7;
+        private System.Windows.Forms.ToolStripButton toolStripButton8;
+        private RalteRen.report.cellreport cellreport1;
+        private System.Windows.Forms.ToolStripButton toolStripButton9;
+        private System.Windows.Forms.ToolStripButton toolStripButton10;
+        private System.Windows.Forms.ToolStripButton toolStripButton11;
+        private System.Windows.Forms.ToolStripButton toolStripButton12;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage2;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+        private RalteRen.controls.U_FILE_UP u_FILE_UP1;
+        private DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit statedw;
+        private DevExpress.XtraGrid.Views.Grid.GridView repositoryItemGridLookUpEdit1View;
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+		public mm_mrp_edit_list()
+		{
+            //
+            // Windows 窗体设计器支持所必需的
+            //
+            InitializeComponent();
+		}
+
+        private void toolStripButton1_Click(object sender, EventArgs e)
+        {
+            // A negative return means no row was added, so the defaults are skipped. State "0"
+            // keeps the new plan inside the 0/10 filter set on load.
+            if (grid_m.f_addrow() < 0) return;
+            grid_m.gridview.SetFocusedRowCellValue("deptcode", this.grid_m.cct.deptcode);
+            grid_m.gridview.SetFocusedRowCellValue("state", "0");
+        }
+
+        private void toolStripButton2_Click(object sender, EventArgs e)
+        {
+            grid_m.f_deleterow();
+        }
+
+        private void toolStripButton3_Click(object sender, EventArgs e)
+        {
+            grid_m.f_update();
+        }
+
+        private void toolStripButton4_Click(object sender, EventArgs e)
+        {
+            if (grid_d.f_addrow() < 0) return;
+            // Every new detail row starts with holder "S", the same default used for rows added
+            // through code selection.
+            grid_d.gridview.SetFocusedRowCellValue("mateholder", "S");
+        }
+
+        private void toolStripButton5_Click(object sender, EventArgs e)
+        {
+            grid_d.f_deleterow();
+        }
+
+        private void mm_mrp_edit_list_Load(object sender, EventArgs e)
+        {
+            string str_new = "mm_mrp_m.state in ('0','10') ";//新的incrSql;
+            // Swaps the "(1=1)" placeholder in the stored query for a state filter, so only draft
+            // states 0 and 10 are listed. If the stored query lacks that exact text, Replace
+            // leaves it unchanged and nothing is filtered.
+            grid_m.U_newsql = grid_m.U_oldsql.Replace("(1=1)", str_new);
+
+            string state = "0,10";
+            this.grid_m.retrieve(state);
+            uo_find_p.fgrid = grid_m;
+            //datasource为获取状态的集合的表格
+            this.statedw.DataSource = dbclient.getstatetable();
+            this.statedw.DisplayMember = "name";//显示的
+            this.statedw.ValueMember = "code";//值
+        }
+
+        private void toolStripButton6_Click(object sender, EventArgs e)
+        {
+            // Commits the value still being typed in a cell. Without this the loop below would
+            // read the old cell value.
+            grid_d.gridview.CloseEditor();
+            // Moves focus off every row so no row stays in edit mode while the loop writes cells.
+            grid_d.gridview.FocusedRowHandle = -1;//收起来
+            //如果合同编码是空的就给他设置值．所以要设置编码查询的条件．规格＋材质＋牌号＋单位
+            string matename; //名称
+            string spec;//规格
+            string texture;//材质
+            string unit;//单位
+            // Only rows with an empty item code are looked up. Rows that already have a code are
+            // saved unchanged.
+            for (int i = 0; i < grid_d.gridview.RowCount; i++)
+            {
+                string ss = grid_d.gridview.GetRowCellValue(i, "matecode").ToString();
+                if (string.IsNullOrEmpty(ss))
+                {
+                    matename = grid_d.gridview.GetRowCellValue(i, "matename").ToString();
+                    spec = grid_d.gridview.GetRowCellValue(i, "spec").ToString();
+                    texture = grid_d.gridview.GetRowCellValue(i, "texture").ToString();
+                    unit = grid_d.gridview.GetRowCellValue(i, "unit").ToString();
+                    string[] parmss = new string[] { matename, spec, texture, unit, grid_d.cct.username };
+                    // The procedure takes a single comma-joined argument in the order name, spec,
+                    // texture, unit, user. For example, a row "Pipe", "DN50", "20#", "m" gives
+                    // "Pipe,DN50,20#,m," followed by the user name. A comma inside any field would
+                    // shift the values that follow it.
+                    string strssss = matename + "," + spec + "," + texture + "," + unit + ","+ globalvar.cct.username;
+                    // The first column of the first returned row is taken as the code. When the
+                    // result is null, the row keeps its empty code.
+                    System.Data.DataTable dtv = dbclient.getdtbyproc("p_get_matecode", strssss);
+                    if (dtv != null)
+                        grid_d.gridview.SetRowCellValue(i, "matecode", dtv.Rows[0][0].ToString());
+                }
+            }
+
+            // The save runs after the lookup, so codes found here are stored in the same update as
+            // the rest of the rows.
+            grid_d.f_update();
+
+        }
+
+        private void toolStripButton7_Click(object sender, EventArgs e)
+        {
+            cellreport1.of_print();
+        }
+
+        private void toolStripButton8_Click(object sender, EventArgs e)
+        {
+            cellreport1.of_exportpdf();
+        }
+
+        /// <summary>
+        /// 物项编码选择
+        /// </summary>
+        private void toolStripButton9_Click(object sender, EventArgs e)
+        {
+            BASESET.mm_base_matecode_select f = new BASESET.mm_base_matecode_select();
+            f.StartPosition = FormStartPosition.CenterScreen;
+            f.ShowDialog();
+            // Adds one detail row for each code picked in the dialog. If the dialog closes with
+            // nothing picked, no rows are added.
+            for (int i = 0; i < f.codes.Count; i++)
+            {
+                int row = grid_d.f_addrow();
+                // Values are written to the focused row, so this relies on f_addrow leaving focus
+                // on the row it just added.
+                grid_d.gridview.SetFocusedRowCellValue("matecode", f.codes[i].matecode);
+                grid_d.gridview.SetFocusedRowCellValue("matename", f.codes[i].matename);
+                grid_d.gridview.SetFocusedRowCellValue("spec", f.codes[i].spec);
+                grid_d.gridview.SetFocusedRowCellValue("texture", f.codes[i].texture);
+                grid_d.gridview.SetFocusedRowCellValue("unit", f.codes[i].unit);
+                grid_d.gridview.SetFocusedRowCellValue("mateholder", "S");
+            }
+        }
+        /// <summary>
+        /// 提交需求计划
+        /// </summary>
+        private void toolStripButton10_Click(object sender, EventArgs e)
+        {
+            // An empty list leaves nothing to submit.
+            if (grid_m.gridview.RowCount < 1) return;
+            if (MessageBox.Show("确定要提交需求计划吗？", "提示",
+                MessageBoxButtons.YesNo) == DialogResult.No) return;
+            //把状态改成审批中．然后启动流程
+            string mainid = grid_m.gridview.GetFocusedRowCellValue("id").ToString();
+            string apptitle = grid_m.gridview.GetFocusedRowCellValue("planno").ToString();
+            string apptitle1 =
+                grid_m.gridview.GetFocusedRowCellValue("plantitle").ToString();
+            int flowid = fw_flow_oper.startworkflow("mm_mrp_m", mainid,
+                apptitle, apptitle1, "mm_mrp_m");
+            // The plan is marked and saved only when the workflow returns a positive id. Otherwise
+            // the state is left unchanged.
+            if (flowid > 0)
+            {
+                // State 30 falls outside the 0/10 filter, so the reload below drops the submitted
+                // plan from this list.
+                grid_m.gridview.SetFocusedRowCellValue("state", "30");
+                // Suppresses the grid's own save message, so the user sees only the success
+                // message below.
+                grid_m.ib_showupdatemsg = false;
+                grid_m.f_update();
+
+                 string state = "'0','10'";
+                this.grid_m.retrieve(state);
+                MessageBox.Show("流程启动成功！", "提示");
+            }
+        }
+
+        private void gridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        {
+            if (e.FocusedRowHandle < 0) return;
+        }
+
+        private void mm_mrp_edit_list_Resize(object sender, EventArgs e)
+        {
+        }
+
+        //查看打印报表
+        private void toolStripButton11_Click(object sender, EventArgs e)
+        {
+            // With no focused plan there is no id to report on.
+            if (grid_m.gridview.FocusedRowHandle < 0) return;
+            string mainid = grid_m.gridview.GetFocusedRowCellValue("id").ToString();
+            //多sheet页打印
+            cellreport1.f_set_multsheet(true);
+            //加载封面
+            cellreport1.f_show_report("r_pmm_mrp_cover", mainid, "计划封面");
+            //加载说明
+            cellreport1.f_show_report("r_pmm_mrp_note", mainid, "说明");
+            cellreport1.f_show_report("r_pmm_mrp_detail", mainid, "计划明细");
+        }
+
+        private void toolStripButton12_Click(object sender, EventArgs e)
+        {
+            if (grid_m.gridview.FocusedRowHandle < 0) return;
+            // Single quotes are doubled so the id can sit inside the quoted filter literals below.
+            string mainid = grid_m.gridview.GetFocusedRowCellValue("id").ToString().Replace("'", "''");
+            //多sheet页打印
+            cellreport1.f_set_multsheet(true);
+            //加载封面
+            cellreport1.f_show_report("r_pmm_mrp_cover", "mm_mrp_m.id='" + mainid + "'", "计划封面");
+            //加载说明
+            cellreport1.f_show_report("r_pmm_mrp_note", "mm_mrp_m.id='" + mainid + "'", "说明");
+            // The detail sheet filters on the child table's mainid, while the cover and notes
+            // filter on the header id.
+            cellreport1.f_show_report("r_pmm_mrp_detail", "mm_mrp_d.mainid='" + mainid + "'", "计划明细");
+        }
+
+		/// <summary>
+		/// 清理所有正在使用的资源。
+		/// </summary>
+		protected override void Dispose(bool disposing)
+		{
+            if (disposing && ( components != null ))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+		}
+
+       
+        #region Windows 窗体设计器生成的代码
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要使用代码编辑器
+        /// 修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(mm_mrp_edit_list));
+            RalteRen.global.CurContext curContext1 = new RalteRen.global.CurContext();
+            this.frametoolbar1 = new RalteRen.controls.frametoolbar();
+            this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton3 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton10 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton11 = new System.Windows.Forms.ToolStripButton();
+            this.grid_m = new RalteRen.controls.framegrid();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colplanno = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colplantitle = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.coltitleen = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.coldocno = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colmateholder = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colid = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colcreatedate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colmodifydate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colstate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colcomcode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colsystems = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colfloor = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colver = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colcreater = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colnote = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colarea = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.coldeptcode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colmodifier = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colprojcode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colplantype = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.frametoolbar2 = new RalteRen.controls.frametoolbar();
+            this.toolStripButton4 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton5 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton6 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton9 = new System.Windows.Forms.ToolStripButton();
+            this.grid_d = new RalteRen.controls.framegrid();
+            this.gridView2 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colmatecode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colmatename = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colspec = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.coltexture = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colunit = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colqty = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colneeddate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colnote1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colcreater1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colprojcode1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colwidth = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colmainid = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colid1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.collength = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.cellreport1 = new RalteRen.report.cellreport();
+            this.frametoolbar3 = new RalteRen.controls.frametoolbar();
+            this.toolStripButton12 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton7 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton8 = new System.Windows.Forms.ToolStripButton();
+            this.xtraTabPage2 = new DevExpress.XtraTab.XtraTabPage();
+            this.u_FILE_UP1 = new RalteRen.controls.U_FILE_UP();
+            this.statedw = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit();
+            this.repositoryItemGridLookUpEdit1View = new DevExpress.XtraGrid.Views.Grid.GridView();
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).BeginInit();
+            this.splitContainerControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).BeginInit();
+            this.zhhhtabcontrol1.SuspendLayout();
+            this.xtraTabPage1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol2)).BeginInit();
+            this.zhhhtabcontrol2.SuspendLayout();
+            this.xtraTabPage3.SuspendLayout();
+            this.xtraTabPage4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.zhhhsplit1)).BeginInit();
+            this.zhhhsplit1.Panel1.SuspendLayout();
+            this.zhhhsplit1.Panel2.SuspendLayout();
+            this.zhhhsplit1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.zhhhsplitcon1)).BeginInit();
+            this.zhhhsplitcon1.Panel1.SuspendLayout();
+            this.zhhhsplitcon1.Panel2.SuspendLayout();
+            this.zhhhsplitcon1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.zhhhsplitcon2)).BeginInit();
+            this.zhhhsplitcon2.Panel1.SuspendLayout();
+            this.zhhhsplitcon2.Panel2.SuspendLayout();
+            this.zhhhsplitcon2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.frametoolbar1)).BeginInit();
+            this.frametoolbar1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.grid_m)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.frametoolbar2)).BeginInit();
+            this.frametoolbar2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.grid_d)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.frametoolbar3)).BeginInit();
+            this.frametoolbar3.SuspendLayout();
+            this.xtraTabPage2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.statedw)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemGridLookUpEdit1View)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // splitContainerControl1
+            // 
+            this.splitContainerControl1.Size = new System.Drawing.Size(1038, 520);
+            // 
+            // zhhhtabcontrol1
+            // 
+            this.zhhhtabcontrol1.LookAndFeel.SkinName = "Metropolis";
+            this.zhhhtabcontrol1.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.zhhhtabcontrol1.SelectedTabPage = this.xtraTabPage1;
+            this.zhhhtabcontrol1.Size = new System.Drawing.Size(1038, 254);
+            // 
+            // xtraTabPage1
+            // 
+            this.xtraTabPage1.Size = new System.Drawing.Size(1036, 252);
+            // 
+            // zhhhtabcontrol2
+            // 
+            this.zhhhtabcontrol2.LookAndFeel.SkinName = "Metropolis";
+            this.zhhhtabcontrol2.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.zhhhtabcontrol2.SelectedTabPage = this.xtraTabPage3;
+            this.zhhhtabcontrol2.Size = new System.Drawing.Size(1038, 261);
+            this.zhhhtabcontrol2.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.xtraTabPage2});
+            this.zhhhtabcontrol2.Controls.SetChildIndex(this.xtraTabPage2, 0);
+            this.zhhhtabcontrol2.Controls.SetChildIndex(this.xtraTabPage4, 0);
+            this.zhhhtabcontrol2.Controls.SetChildIndex(this.xtraTabPage3, 0);
+            // 
+            // xtraTabPage3
+            // 
+            this.xtraTabPage3.Size = new System.Drawing.Size(1036, 235);
+            this.xtraTabPage3.Text = "需求计划明细";
+            // 
+            // xtraTabPage4
+            // 
+            this.xtraTabPage4.Text = "需求报表";
+            // 
+            // zhhhsplit1
+            // 
+            // 
+            // zhhhsplit1.Panel1
+            // 
+            this.zhhhsplit1.Panel1.Controls.Add(this.frametoolbar1);
+            // 
+            // zhhhsplit1.Panel2
+            // 
+            this.zhhhsplit1.Panel2.Controls.Add(this.grid_m);
+            this.zhhhsplit1.Size = new System.Drawing.Size(1036, 252);
+            // 
+            // zhhhsplitcon1
+            // 
+            // 
+            // zhhhsplitcon1.Panel1
+            // 
+            this.zhhhsplitcon1.Panel1.Controls.Add(this.frametoolbar2);
+            // 
+            // zhhhsplitcon1.Panel2
+            // 
+            this.zhhhsplitcon1.Panel2.Controls.Add(this.grid_d);
+            this.zhhhsplitcon1.Size = new System.Drawing.Size(1036, 235);
+            // 
+            // zhhhsplitcon2
+            // 
+            // 
+            // zhhhsplitcon2.Panel1
+            // 
+            this.zhhhsplitcon2.Panel1.Controls.Add(this.frametoolbar3);
+            // 
+            // zhhhsplitcon2.Panel2
+            // 
+            this.zhhhsplitcon2.Panel2.Controls.Add(this.cellreport1);
+            // 
+            // uo_find_p
+            // 
+            this.uo_find_p.Location = new System.Drawing.Point(813, 0);
+            // 
+            // imageList1
+            // 
+            this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+            this.imageList1.Images.SetKeyName(0, "ARROW_GREEN_UP.bmp");
+            this.imageList1.Images.SetKeyName(1, "ARROW_GREEN_DOWN.bmp");
+            this.imageList1.Images.SetKeyName(2, "LOCK.bmp");
+            this.imageList1.Images.SetKeyName(3, "REDO.bmp");
+            this.imageList1.Images.SetKeyName(4, "TOOLS.bmp");
+            this.imageList1.Images.SetKeyName(5, "VIEW_TEXT.bmp");
+            this.imageList1.Images.SetKeyName(6, "ARROW_DOWN.bmp");
+            // 
+            // imageList2
+            // 
+            this.imageList2.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList2.ImageStream")));
+            this.imageList2.Images.SetKeyName(0, "FOLDER_OPEN.bmp");
+            this.imageList2.Images.SetKeyName(1, "VIEW_CHOOSE.bmp");
+            this.imageList2.Images.SetKeyName(2, "Table.Icon.png");
+            this.imageList2.Images.SetKeyName(3, "folder_close.png");
+            this.imageList2.Images.SetKeyName(4, "folder_open.png");
+            this.imageList2.Images.SetKeyName(5, "Folder_Closed.png");
+            this.imageList2.Images.SetKeyName(6, "Folder_Opened.png");
+            this.imageList2.Images.SetKeyName(7, "File.png");
+            // 
+            // imageList3
+            // 
+            this.imageList3.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList3.ImageStream")));
+            this.imageList3.Images.SetKeyName(0, "allpage.png");
+            this.imageList3.Images.SetKeyName(1, "buju.png");
+            this.imageList3.Images.SetKeyName(2, "col.png");
+            this.imageList3.Images.SetKeyName(3, "dqpage.png");
+            this.imageList3.Images.SetKeyName(4, "edit.png");
+            this.imageList3.Images.SetKeyName(5, "export.png");
+            this.imageList3.Images.SetKeyName(6, "filesave.png");
+            this.imageList3.Images.SetKeyName(7, "guolv.png");
+            this.imageList3.Images.SetKeyName(8, "import.png");
+            this.imageList3.Images.SetKeyName(9, "paixu.png");
+            this.imageList3.Images.SetKeyName(10, "print.png");
+            this.imageList3.Images.SetKeyName(11, "search.png");
+            this.imageList3.Images.SetKeyName(12, "select-all.png");
+            this.imageList3.Images.SetKeyName(13, "shujuji.png");
+            this.imageList3.Images.SetKeyName(14, "sql.png");
+            this.imageList3.Images.SetKeyName(15, "yulan.png");
+            // 
+            // frametoolbar1
+            // 
+            this.frametoolbar1.AddNewItem = null;
+            this.frametoolbar1.BackColor = System.Drawing.Color.Transparent;
+            this.frametoolbar1.Changetype = RalteRen.controls.frametoolbar.ChangeType.NoEdit;
+            this.frametoolbar1.CountItem = null;
+            this.frametoolbar1.Currstate = RalteRen.controls.frametoolbar.CurrState.GridEdit;
+            this.frametoolbar1.DeleteItem = null;
+            this.frametoolbar1.Font = new System.Drawing.Font("宋体", 9F);
+            this.frametoolbar1.Freepage = null;
+            this.frametoolbar1.Gridpage = null;
+            this.frametoolbar1.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.frametoolbar1.IbGridAndFree = false;
+            this.frametoolbar1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripButton1,
+            this.toolStripButton2,
+            this.toolStripButton3,
+            this.toolStripButton10,
+            this.toolStripButton11});
+            this.frametoolbar1.Location = new System.Drawing.Point(0, 0);
+            this.frametoolbar1.MoveFirstItem = null;
+            this.frametoolbar1.MoveLastItem = null;
+            this.frametoolbar1.MoveNextItem = null;
+            this.frametoolbar1.MovePreviousItem = null;
+            this.frametoolbar1.Name = "frametoolbar1";
+            this.frametoolbar1.Padding = new System.Windows.Forms.Padding(0);
+            this.frametoolbar1.ParentForm = null;
+            this.frametoolbar1.PositionItem = null;
+            this.frametoolbar1.Size = new System.Drawing.Size(1036, 25);
+            this.frametoolbar1.TabIndex = 0;
+            this.frametoolbar1.Text = "frametoolbar1";
+            // 
+            // toolStripButton1
+            // 
+            this.toolStripButton1.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton1.Image")));
+            this.toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButton1.Name = "toolStripButton1";
+            this.toolStripButton1.Size = new System.Drawing.Size(49, 22);
+            this.toolStripButton1.Text = "增加";
+            this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click);
+            // 
+            // toolStripButton2
+            // 
+            this.toolStripButton2.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton2.Image")));
+            this.toolStripButton2.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButton2.Name = "toolStripButton2";
+            this.toolStripButton2.Size = new System.Drawing.Size(49, 22);
+            this.toolStripButton2.Text = "删除";
+            this.toolStripButton2.Click += new System.EventHandler(this.toolStripButton2_Click);
+            // 
+            // toolStripButton3
+            // 
+            this.toolStripButton3.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton3.Image")));
+            this.toolStripButton3.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButton3.Name = "toolStripButton3";
+            this.toolStripButton3.Size = new System.Drawing.Size(49, 22);
+            this.toolStripButton3.Text = "保存";
+            this.toolStripButton3.Click += new System.EventHandler(this.toolStripButton3_Click);
+            // 
+            // toolStripButton10
+            // 
+            this.toolStripButton10.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton10.Image")));
+            this.toolStripButton10.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButton10.Name = "toolStripButton10";
+            this.toolStripButton10.Size = new System.Drawing.Size(49, 22);
+            this.toolStripButton10.Text = "提交";
+            this.toolStripButton10.Click += new System.EventHandler(this.toolStripButton10_Click);
+            // 
+            // toolStripButton11
+            // 
+            this.toolStripButton11.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton11.Image")));
+            this.toolStripButton11.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButton11.Name = "toolStripButton11";
+            this.toolStripButton11.Size = new System.Drawing.Size(73, 22);
+            this.toolStripButton11.Text = "查看报表";
+            this.toolStripButton11.Click += new System.EventHandler(this.toolStripButton11_Click);
+            // 
+            // grid_m
+            // 
+            this.grid_m.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.grid_m.Location = new System.Drawing.Point(0, 0);
+            this.grid_m.MainView = this.gridView1;
+            this.grid_m.Name = "grid_m";
+            this.grid_m.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.statedw});
+            this.grid_m.Size = new System.Drawing.Size(1036, 223);
+            this.grid_m.TabIndex = 0;
+            this.grid_m.U_DS = null;
+            this.grid_m.U_DT = null;
+            this.grid_m.U_fkcolumn = "";
+            this.grid_m.U_ibautosetreadonly = true;
+            this.grid_m.U_newsql = ((string)(resources.GetObject("grid_m.U_newsql")));
+            this.grid_m.U_oldsql = ((string)(resources.GetObject("grid_m.U_oldsql")));
+            this.grid_m.U_pagecontrol = null;
+            this.grid_m.U_pageordercolumn = "";
+            this.grid_m.U_parentgrid = null;
+            this.grid_m.U_pkcolumn = "";
+            this.grid_m.U_setpageshow = false;
+            this.grid_m.U_tablecode = "mm_mrp_edit_list_01";
+            this.grid_m.U_tablename = "mm_mrp_m";
+            this.grid_m.U_text = "需求计划主信息";
+            this.grid_m.U_toolbar = this.frametoolbar1;
+            this.grid_m.U_updatesql = "select planno,plantitle,titleen,docno,mateholder,id,createdate,modifydate,state,co" +
+    "mcode,systems,floor,ver,creater,note,area,deptcode,modifier,projcode,plantype fr" +
+    "om mm_mrp_m";
+            this.grid_m.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridView1});
+            // 
+            // gridView1
+            // 
+            this.gridView1.Appearance.EvenRow.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(229)))));
+            this.gridView1.Appearance.EvenRow.Options.UseBackColor = true;
+            this.gridView1.Appearance.FocusedRow.BackColor = System.Drawing.Color.PowderBlue;
+            this.gridView1.Appearance.FocusedRow.Options.UseBackColor = true;
+            this.gridView1.Appearance.OddRow.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(255)))), ((int)(((byte)(229)))));
+            this.gridView1.Appearance.OddRow.Options.UseBackColor = true;
+            this.gridView1.Appearance.Row.Font = new System.Drawing.Font("Tahoma", 12F);
+            this.gridView1.Appearance.Row.Options.UseFont = true;
+            this.gridView1.Appearance.SelectedRow.BackColor = System.Drawing.Color.PowderBlue;
+            this.gridView1.Appearance.SelectedRow.Options.UseBackColor = true;
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colplanno,
+            this.colplantitle,
+            this.coltitleen,
+            this.coldocno,
+            this.colmateholder,
+            this.colid,
+            this.colcreatedate,
+            this.colmodifydate,
+            this.colstate,
+            this.colcomcode,
+            this.colsystems,
+            this.colfloor,
+            this.colver,
+            this.colcreater,
+            this.colnote,
+            this.colarea,
+            this.coldeptcode,
+            this.colmodifier,
+            this.colprojcode,
+            this.colplantype});
+            this.gridView1.GridControl = this.grid_m;
+            this.gridView1.IndicatorWidth = 40;
+            this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsCustomization.AllowRowSizing = true;
+            this.gridView1.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.gridView1.OptionsSelection.MultiSelect = true;
+            this.gridView1.OptionsView.ColumnAutoWidth = false;
+            this.gridView1.OptionsView.EnableAppearanceEvenRow = true;
+            this.gridView1.OptionsView.EnableAppearanceOddRow = true;
+            this.gridView1.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
+            this.gridView1.OptionsView.ShowGroupedColumns = true;
+            this.gridView1.OptionsView.ShowGroupPanel = false;
+            this.gridView1.RowHeight = 24;
+            this.gridView1.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gridView1_FocusedRowChanged);
+            // 
+            // colplanno
+            // 
+            this.colplanno.Caption = "计划编号";
+            this.colplanno.FieldName = "planno";
+            this.colplanno.Name = "colplanno";
+            this.colplanno.Visible = true;
+            this.colplanno.VisibleIndex = 1;
+            this.colplanno.Width = 120;
+            // 
+            // colplantitle
+            // 
+            this.colplantitle.Caption = "标题";
+            this.colplantitle.FieldName = "plantitle";
+            this.colplantitle.Name = "colplantitle";
+            this.colplantitle.Visible = true;
+            this.colplantitle.VisibleIndex = 2;
+            this.colplantitle.Width = 300;
+            // 
+            // coltitleen
+            // 
+            this.coltitleen.Caption = "标题英文";
+            this.coltitleen.FieldName = "titleen";
+            this.coltitleen.Name = "coltitleen";
+            this.coltitleen.Width = 200;
+            // 
+            // coldocno
+            // 
+            this.coldocno.Caption = "图纸号";
+            this.coldocno.FieldName = "docno";
+            this.coldocno.Name = "coldocno";
+            this.coldocno.Width = 100;
+            // 
+            // colmateholder
+            // 
+            this.colmateholder.Caption = "供方";
+            this.colmateholder.FieldName = "mateholder";
+            this.colmateholder.Name = "colmateholder";
+            this.colmateholder.Width = 80;
+            // 
+            // colid
+            // 
+            this.colid.FieldName = "id";
+            this.colid.Name = "colid";
+            this.colid.Width = 80;
+            // 
+            // colcreatedate
+            // 
+            this.colcreatedate.Caption = "创建日期";
+            this.colcreatedate.FieldName = "createdate";
+            this.colcreatedate.Name = "colcreatedate";
+            this.colcreatedate.Visible = true;
+            this.colcreatedate.VisibleIndex = 3;
+            this.colcreatedate.Width = 64;
+            // 
+            // colmodifydate
+            // 
+            this.colmodifydate.Caption = "修改日期";
+            this.colmodifydate.FieldName = "modifydate";
+            this.colmodifydate.Name = "colmodifydate";
+            this.colmodifydate.Visible = true;
+            this.colmodifydate.VisibleIndex = 4;
+            this.colmodifydate.Width = 64;
+            // 
+            // colstate
+            // 
+            this.colstate.Caption = "状态";
+            this.colstate.ColumnEdit = this.statedw;
+            this.colstate.FieldName = "state";
+            this.colstate.Name = "colstate";
+            this.colstate.Visible = true;
+            this.colstate.VisibleIndex = 0;
+            this.colstate.Width = 80;
+            // 
+            // colcomcode
+            // 
+            this.colcomcode.Caption = "公司代码";
+            this.colcomcode.FieldName = "comcode";
+            this.colcomcode.Name = "colcomcode";
+            this.colcomcode.OptionsColumn.AllowEdit = false;
+            this.colcomcode.Visible = true;
+            this.colcomcode.VisibleIndex = 5;
+            this.colcomcode.Width = 160;
+            // 
+            // colsystems
+            // 
+            this.colsystems.Caption = "系统";
+            this.colsystems.FieldName = "systems";
+            this.colsystems.Name = "colsystems";
+            this.colsystems.Width = 100;
+            // 
+            // colfloor
+            // 
+            this.colfloor.Caption = "楼层";
+            this.colfloor.FieldName = "floor";
+            this.colfloor.Name = "colfloor";
+            this.colfloor.Width = 80;
+            // 
+            // colver
+            // 
+            this.colver.Caption = "图纸版本";
+            this.colver.FieldName = "ver";
+            this.colver.Name = "colver";
+            this.colver.Width = 80;
+            // 
+            // colcreater
+            // 
+            this.colcreater.Caption = "创建人";
+            this.colcreater.FieldName = "creater";
+            this.colcreater.Name = "colcreater";
+            this.colcreater.Visible = true;
+            this.colcreater.VisibleIndex = 6;
+            this.colcreater.Width = 160;
+            // 
+            // colnote
+            // 
+            this.colnote.Caption = "备注";
+            this.colnote.FieldName = "note";
+            this.colnote.Name = "colnote";
+            this.colnote.Visible = true;
+            this.colnote.VisibleIndex = 7;
+            this.colnote.Width = 200;
+            // 
+            // colarea
+            // 
+            this.colarea.Caption = "区域";
+            this.colarea.FieldName = "area";
+            this.colarea.Name = "colarea";
+            this.colarea.Width = 100;
+            // 
+            // coldeptcode
+            // 
+            this.coldeptcode.Caption = "部门代码";
+            this.coldeptcode.FieldName = "deptcode";
+            this.coldeptcode.Name = "coldeptcode";
+            this.coldeptcode.Visible = true;
+            this.coldeptcode.VisibleIndex = 8;
+            this.coldeptcode.Width = 80;
+            // 
+            // colmodifier
+            // 
+            this.colmodifier.Caption = "修改人";
+            this.colmodifier.FieldName = "modifier";
+            this.colmodifier.Name = "colmodifier";
+            this.colmodifier.Visible = true;
+            this.colmodifier.VisibleIndex = 9;
+            this.colmodifier.Width = 160;
+            // 
+            // colprojcode
+            // 
+            this.colprojcode.Caption = "项目代码";
+            this.colprojcode.FieldName = "projcode";
+            this.colprojcode.Name = "colprojcode";
+            this.colprojcode.OptionsColumn.AllowEdit = false;
+            this.colprojcode.Visible = true;
+            this.colprojcode.VisibleIndex = 10;
+            this.colprojcode.Width = 160;
+            // 
+            // colplantype
+            // 
+            this.colplantype.Caption = "计划类别";
+            this.colplantype.FieldName = "plantype";
+            this.colplantype.Name = "colplantype";
+            this.colplantype.Visible = true;
+            this.colplantype.VisibleIndex = 11;
+            this.colplantype.Width = 80;
+            // 
+            // frametoolbar2
+            // 
+            this.frametoolbar2.AddNewItem = null;
+            this.frametoolbar2.BackColor = System.Drawing.Color.Transparent;
+            this.frametoolbar2.Changetype = RalteRen.controls.frametoolbar.ChangeType.NoEdit;
+            this.frametoolbar2.CountItem = null;
+            this.frametoolbar2.Currstate = RalteRen.controls.frametoolbar.CurrState.GridEdit;
+            this.frametoolbar2.DeleteItem = null;
+            this.frametoolbar2.Font = new System.Drawing.Font("宋体", 9F);
+            this.frametoolbar2.Freepage = null;
+            this.frametoolbar2.Gridpage = null;
+            this.frametoolbar2.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.frametoolbar2.IbGridAndFree = false;
+            this.frametoolbar2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripButton4,
+            this.toolStripButton5,
+            this.toolStripButton6,
+            this.toolStripButton9});
+            this.frametoolbar2.Location = new System.Drawing.Point(0, 0);
+            this.frametoolbar2.MoveFirstItem = null;
+            this.frametoolbar2.MoveLastItem = null;
+            this.frametoolbar2.MoveNextItem = null;
+            this.frametoolbar2.MovePreviousItem = null;
+            this.frametoolbar2.Name = "frametoolbar2";
+            this.frametoolbar2.Padding = new System.Windows.Forms.Padding(0);
+            this.frametoolbar2.ParentForm = null;
+            this.frametoolbar2.PositionItem = null;
+            this.frametoolbar2.Size = new System.Drawing.Size(1036, 25);
+            this.frametoolbar2.TabIndex = 0;
+            this.frametoolbar2.Text = "frametoolbar2";
+            // 
+            // toolStripButton4
+            // 
+            this.toolStripButton4.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton4.Image")));
+            this.toolStripButton4.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButton4.Name = "toolStripButton4";
+            this.toolStripButton4.Size = new System.Drawing.Size(49, 22);
+            this.toolStripButton4.Text = "增加";
+            this.toolStripButton4.Click += new System.EventHandler(this.toolStripButton4_Click);
+            // 
+            // toolStripButton5
+            // 
+            this.toolStripButton5.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton5.Image")));
+            this.toolStripButton5.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButton5.Name = "toolStripButton5";
+            this.toolStripButton5.Size = new System.Drawing.Size(49, 22);
+            this.toolStripButton5.Text = "删除";
+            this.toolStripButton5.Click += new System.EventHandler(this.toolStripButton5_Click);
+            // 
+            // toolStripButton6
+            // 
+            this.toolStripButton6.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton6.Image")));
+            this.toolStripButton6.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButton6.Name = "toolStripButton6";
+            this.toolStripButton6.Size = new System.Drawing.Size(49, 22);
+            this.toolStripButton6.Text = "保存";
+            this.toolStripButton6.Click += new System.EventHandler(this.toolStripButton6_Click);
+            // 
+            // toolStripButton9
+            // 
+            this.toolStripButton9.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton9.Image")));
+            this.toolStripButton9.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButton9.Name = "toolStripButton9";
+            this.toolStripButton9.Size = new System.Drawing.Size(73, 22);
+            this.toolStripButton9.Text = "编码选择";
+            this.toolStripButton9.Click += new System.EventHandler(this.toolStripButton9_Click);
+            // 
+            // grid_d
+            // 
+            this.grid_d.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.grid_d.Location = new System.Drawing.Point(0, 0);
+            this.grid_d.MainView = this.gridView2;
+            this.grid_d.Name = "grid_d";
+            this.grid_d.Size = new System.Drawing.Size(1036, 206);
+            this.grid_d.TabIndex = 0;
+            this.grid_d.U_DS = null;
+            this.grid_d.U_DT = null;
+            this.grid_d.U_fkcolumn = "mainid";
+            this.grid_d.U_ibautosetreadonly = true;
+            this.grid_d.U_newsql = ((string)(resources.GetObject("grid_d.U_newsql")));
+            this.grid_d.U_oldsql = ((string)(resources.GetObject("grid_d.U_oldsql")));
+            this.grid_d.U_pagecontrol = null;
+            this.grid_d.U_pageordercolumn = "";
+            this.grid_d.U_parentgrid = this.grid_m;
+            this.grid_d.U_pkcolumn = "id";
+            this.grid_d.U_setpageshow = false;
+            this.grid_d.U_tablecode = "mm_mrp_d";
+            this.grid_d.U_tablename = "mm_mrp_d";
+            this.grid_d.U_text = "需求计划明细";
+            this.grid_d.U_toolbar = this.frametoolbar2;
+            this.grid_d.U_updatesql = "select matecode,matename,spec,texture,unit,qty,needdate,note,creater,projcode,wid" +
+    "th,mainid,id,length,comcode from mm_mrp_d";
+            this.grid_d.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridView2});
+            // 
+            // gridView2
+            // 
+            this.gridView2.Appearance.EvenRow.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(229)))));
+            this.gridView2.Appearance.EvenRow.Options.UseBackColor = true;
+            this.gridView2.Appearance.OddRow.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(255)))), ((int)(((byte)(229)))));
+            this.gridView2.Appearance.OddRow.Options.UseBackColor = true;
+            this.gridView2.Appearance.SelectedRow.BackColor = System.Drawing.Color.LightBlue;
+            this.gridView2.Appearance.SelectedRow.Options.UseBackColor = true;
+            this.gridView2.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colmatecode,
+            this.colmatename,
+            this.colspec,
+            this.coltexture,
+            this.colunit,
+            this.colqty,
+            this.colneeddate,
+            this.colnote1,
+            this.colcreater1,
+            this.colprojcode1,
+            this.colwidth,
+            this.colmainid,
+            this.colid1,
+            this.collength,
+            this.gridColumn1,
+            this.gridColumn2});
+            this.gridView2.GridControl = this.grid_d;
+            this.gridView2.IndicatorWidth = 40;
+            this.gridView2.Name = "gridView2";
+            this.gridView2.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.gridView2.OptionsSelection.MultiSelect = true;
+            this.gridView2.OptionsView.ColumnAutoWidth = false;
+            this.gridView2.OptionsView.EnableAppearanceEvenRow = true;
+            this.gridView2.OptionsView.EnableAppearanceOddRow = true;
+            this.gridView2.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
+            this.gridView2.OptionsView.ShowGroupedColumns = true;
+            this.gridView2.OptionsView.ShowGroupPanel = false;
+            this.gridView2.RowHeight = 20;
+            // 
+            // colmatecode
+            // 
+            this.colmatecode.Caption = "物项编码";
+            this.colmatecode.FieldName = "matecode";
+            this.colmatecode.Name = "colmatecode";
+            this.colmatecode.Visible = true;
+            this.colmatecode.VisibleIndex = 0;
+            this.colmatecode.Width = 160;
+            // 
+            // colmatename
+            // 
+            this.colmatename.Caption = "名称";
+            this.colmatename.FieldName = "matename";
+            this.colmatename.Name = "colmatename";
+            this.colmatename.Visible = true;
+            this.colmatename.VisibleIndex = 1;
+            this.colmatename.Width = 167;
+            // 
+            // colspec
+            // 
+            this.colspec.Caption = "规格";
+            this.colspec.FieldName = "spec";
+            this.colspec.Name = "colspec";
+            this.colspec.Visible = true;
+            this.colspec.VisibleIndex = 2;
+            this.colspec.Width = 119;
+            // 
+            // coltexture
+            // 
+            this.coltexture.Caption = "材质（牌号，钢号）";
+            this.coltexture.FieldName = "texture";
+            this.coltexture.Name = "coltexture";
+            this.coltexture.Visible = true;
+            this.coltexture.VisibleIndex = 3;
+            this.coltexture.Width = 112;
+            // 
+            // colunit
+            // 
+            this.colunit.Caption = "需求单位(主单位)";
+            this.colunit.FieldName = "unit";
+            this.colunit.Name = "colunit";
+            this.colunit.Visible = true;
+            this.colunit.VisibleIndex = 4;
+            this.colunit.Width = 114;
+            // 
+            // colqty
+            // 
+            this.colqty.Caption = "需求数量";
+            this.colqty.FieldName = "qty";
+            this.colqty.Name = "colqty";
+            this.colqty.Visible = true;
+            this.colqty.VisibleIndex = 5;
+            this.colqty.Width = 72;
+            // 
+            // colneeddate
+            // 
+            this.colneeddate.Caption = "需求日期";
+            this.colneeddate.FieldName = "needdate";
+            this.colneeddate.Name = "colneeddate";
+            this.colneeddate.Visible = true;
+            this.colneeddate.VisibleIndex = 6;
+            this.colneeddate.Width = 64;
+            // 
+            // colnote1
+            // 
+            this.colnote1.Caption = "备注";
+            this.colnote1.FieldName = "note";
+            this.colnote1.Name = "colnote1";
+            this.colnote1.Visible = true;
+            this.colnote1.VisibleIndex = 7;
+            this.colnote1.Width = 151;
+            // 
+            // colcreater1
+            // 
+            this.colcreater1.Caption = "创建人";
+            this.colcreater1.FieldName = "creater";
+            this.colcreater1.Name = "colcreater1";
+            this.colcreater1.Visible = true;
+            this.colcreater1.VisibleIndex = 8;
+            this.colcreater1.Width = 60;
+            // 
+            // colprojcode1
+            // 
+            this.colprojcode1.FieldName = "projcode";
+            this.colprojcode1.Name = "colprojcode1";
+            this.colprojcode1.OptionsColumn.AllowEdit = false;
+            this.colprojcode1.Width = 160;
+            // 
+            // colwidth
+            // 
+            this.colwidth.FieldName = "width";
+            this.colwidth.Name = "colwidth";
+            this.colwidth.Width = 72;
+            // 
+            // colmainid
+            // 
+            this.colmainid.FieldName = "mainid";
+            this.colmainid.Name = "colmainid";
+            this.colmainid.Width = 80;
+            // 
+            // colid1
+            // 
+            this.colid1.FieldName = "id";
+            this.colid1.Name = "colid1";
+            this.colid1.Width = 80;
+            // 
+            // collength
+            // 
+            this.collength.FieldName = "length";
+            this.collength.Name = "collength";
+            this.collength.Width = 72;
+            // 
+            // gridColumn1
+            // 
+            this.gridColumn1.FieldName = "comcode";
+            this.gridColumn1.Name = "gridColumn1";
+            this.gridColumn1.OptionsColumn.AllowEdit = false;
+            this.gridColumn1.Width = 90;
+            // 
+            // gridColumn2
+            // 
+            this.gridColumn2.Caption = "用途";
+            this.gridColumn2.FieldName = "useages";
+            this.gridColumn2.Name = "gridColumn2";
+            this.gridColumn2.Visible = true;
+            this.gridColumn2.VisibleIndex = 9;
+            this.gridColumn2.Width = 200;
+            // 
+            // cellreport1
+            // 
+            this.cellreport1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.cellreport1.Location = new System.Drawing.Point(0, 0);
+            this.cellreport1.Name = "cellreport1";
+            this.cellreport1.Size = new System.Drawing.Size(786, 206);
+            this.cellreport1.TabIndex = 0;
+            // 
+            // frametoolbar3
+            // 
+            this.frametoolbar3.AddNewItem = null;
+            this.frametoolbar3.BackColor = System.Drawing.Color.Transparent;
+            this.frametoolbar3.Changetype = RalteRen.controls.frametoolbar.ChangeType.NoEdit;
+            this.frametoolbar3.CountItem = null;
+            this.frametoolbar3.Currstate = RalteRen.controls.frametoolbar.CurrState.GridEdit;
+            this.frametoolbar3.DeleteItem = null;
+            this.frametoolbar3.Font = new System.Drawing.Font("宋体", 9F);
+            this.frametoolbar3.Freepage = null;
+            this.frametoolbar3.Gridpage = null;
+            this.frametoolbar3.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.frametoolbar3.IbGridAndFree = false;
+            this.frametoolbar3.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripButton12,
+            this.toolStripButton7,
+            this.toolStripButton8});
+            this.frametoolbar3.Location = new System.Drawing.Point(0, 0);
+            this.frametoolbar3.MoveFirstItem = null;
+            this.frametoolbar3.MoveLastItem = null;
+            this.frametoolbar3.MoveNextItem = null;
+            this.frametoolbar3.MovePreviousItem = null;
+            this.frametoolbar3.Name = "frametoolbar3";
+            this.frametoolbar3.Padding = new System.Windows.Forms.Padding(0);
+            this.frametoolbar3.ParentForm = null;
+            this.frametoolbar3.PositionItem = null;
+            this.frametoolbar3.Size = new System.Drawing.Size(786, 25);
+            this.frametoolbar3.TabIndex = 0;
+            this.frametoolbar3.Text = "frametoolbar3";
+            // 
+            // toolStripButton12
+            // 
+            this.toolStripButton12.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton12.Image")));
+            this.toolStripButton12.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButton12.Name = "toolStripButton12";
+            this.toolStripButton12.Size = new System.Drawing.Size(49, 22);
+            this.toolStripButton12.Text = "刷新";
+            this.toolStripButton12.Click += new System.EventHandler(this.toolStripButton12_Click);
+            // 
+            // toolStripButton7
+            // 
+            this.toolStripButton7.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton7.Image")));
+            this.toolStripButton7.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButton7.Name = "toolStripButton7";
+            this.toolStripButton7.Size = new System.Drawing.Size(49, 22);
+            this.toolStripButton7.Text = "打印";
+            this.toolStripButton7.Click += new System.EventHandler(this.toolStripButton7_Click);
+            // 
+            // toolStripButton8
+            // 
+            this.toolStripButton8.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton8.Image")));
+            this.toolStripButton8.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButton8.Name = "toolStripButton8";
+            this.toolStripButton8.Size = new System.Drawing.Size(49, 22);
+            this.toolStripButton8.Text = "导出";
+            this.toolStripButton8.Click += new System.EventHandler(this.toolStripButton8_Click);
+            // 
+            // xtraTabPage2
+            // 
+            this.xtraTabPage2.Controls.Add(this.u_FILE_UP1);
+            this.xtraTabPage2.Name = "xtraTabPage2";
+            this.xtraTabPage2.Size = new System.Drawing.Size(786, 235);
+            this.xtraTabPage2.Text = "附件信息";
+            // 
+            // u_FILE_UP1
+            // 
+            this.u_FILE_UP1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.u_FILE_UP1.Location = new System.Drawing.Point(0, 0);
+            this.u_FILE_UP1.Name = "u_FILE_UP1";
+            this.u_FILE_UP1.Size = new System.Drawing.Size(786, 235);
+            this.u_FILE_UP1.TabIndex = 0;
+            this.u_FILE_UP1.U_parentgrid = this.grid_m;
+            this.u_FILE_UP1.U_pkcolumn = "id";
+            this.u_FILE_UP1.u_tablename = "mm_mrp_m";
+            this.u_FILE_UP1.u_typecode = "mm";
+            // 
+            // statedw
+            // 
+            this.statedw.AutoHeight = false;
+            this.statedw.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.statedw.Name = "statedw";
+            this.statedw.View = this.repositoryItemGridLookUpEdit1View;
+            // 
+            // repositoryItemGridLookUpEdit1View
+            // 
+            this.repositoryItemGridLookUpEdit1View.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
+            this.repositoryItemGridLookUpEdit1View.Name = "repositoryItemGridLookUpEdit1View";
+            this.repositoryItemGridLookUpEdit1View.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.repositoryItemGridLookUpEdit1View.OptionsView.ShowGroupPanel = false;
+            // 
+            // mm_mrp_edit_list
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
+            this.ClientSize = new System.Drawing.Size(1038, 520);
+            this.Curcontext = curContext1;
+            this.Cursor = System.Windows.Forms.Cursors.Default;
+            this.LookAndFeel.SkinName = "Metropolis";
+            this.Name = "mm_mrp_edit_list";
+            this.Text = "需求计划编制";
+            this.Load += new System.EventHandler(this.mm_mrp_edit_list_Load);
+            this.Resize += new System.EventHandler(this.mm_mrp_edit_list_Resize);
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
+            this.splitContainerControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();
+            this.zhhhtabcontrol1.ResumeLayout(false);
+            this.xtraTabPage1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol2)).EndInit();
+            this.zhhhtabcontrol2.ResumeLayout(false);
+            this.xtraTabPage3.ResumeLayout(false);
+            this.xtraTabPage4.ResumeLayout(false);
+            this.zhhhsplit1.Panel1.ResumeLayout(false);
+            this.zhhhsplit1.Panel1.PerformLayout();
+            this.zhhhsplit1.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.zhhhsplit1)).EndInit();
+            this.zhhhsplit1.ResumeLayout(false);
+            this.zhhhsplitcon1.Panel1.ResumeLayout(false);
+            this.zhhhsplitcon1.Panel1.PerformLayout();
+            this.zhhhsplitcon1.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.zhhhsplitcon1)).EndInit();
+            this.zhhhsplitcon1.ResumeLayout(false);
+            this.zhhhsplitcon2.Panel1.ResumeLayout(false);
+            this.zhhhsplitcon2.Panel1.PerformLayout();
+            this.zhhhsplitcon2.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.zhhhsplitcon2)).EndInit();
+            this.zhhhsplitcon2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.frametoolbar1)).EndInit();
+            this.frametoolbar1.ResumeLayout(false);
+            this.frametoolbar1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.grid_m)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.frametoolbar2)).EndInit();
+            this.frametoolbar2.ResumeLayout(false);
+            this.frametoolbar2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.grid_d)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.frametoolbar3)).EndInit();
+            this.frametoolbar3.ResumeLayout(false);
+            this.frametoolbar3.PerformLayout();
+            this.xtraTabPage2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.statedw)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemGridLookUpEdit1View)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+			#endregion
+     
+	}
+}

@@ -1,0 +1,520 @@
+namespace LORVOLOR
+{
+    partial class pm_budget_mate_select
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(pm_budget_mate_select));
+            RalteRen.@global.CurContext curContext1 = new RalteRen.@global.CurContext();
+            this.frametoolbar1 = new RalteRen.controls.frametoolbar();
+            this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
+            this.grid_m = new RalteRen.controls.framegrid();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colmainid = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colid = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colkind = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colsubprjname = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colmatecode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colmatename = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colspec = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.coltexture = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colunit = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colqty = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colprice = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colamount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colmarketprice = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colmarketamount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.collinenum = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colremark = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colcreater = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colcreatedate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colmodifier = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colmodifydate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colprojcode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colcomcode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.coldeptfullcode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.framesplitcon1)).BeginInit();
+            this.framesplitcon1.Panel1.SuspendLayout();
+            this.framesplitcon1.Panel2.SuspendLayout();
+            this.framesplitcon1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.frametoolbar1)).BeginInit();
+            this.frametoolbar1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.grid_m)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // framesplitcon1
+            // 
+            this.framesplitcon1.Panel1.Controls.Add(this.frametoolbar1);
+            this.framesplitcon1.Panel2.Controls.Add(this.grid_m);
+            this.framesplitcon1.Size = new System.Drawing.Size(955, 429);
+            // 
+            // uo_find1
+            // 
+            this.uo_find1.Location = new System.Drawing.Point(740, 3);
+            // 
+            // imageList1
+            // 
+            this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+            this.imageList1.Images.SetKeyName(0, "ARROW_GREEN_UP.bmp");
+            this.imageList1.Images.SetKeyName(1, "ARROW_GREEN_DOWN.bmp");
+            this.imageList1.Images.SetKeyName(2, "LOCK.bmp");
+            this.imageList1.Images.SetKeyName(3, "REDO.bmp");
+            this.imageList1.Images.SetKeyName(4, "TOOLS.bmp");
+            this.imageList1.Images.SetKeyName(5, "VIEW_TEXT.bmp");
+            this.imageList1.Images.SetKeyName(6, "ARROW_DOWN.bmp");
+            this.imageList1.Images.SetKeyName(7, "print_yulan.gif");
+            this.imageList1.Images.SetKeyName(8, "PrintableList.Icon.png");
+            this.imageList1.Images.SetKeyName(9, "PrintTemplates.Icon.png");
+            this.imageList1.Images.SetKeyName(10, "Layout.Icon.png");
+            this.imageList1.Images.SetKeyName(11, "Invoice.Icon.png");
+            this.imageList1.Images.SetKeyName(12, "AdvancedGridEditing.Icon.png");
+            this.imageList1.Images.SetKeyName(13, "AutoFilterRow.Icon.png");
+            this.imageList1.Images.SetKeyName(14, "filesave.png");
+            // 
+            // imageList2
+            // 
+            this.imageList2.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList2.ImageStream")));
+            this.imageList2.Images.SetKeyName(0, "FOLDER_OPEN.bmp");
+            this.imageList2.Images.SetKeyName(1, "VIEW_CHOOSE.bmp");
+            this.imageList2.Images.SetKeyName(2, "Table.Icon.png");
+            this.imageList2.Images.SetKeyName(3, "folder_close.png");
+            this.imageList2.Images.SetKeyName(4, "folder_open.png");
+            this.imageList2.Images.SetKeyName(5, "Folder_Closed.png");
+            this.imageList2.Images.SetKeyName(6, "Folder_Opened.png");
+            this.imageList2.Images.SetKeyName(7, "GroupedReportModule.Icon.png");
+            this.imageList2.Images.SetKeyName(8, "File.png");
+            // 
+            // imageList3
+            // 
+            this.imageList3.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList3.ImageStream")));
+            this.imageList3.Images.SetKeyName(0, "allpage.png");
+            this.imageList3.Images.SetKeyName(1, "buju.png");
+            this.imageList3.Images.SetKeyName(2, "col.png");
+            this.imageList3.Images.SetKeyName(3, "dqpage.png");
+            this.imageList3.Images.SetKeyName(4, "edit.png");
+            this.imageList3.Images.SetKeyName(5, "export.png");
+            this.imageList3.Images.SetKeyName(6, "filesave.png");
+            this.imageList3.Images.SetKeyName(7, "guolv.png");
+            this.imageList3.Images.SetKeyName(8, "import.png");
+            this.imageList3.Images.SetKeyName(9, "paixu.png");
+            this.imageList3.Images.SetKeyName(10, "print.png");
+            this.imageList3.Images.SetKeyName(11, "search.png");
+            this.imageList3.Images.SetKeyName(12, "select-all.png");
+            this.imageList3.Images.SetKeyName(13, "shujuji.png");
+            this.imageList3.Images.SetKeyName(14, "sql.png");
+            this.imageList3.Images.SetKeyName(15, "yulan.png");
+            // 
+            // frametoolbar1
+            // 
+            this.frametoolbar1.AddNewItem = null;
+            this.frametoolbar1.BackColor = System.Drawing.Color.Transparent;
+            this.frametoolbar1.Changetype = RalteRen.controls.frametoolbar.ChangeType.Custom;
+            this.frametoolbar1.CountItem = null;
+            this.frametoolbar1.Currstate = RalteRen.controls.frametoolbar.CurrState.Normal;
+            this.frametoolbar1.DeleteItem = null;
+            this.frametoolbar1.Font = new System.Drawing.Font("宋体", 9F);
+            this.frametoolbar1.Freepage = null;
+            this.frametoolbar1.Gridpage = null;
+            this.frametoolbar1.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.frametoolbar1.IbGridAndFree = false;
+            this.frametoolbar1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripButton1,
+            this.toolStripButton2});
+            this.frametoolbar1.Location = new System.Drawing.Point(0, 0);
+            this.frametoolbar1.MoveFirstItem = null;
+            this.frametoolbar1.MoveLastItem = null;
+            this.frametoolbar1.MoveNextItem = null;
+            this.frametoolbar1.MovePreviousItem = null;
+            this.frametoolbar1.Name = "frametoolbar1";
+            this.frametoolbar1.Padding = new System.Windows.Forms.Padding(0);
+            this.frametoolbar1.ParentForm = null;
+            this.frametoolbar1.PositionItem = null;
+            this.frametoolbar1.Size = new System.Drawing.Size(955, 25);
+            this.frametoolbar1.TabIndex = 1;
+            this.frametoolbar1.Text = "frametoolbar1";
+            // 
+            // toolStripButton1
+            // 
+            this.toolStripButton1.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton1.Image")));
+            this.toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButton1.Name = "toolStripButton1";
+            this.toolStripButton1.Size = new System.Drawing.Size(49, 22);
+            this.toolStripButton1.Text = "确定";
+            this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click);
+            // 
+            // toolStripButton2
+            // 
+            this.toolStripButton2.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton2.Image")));
+            this.toolStripButton2.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButton2.Name = "toolStripButton2";
+            this.toolStripButton2.Size = new System.Drawing.Size(49, 22);
+            this.toolStripButton2.Text = "关闭";
+            this.toolStripButton2.Click += new System.EventHandler(this.toolStripButton2_Click);
+            // 
+            // grid_m
+            // 
+            this.grid_m.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.grid_m.Location = new System.Drawing.Point(0, 0);
+            this.grid_m.MainView = this.gridView1;
+            this.grid_m.Name = "grid_m";
+            this.grid_m.Size = new System.Drawing.Size(955, 400);
+            this.grid_m.TabIndex = 1;
+            this.grid_m.U_DS = null;
+            this.grid_m.U_DT = null;
+            this.grid_m.U_fkcolumn = "";
+            this.grid_m.U_ibautosetreadonly = true;
+            this.grid_m.U_newsql = resources.GetString("grid_m.U_newsql");
+            this.grid_m.U_oldsql = resources.GetString("grid_m.U_oldsql");
+            this.grid_m.U_pagecontrol = null;
+            this.grid_m.U_pageordercolumn = "";
+            this.grid_m.U_parentgrid = null;
+            this.grid_m.U_pkcolumn = "";
+            this.grid_m.U_setpageshow = false;
+            this.grid_m.U_tablecode = "pm_task_get_allbudmate";
+            this.grid_m.U_tablename = "";
+            this.grid_m.U_text = "预算人材机";
+            this.grid_m.U_toolbar = this.frametoolbar1;
+            this.grid_m.U_updatesql = " mainid,id,kind,subprjname,matecode,matename,spec,texture,unit,qty,price,amount,marketprice,marketamount,linenum,remark,creater,createdate,modifier,modifydate,projcode,comcode,deptfullcode";
+            this.grid_m.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridView1});
+            // 
+            // gridView1
+            // 
+            this.gridView1.Appearance.EvenRow.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(229)))));
+            this.gridView1.Appearance.EvenRow.Options.UseBackColor = true;
+            this.gridView1.Appearance.OddRow.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(255)))), ((int)(((byte)(229)))));
+            this.gridView1.Appearance.OddRow.Options.UseBackColor = true;
+            this.gridView1.Appearance.SelectedRow.BackColor = System.Drawing.Color.LightBlue;
+            this.gridView1.Appearance.SelectedRow.Options.UseBackColor = true;
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colmainid,
+            this.colid,
+            this.colkind,
+            this.colsubprjname,
+            this.colmatecode,
+            this.colmatename,
+            this.colspec,
+            this.coltexture,
+            this.colunit,
+            this.gridColumn2,
+            this.gridColumn1,
+            this.colqty,
+            this.colprice,
+            this.colamount,
+            this.colmarketprice,
+            this.colmarketamount,
+            this.collinenum,
+            this.colremark,
+            this.colcreater,
+            this.colcreatedate,
+            this.colmodifier,
+            this.colmodifydate,
+            this.colprojcode,
+            this.colcomcode,
+            this.coldeptfullcode});
+            this.gridView1.GridControl = this.grid_m;
+            this.gridView1.IndicatorWidth = 40;
+            this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.gridView1.OptionsSelection.MultiSelect = true;
+            this.gridView1.OptionsView.ColumnAutoWidth = false;
+            this.gridView1.OptionsView.EnableAppearanceEvenRow = true;
+            this.gridView1.OptionsView.EnableAppearanceOddRow = true;
+            this.gridView1.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
+            this.gridView1.OptionsView.ShowGroupedColumns = true;
+            this.gridView1.OptionsView.ShowGroupPanel = false;
+            this.gridView1.RowHeight = 20;
+            // 
+            // colmainid
+            // 
+            this.colmainid.FieldName = "mainid";
+            this.colmainid.Name = "colmainid";
+            this.colmainid.Width = 90;
+            // 
+            // colid
+            // 
+            this.colid.AppearanceHeader.BackColor = System.Drawing.Color.Yellow;
+            this.colid.Caption = "*";
+            this.colid.FieldName = "id";
+            this.colid.Name = "colid";
+            this.colid.Width = 90;
+            // 
+            // colkind
+            // 
+            this.colkind.Caption = "类别（人工，材料，机械）";
+            this.colkind.FieldName = "kind";
+            this.colkind.Name = "colkind";
+            this.colkind.Visible = true;
+            this.colkind.VisibleIndex = 0;
+            this.colkind.Width = 148;
+            // 
+            // colsubprjname
+            // 
+            this.colsubprjname.Caption = "分部分项名称";
+            this.colsubprjname.FieldName = "subprjname";
+            this.colsubprjname.Name = "colsubprjname";
+            this.colsubprjname.Visible = true;
+            this.colsubprjname.VisibleIndex = 1;
+            this.colsubprjname.Width = 200;
+            // 
+            // colmatecode
+            // 
+            this.colmatecode.Caption = "材料代码";
+            this.colmatecode.FieldName = "matecode";
+            this.colmatecode.Name = "colmatecode";
+            this.colmatecode.Visible = true;
+            this.colmatecode.VisibleIndex = 2;
+            this.colmatecode.Width = 80;
+            // 
+            // colmatename
+            // 
+            this.colmatename.Caption = "材料名称";
+            this.colmatename.FieldName = "matename";
+            this.colmatename.Name = "colmatename";
+            this.colmatename.Visible = true;
+            this.colmatename.VisibleIndex = 3;
+            this.colmatename.Width = 100;
+            // 
+            // colspec
+            // 
+            this.colspec.Caption = "规格型号";
+            this.colspec.FieldName = "spec";
+            this.colspec.Name = "colspec";
+            this.colspec.Visible = true;
+            this.colspec.VisibleIndex = 4;
+            this.colspec.Width = 200;
+            // 
+            // coltexture
+            // 
+            this.coltexture.Caption = "材质";
+            this.coltexture.FieldName = "texture";
+            this.coltexture.Name = "coltexture";
+            this.coltexture.Visible = true;
+            this.coltexture.VisibleIndex = 5;
+            this.coltexture.Width = 80;
+            // 
+            // colunit
+            // 
+            this.colunit.Caption = "单位";
+            this.colunit.FieldName = "unit";
+            this.colunit.Name = "colunit";
+            this.colunit.Visible = true;
+            this.colunit.VisibleIndex = 6;
+            this.colunit.Width = 40;
+            // 
+            // colqty
+            // 
+            this.colqty.Caption = "数量";
+            this.colqty.FieldName = "qty";
+            this.colqty.Name = "colqty";
+            this.colqty.Visible = true;
+            this.colqty.VisibleIndex = 7;
+            this.colqty.Width = 80;
+            // 
+            // colprice
+            // 
+            this.colprice.Caption = "预算单价";
+            this.colprice.FieldName = "price";
+            this.colprice.Name = "colprice";
+            this.colprice.Visible = true;
+            this.colprice.VisibleIndex = 8;
+            this.colprice.Width = 80;
+            // 
+            // colamount
+            // 
+            this.colamount.Caption = "预算金额";
+            this.colamount.FieldName = "amount";
+            this.colamount.Name = "colamount";
+            this.colamount.Visible = true;
+            this.colamount.VisibleIndex = 11;
+            this.colamount.Width = 80;
+            // 
+            // colmarketprice
+            // 
+            this.colmarketprice.Caption = "市场价";
+            this.colmarketprice.FieldName = "marketprice";
+            this.colmarketprice.Name = "colmarketprice";
+            this.colmarketprice.Visible = true;
+            this.colmarketprice.VisibleIndex = 12;
+            this.colmarketprice.Width = 80;
+            // 
+            // colmarketamount
+            // 
+            this.colmarketamount.Caption = "市场金额";
+            this.colmarketamount.FieldName = "marketamount";
+            this.colmarketamount.Name = "colmarketamount";
+            this.colmarketamount.Visible = true;
+            this.colmarketamount.VisibleIndex = 13;
+            this.colmarketamount.Width = 80;
+            // 
+            // collinenum
+            // 
+            this.collinenum.Caption = "行号";
+            this.collinenum.FieldName = "linenum";
+            this.collinenum.Name = "collinenum";
+            this.collinenum.Visible = true;
+            this.collinenum.VisibleIndex = 14;
+            this.collinenum.Width = 80;
+            // 
+            // colremark
+            // 
+            this.colremark.Caption = "备注";
+            this.colremark.FieldName = "remark";
+            this.colremark.Name = "colremark";
+            this.colremark.Visible = true;
+            this.colremark.VisibleIndex = 15;
+            this.colremark.Width = 200;
+            // 
+            // colcreater
+            // 
+            this.colcreater.Caption = "创建人";
+            this.colcreater.FieldName = "creater";
+            this.colcreater.Name = "colcreater";
+            this.colcreater.Visible = true;
+            this.colcreater.VisibleIndex = 16;
+            this.colcreater.Width = 60;
+            // 
+            // colcreatedate
+            // 
+            this.colcreatedate.Caption = "创建日期";
+            this.colcreatedate.FieldName = "createdate";
+            this.colcreatedate.Name = "colcreatedate";
+            this.colcreatedate.Visible = true;
+            this.colcreatedate.VisibleIndex = 17;
+            this.colcreatedate.Width = 90;
+            // 
+            // colmodifier
+            // 
+            this.colmodifier.Caption = "修改人";
+            this.colmodifier.FieldName = "modifier";
+            this.colmodifier.Name = "colmodifier";
+            this.colmodifier.Visible = true;
+            this.colmodifier.VisibleIndex = 18;
+            this.colmodifier.Width = 60;
+            // 
+            // colmodifydate
+            // 
+            this.colmodifydate.Caption = "修改日期";
+            this.colmodifydate.FieldName = "modifydate";
+            this.colmodifydate.Name = "colmodifydate";
+            this.colmodifydate.Visible = true;
+            this.colmodifydate.VisibleIndex = 19;
+            this.colmodifydate.Width = 90;
+            // 
+            // colprojcode
+            // 
+            this.colprojcode.Caption = "项目代码";
+            this.colprojcode.FieldName = "projcode";
+            this.colprojcode.Name = "colprojcode";
+            this.colprojcode.OptionsColumn.AllowEdit = false;
+            this.colprojcode.Visible = true;
+            this.colprojcode.VisibleIndex = 20;
+            this.colprojcode.Width = 80;
+            // 
+            // colcomcode
+            // 
+            this.colcomcode.Caption = "公司代码";
+            this.colcomcode.FieldName = "comcode";
+            this.colcomcode.Name = "colcomcode";
+            this.colcomcode.OptionsColumn.AllowEdit = false;
+            this.colcomcode.Visible = true;
+            this.colcomcode.VisibleIndex = 21;
+            this.colcomcode.Width = 80;
+            // 
+            // coldeptfullcode
+            // 
+            this.coldeptfullcode.Caption = "部门代码";
+            this.coldeptfullcode.FieldName = "deptfullcode";
+            this.coldeptfullcode.Name = "coldeptfullcode";
+            this.coldeptfullcode.Visible = true;
+            this.coldeptfullcode.VisibleIndex = 22;
+            this.coldeptfullcode.Width = 80;
+            // 
+            // gridColumn1
+            // 
+            this.gridColumn1.Caption = "剩余量";
+            this.gridColumn1.FieldName = "remain";
+            this.gridColumn1.Name = "gridColumn1";
+            this.gridColumn1.Visible = true;
+            this.gridColumn1.VisibleIndex = 10;
+            // 
+            // gridColumn2
+            // 
+            this.gridColumn2.Caption = "本次分配量";
+            this.gridColumn2.FieldName = "thisqty";
+            this.gridColumn2.Name = "gridColumn2";
+            this.gridColumn2.Visible = true;
+            this.gridColumn2.VisibleIndex = 9;
+            // 
+            // pm_budget_mate_select
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
+            this.ClientSize = new System.Drawing.Size(955, 429);
+            this.Curcontext = curContext1;
+            this.Cursor = System.Windows.Forms.Cursors.Default;
+            this.LookAndFeel.SkinName = "Metropolis";
+            this.Name = "pm_budget_mate_select";
+            this.Text = "预算材料量选择";
+            this.U_ibcheckauth = false;
+            this.Load += new System.EventHandler(this.pm_wbs_select_Load);
+            this.framesplitcon1.Panel1.ResumeLayout(false);
+            this.framesplitcon1.Panel1.PerformLayout();
+            this.framesplitcon1.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.framesplitcon1)).EndInit();
+            this.framesplitcon1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.frametoolbar1)).EndInit();
+            this.frametoolbar1.ResumeLayout(false);
+            this.frametoolbar1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.grid_m)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        private RalteRen.controls.frametoolbar frametoolbar1;
+        private System.Windows.Forms.ToolStripButton toolStripButton1;
+        private System.Windows.Forms.ToolStripButton toolStripButton2;
+        private RalteRen.controls.framegrid grid_m;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraGrid.Columns.GridColumn colmainid;
+        private DevExpress.XtraGrid.Columns.GridColumn colid;
+        private DevExpress.XtraGrid.Columns.GridColumn colkind;
+        private DevExpress.XtraGrid.Columns.GridColumn colsubprjname;
+        private DevExpress.XtraGrid.Columns.GridColumn colmatecode;
+        private DevExpress.XtraGrid.Columns.GridColumn colmatename;
+        private DevExpress.XtraGrid.Columns.GridColumn colspec;
+        private DevExpress.XtraGrid.Columns.GridColumn coltexture;
+        private DevExpress.XtraGrid.Columns.GridColumn colunit;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn colqty;
+        private DevExpress.XtraGrid.Columns.GridColumn colprice;
+        private DevExpress.XtraGrid.Columns.GridColumn colamount;
+        private DevExpress.XtraGrid.Columns.GridColumn colmarketprice;
+        private DevExpress.XtraGrid.Columns.GridColumn colmarketamount;
+        private DevExpress.XtraGrid.Columns.GridColumn collinenum;
+        private DevExpress.XtraGrid.Columns.GridColumn colremark;
+        private DevExpress.XtraGrid.Columns.GridColumn colcreater;
+        private DevExpress.XtraGrid.Columns.GridColumn colcreatedate;
+        private DevExpress.XtraGrid.Columns.GridColumn colmodifier;
+        private DevExpress.XtraGrid.Columns.GridColumn colmodifydate;
+        private DevExpress.XtraGrid.Columns.GridColumn colprojcode;
+        private DevExpress.XtraGrid.Columns.GridColumn colcomcode;
+        private DevExpress.XtraGrid.Columns.GridColumn coldeptfullcode;
+    }
+}
