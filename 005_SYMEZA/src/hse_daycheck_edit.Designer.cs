@@ -288,7 +288,7 @@ namespace SYMEZA
             this.devTextEdit16.Size = new System.Drawing.Size(718, 166);
             this.devTextEdit16.StyleController = this.baselayout1;
             this.devTextEdit16.TabIndex = 19;
-            this.devTextEdit16.Tag = "domethod";
+            this.devTextEdit16.Tag = "domothed";
             // 
             // devTextEdit12
             // 

@@ -5,7 +5,7 @@ namespace RalteRen.baseclass
 {
     public static  class  BLLclient
     {
-        public enum BLLtype {BLL_HR=1,BLL_CM=2,BLL_QM=3,BLL_MM=4,BLL_FM=5,BLL_PM=6,BLL_SYS=7,BLL_HSE=8}
+        public enum BLLtype {BLL_HR=1,BLL_CM=2,BLL_QM=3,BLL_MM=4,BLL_FM=5,BLL_PM=6,BLL_SYS=7,BLL_HSE=8,PROC,ProEXE,NOUI,datatable,SqlCommand}
         //可以选择用本函数进行传输。
        public static CurContext bll_func(BLLclient.BLLtype bllname, string servicename,string paras)
         {

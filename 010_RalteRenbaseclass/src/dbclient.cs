@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 
 using System.ServiceModel;
-using EST;
 using DalveVex;
 using RalteRen.global;
 using RalteRen.baseclass.SolnoTor;
@@ -95,7 +94,7 @@ namespace RalteRen.baseclass
 
         public static DataTable get_dt_bylike(string tablecode, string searchcolumns, string keyvalue)
         {
-            CurContext cct = RalteRen.global.globalvar.cct.clone() ;
+            CurContext cct = globalvar.cct.clone() ;
             DataTable ldt = new DataTable();
 
             cct.cur_tablecode = tablecode;
@@ -551,7 +550,7 @@ namespace RalteRen.baseclass
 
         public static string gettablesql(string tablecode, string wcfurl)
         {
-            RalteRen.global.CurContext cct = RalteRen.global.globalvar.cct.clone() ;
+            RalteRen.global.CurContext cct = globalvar.cct.clone() ;
             RalteRen.global.CurContext sendcct = globalvar.cloneCurContext();
             
 

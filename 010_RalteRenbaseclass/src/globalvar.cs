@@ -1,5 +1,4 @@
 using RalteRen.global;
-using RalteRen.mcclient;
 using System;
 using System.Collections.Generic;
 using System.Configuration;

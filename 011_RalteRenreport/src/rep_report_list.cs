@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using RalteRen.global;
 using RalteRen.baseclass;
-using RalteRen.auth;
 using RalteRen.controls;
 
 namespace RalteRen.report

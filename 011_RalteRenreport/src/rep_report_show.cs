@@ -9,8 +9,6 @@ using RalteRen.controls;
 using RalteRen.form;
 using RalteRen.baseclass;
 using RalteRen.global;
-using RalteRen.auth;
-using RalteRen.controls.uo;
 
 namespace RalteRen.report
 {

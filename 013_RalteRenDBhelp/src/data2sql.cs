@@ -142,9 +142,13 @@ namespace RalteRen.DBhelp
                             {
                                 sql = sql + "'" + fieldvalue.ToString() + "',";
                             }
-                            if (dbmstype == "oracle" || dbmstype == "dm" || dbmstype == "mysql")
+                            if (dbmstype == "oracle" || dbmstype == "dm")
                             {
-                                sql = sql + "to_date('" + fieldvalue.ToString() + "','yyyy-mm-dd hh24:mi:ss'),";
+                                sql = sql + "to_date('" + ((DateTime)fieldvalue).ToString("yyyy-MM-dd HH:mm:ss") + "','yyyy-mm-dd hh24:mi:ss'),";
+                            }
+                            if (dbmstype == "mysql")
+                            {
+                                sql = sql + "'" + ((DateTime)fieldvalue).ToString("yyyy-MM-dd HH:mm:ss") + "',";
                             }
 
                         }
@@ -201,9 +205,13 @@ namespace RalteRen.DBhelp
                             {
                                 sql = sql + colname + "= '" + fieldvalue.ToString() + "',";
                             }
-                            if (dbmstype == "oracle" || dbmstype == "dm" || dbmstype == "mysql")
+                            if (dbmstype == "oracle" || dbmstype == "dm")
                             {
-                                sql = sql + colname + " = to_date('" + fieldvalue.ToString() + "','yyyy-mm-dd hh24:mi:ss') ,";
+                                sql = sql + colname + " = to_date('" + ((DateTime)fieldvalue).ToString("yyyy-MM-dd HH:mm:ss") + "','yyyy-mm-dd hh24:mi:ss') ,";
+                            }
+                            if (dbmstype == "mysql")
+                            {
+                                sql = sql + colname + " = '" + ((DateTime)fieldvalue).ToString("yyyy-MM-dd HH:mm:ss") + "',";
                             }
 
                         }

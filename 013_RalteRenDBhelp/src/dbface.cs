@@ -42,6 +42,30 @@ namespace RalteRen.DBhelp
             switch (dbmstype)
             {
                 case "mysql":
+                    switch (funcname)
+                    {
+                        case "querydata":
+                            crt_1 = mysqlhelp.getdataset(cct);
+                            break;
+                        case "querychilddata":
+                            crt_1 = mysqlhelp.getdatatable(cct);
+                            break;
+                        case "updatedata":
+                            crt_1 = mysqlhelp.updatedata(cct);
+                            break;
+                        case "executesql":
+                            crt_1 = mysqlhelp.executesql(cct.cur_sqltext);
+                            break;
+                        case "executeproc":
+                            crt_1 = mysqlhelp.executeproc(cct.cur_tablecode, cct.cur_paranames, cct.cur_paravalues);
+                            break;
+                        case "getdatatablebyproc":
+                            crt_1 = mysqlhelp.getdatatablebyproc(cct);
+                            break;
+                        case "executescalar":
+                            crt_1.returnvalues = mysqlhelp.executescalar(cct.cur_sqltext);
+                            break;
+                    }
                     break;
                 case "sql":
                     switch (funcname)
@@ -106,6 +130,7 @@ namespace RalteRen.DBhelp
             switch (dbmstype)
             {
                 case "mysql":
+                    dtb_1 = mysqlhelp.getdt(sql);
                     break;
                 case "sql":
                     dtb_1 = sqlhelp.getdt(sql);
@@ -116,6 +141,38 @@ namespace RalteRen.DBhelp
             }
             return dtb_1;
         }
+        /// <summary>
+        /// 带参数的查询，参数名如 @usercode（平台服务用）
+        /// </summary>
+        public static DataTable get_datatable(string sql, System.Collections.Generic.IDictionary<string, object> paras)
+        {
+            DataTable dtb_1 = null;
+            f_getconnstring();
+            switch (dbmstype)
+            {
+                case "mysql":
+                    dtb_1 = mysqlhelp.getdt(sql, paras);
+                    break;
+            }
+            return dtb_1;
+        }
+
+        /// <summary>
+        /// 带参数执行一个sql，返回影响的行数，出错返回-1（平台服务用）
+        /// </summary>
+        public static int executesql(string sql, System.Collections.Generic.IDictionary<string, object> paras)
+        {
+            int i_count = -1;
+            f_getconnstring();
+            switch (dbmstype)
+            {
+                case "mysql":
+                    i_count = mysqlhelp.executesql(sql, paras);
+                    break;
+            }
+            return i_count;
+        }
+
         public static DataSet get_dataset(string sql)
         {
             DataSet ds_1 = new DataSet();
@@ -123,6 +180,7 @@ namespace RalteRen.DBhelp
             switch (dbmstype)
             {
                 case "mysql":
+                    ds_1 = mysqlhelp.getds(sql);
                     break;
                 case "sql":
                     ds_1 = sqlhelp.getds(sql);
@@ -140,6 +198,7 @@ namespace RalteRen.DBhelp
             switch (dbmstype)
             {
                 case "mysql":
+                    cct_1 = mysqlhelp.executesql(sql);
                     break;
                 case "sql":
                     cct_1 = sqlhelp.executesql(sql);
@@ -158,6 +217,7 @@ namespace RalteRen.DBhelp
             switch (dbmstype)
             {
                 case "mysql":
+                    i_count = mysqlhelp.updatedata(dt, tablename);
                     break;
                 case "sql":
                     i_count = sqlhelp.updatedata(dt, tablename);
@@ -177,6 +237,7 @@ namespace RalteRen.DBhelp
             switch (dbmstype)
             {
                 case "mysql":
+                    cct_1 = mysqlhelp.updatedata2(dt, tablename);
                     break;
                 case "sql":
                     cct_1 = sqlhelp.updatedata2(dt, tablename);
@@ -196,6 +257,7 @@ namespace RalteRen.DBhelp
             switch (dbmstype)
             {
                 case "mysql":
+                    cct_1 = mysqlhelp.updatedatabysql(dt, tablename);
                     break;
                 case "sql":
                     cct_1 = sqlhelp.updatedatabysql(dt, tablename);
@@ -214,6 +276,7 @@ namespace RalteRen.DBhelp
             switch (dbmstype)
             {
                 case "mysql":
+                    mysqlhelp.errorlog(errsql, errmsg, cct);
                     break;
                 case "sql":
                     sqlhelp.errorlog(errsql, errmsg, cct);
@@ -240,6 +303,7 @@ namespace RalteRen.DBhelp
             switch (dbmstype)
             {
                 case "mysql":
+                    retvalues = mysqlhelp.executescalar(sql);
                     break;
                 case "sql":
                     retvalues = sqlhelp.executescalar(sql);

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Text;
 
 using System.Data;
-using System.Data.SqlClient;
+using MySqlConnector;
 using System.Xml;
 
 using RalteRen.global;
@@ -51,11 +51,11 @@ namespace RalteRen.DBhelp
         {
             CurContext cct = new CurContext();
             f_connect_db();
-            SqlConnection conn = new SqlConnection(s_connect);
+            MySqlConnection conn = new MySqlConnection(s_connect);
             //定义表名
             DataTable dt = new DataTable("EST");
 
-            SqlCommand com = new SqlCommand();
+            MySqlCommand com = new MySqlCommand();
             if(writesqllog.ToUpper()=="Y")   writelog(sql, "记录sql");
 
             try
@@ -64,12 +64,12 @@ namespace RalteRen.DBhelp
                 com.Connection = conn;
                 com.CommandText = sql;
 
-                SqlDataAdapter adt = new SqlDataAdapter(com);
+                MySqlDataAdapter adt = new MySqlDataAdapter(com);
                 adt.Fill(dt);                
                 conn.Close();
 
                 //将全部的列名转成小写
-                for (int i = 0 ; i < dt.Columns.Count - 1; i++)
+                for (int i = 0 ; i < dt.Columns.Count; i++)
                 {
                     dt.Columns[i].ColumnName = dt.Columns[i].ColumnName.ToLower();
                 }
@@ -94,11 +94,11 @@ namespace RalteRen.DBhelp
             cct.cur_errorsql = "";
 
             f_connect_db();
-            SqlConnection conn = new SqlConnection(s_connect);
+            MySqlConnection conn = new MySqlConnection(s_connect);
             //定义表名
             DataTable dt = new DataTable(cct.gridname);
 
-            SqlCommand com = new SqlCommand();
+            MySqlCommand com = new MySqlCommand();
             //处理sql
             string sql = "";
             if(cct.pagenumber > 0)
@@ -116,14 +116,14 @@ namespace RalteRen.DBhelp
                 com.Connection = conn;
                 com.CommandText =sql;
 
-                SqlDataAdapter adt = new SqlDataAdapter(com);
+                MySqlDataAdapter adt = new MySqlDataAdapter(com);
                 if(string.IsNullOrEmpty(cct.cur_tablename)) cct.cur_tablename =cct.cur_tablecode;
                  adt.Fill(dt);
                 conn.Close();
                 cct.cur_sql_rows = dt.Rows.Count;
 
                 //将全部的列名转成小写
-                for (int i = 0; i < dt.Columns.Count - 1; i++)
+                for (int i = 0; i < dt.Columns.Count; i++)
                 {
                     dt.Columns[i].ColumnName = dt.Columns[i].ColumnName.ToLower();
                 }
@@ -172,11 +172,11 @@ namespace RalteRen.DBhelp
             cct.cur_errorsql = "";
 
             f_connect_db();
-            SqlConnection conn = new SqlConnection(s_connect);
+            MySqlConnection conn = new MySqlConnection(s_connect);
             //定义表名
             DataSet dt = new DataSet();
 
-            SqlCommand com = new SqlCommand();
+            MySqlCommand com = new MySqlCommand();
             //处理sql
             string sql = "";
             if(cct.pagenumber > 0)
@@ -194,14 +194,14 @@ namespace RalteRen.DBhelp
                 com.Connection = conn;
                 com.CommandText =sql ;
 
-                SqlDataAdapter adt = new SqlDataAdapter(com);
+                MySqlDataAdapter adt = new MySqlDataAdapter(com);
                 if(string.IsNullOrEmpty(cct.cur_tablename)) cct.cur_tablename="EST";
                  adt.Fill(dt,cct.cur_tablename);
                 conn.Close();
                 cct.cur_sql_rows = dt.Tables[0].Rows.Count;
 
                 //将全部的列名转成小写
-                for (int i = 0; i < dt.Tables[0].Columns.Count - 1; i++)
+                for (int i = 0; i < dt.Tables[0].Columns.Count; i++)
                 {
                     dt.Tables[0].Columns[i].ColumnName = dt.Tables[0].Columns[i].ColumnName.ToLower();
                 }
@@ -255,8 +255,8 @@ namespace RalteRen.DBhelp
            
             try
             {
-                SqlConnection conn = new SqlConnection(s_connect);
-                SqlCommand com = new SqlCommand();
+                MySqlConnection conn = new MySqlConnection(s_connect);
+                MySqlCommand com = new MySqlCommand();
 
                 conn.Open();
                 com.Connection = conn;
@@ -298,17 +298,18 @@ namespace RalteRen.DBhelp
 
             try
             {
-                SqlConnection conn = new SqlConnection(s_connect);
-                SqlCommand com = new SqlCommand();
+                MySqlConnection conn = new MySqlConnection(s_connect);
+                MySqlCommand com = new MySqlCommand();
 
                 conn.Open();
                 com.Connection = conn;
-                SqlTransaction trans = conn.BeginTransaction(); //开启一个事务
+                MySqlTransaction trans = conn.BeginTransaction(); //开启一个事务
                 com.Transaction = trans;
 
                 bool success = true;
                 for (int i = 0; i < allsqlarry.Length; i++)
                 {
+                    if (allsqlarry[i].Trim() == "") continue;
                     com.CommandText = allsqlarry[i];
                     icount = com.ExecuteNonQuery();
                     if (!(icount > 0)) success = false;
@@ -385,16 +386,16 @@ namespace RalteRen.DBhelp
             string sql = cct.cur_sqltext;
             DataTable dt = cct.cur_datatable.GetChanges();
             f_connect_db();
-            SqlConnection conn = new SqlConnection(s_connect);
-            SqlCommand com = new SqlCommand();
+            MySqlConnection conn = new MySqlConnection(s_connect);
+            MySqlCommand com = new MySqlCommand();
             try
             {
                 if(conn.State ==  ConnectionState.Closed)   conn.Open();
                 com.Connection = conn;
                 com.CommandText =sql ;
-                SqlDataAdapter adt = new SqlDataAdapter(com);
+                MySqlDataAdapter adt = new MySqlDataAdapter(com);
                 adt.FillSchema(dt_res, SchemaType.Mapped);
-                SqlCommandBuilder cb = new SqlCommandBuilder(adt);
+                MySqlCommandBuilder cb = new MySqlCommandBuilder(adt);
                 cb.ConflictOption = ConflictOption.OverwriteChanges;
                 cb.SetAllValues = false;
                 adt.DeleteCommand = cb.GetDeleteCommand();
@@ -428,17 +429,17 @@ namespace RalteRen.DBhelp
             sql = "select "+ sql+" from "+tablename+" where 1=2";
             DataTable dt_update  = dt.GetChanges();
             f_connect_db();
-            SqlConnection conn = new SqlConnection(s_connect);
+            MySqlConnection conn = new MySqlConnection(s_connect);
             int result =0;
-            SqlCommand com = new SqlCommand();
+            MySqlCommand com = new MySqlCommand();
             try
             {
                 if(conn.State ==  ConnectionState.Closed)   conn.Open();
                 com.Connection = conn;
                 com.CommandText =sql ;
-                SqlDataAdapter adt = new SqlDataAdapter(com);
+                MySqlDataAdapter adt = new MySqlDataAdapter(com);
                 adt.FillSchema(dt_res, SchemaType.Mapped);
-                SqlCommandBuilder cb = new SqlCommandBuilder(adt);
+                MySqlCommandBuilder cb = new MySqlCommandBuilder(adt);
                 cb.ConflictOption = ConflictOption.OverwriteChanges;
                 cb.SetAllValues = false;
                 adt.DeleteCommand = cb.GetDeleteCommand();
@@ -470,17 +471,17 @@ namespace RalteRen.DBhelp
             sql = "select "+ sql+" from "+tablename+" where 1=2";
             DataTable dt_update  = dt.GetChanges();
             f_connect_db();
-            SqlConnection conn = new SqlConnection(s_connect);
+            MySqlConnection conn = new MySqlConnection(s_connect);
             int result = 0;
-            SqlCommand com = new SqlCommand();
+            MySqlCommand com = new MySqlCommand();
             try
             {
                 if(conn.State ==  ConnectionState.Closed)   conn.Open();
                 com.Connection = conn;
                 com.CommandText =sql ;
-                SqlDataAdapter adt = new SqlDataAdapter(com);
+                MySqlDataAdapter adt = new MySqlDataAdapter(com);
                 adt.FillSchema(dt_res, SchemaType.Mapped);
-                SqlCommandBuilder cb = new SqlCommandBuilder(adt);
+                MySqlCommandBuilder cb = new MySqlCommandBuilder(adt);
                 cb.ConflictOption = ConflictOption.OverwriteChanges;
                 cb.SetAllValues = false;
                 adt.DeleteCommand = cb.GetDeleteCommand();
@@ -543,13 +544,13 @@ namespace RalteRen.DBhelp
                     icount++;
                     if (icount2 == 1000)
                     {
-                        executesql(sql2);
+                        if (executesql(sql2).cur_sql_errorcode < 0) throw new Exception(sql2);
                         sql2 = "";
                         icount2 = 0;
                     }
                     if (icount2 < 1000 && icount==dt2.Rows.Count)
                     {
-                        executesql(sql2);
+                        if (executesql(sql2).cur_sql_errorcode < 0) throw new Exception(sql2);
                         sql2 = "";
                     }
                 }
@@ -620,26 +621,27 @@ namespace RalteRen.DBhelp
             if (pagenum == 0) pagerows = 50000;
             string newsql;
 
+            //排序字段为空或不在查询的列中时不指定排序
             if (string.IsNullOrEmpty(ordercolum))
             {
-                ordercolum = " rowid ";
+                ordercolum = "";
             }
             else
             {
                 int i = sql.IndexOf(ordercolum);
                 if (i < 5)
                 {
-                    ordercolum = " rowid ";
+                    ordercolum = "";
                 }
                 else
                 {
-                    ordercolum = ordercolum + " asc ";
+                    ordercolum = " ORDER BY " + ordercolum + " asc ";
                 }
             }
 
           newsql =
                       "SELECT INNER_TBL.*\r\n" +
-                      "            FROM  count(1) OVER() AS rowscount , t.*  from ( " + sql + ")   ORDER BY " + ordercolum + " t ) INNER_TBL   limit " + (pagerows * (pagenum - 1)).ToString() + " , " + pagerows.ToString();
+                      "            FROM ( select row_number() OVER(" + ordercolum + ") AS `行号` , count(1) OVER() AS rowscount , t.*  from ( " + sql + " ) t ) INNER_TBL  ORDER BY `行号`  limit " + (pagerows * (pagenum - 1)).ToString() + " , " + pagerows.ToString();
 
           return newsql;
         }
@@ -651,7 +653,7 @@ namespace RalteRen.DBhelp
         public  static  void convertcolumn(DataTable dt)
         {
             //将全部的列名转成小写
-            for (int i = 0; i < dt.Columns.Count - 1; i++)
+            for (int i = 0; i < dt.Columns.Count; i++)
             {
                 dt.Columns[i].ColumnName = dt.Columns[i].ColumnName.ToLower();
             }
@@ -746,8 +748,174 @@ namespace RalteRen.DBhelp
                       
                 }
 
+            //存储过程：参数名用','隔开，参数名后#out为输出参数，$N为数值参数；返回 输出值1@输出值2@...@结果
+            string outvalues = "";
+            f_connect_db();
+            MySqlConnection conn = new MySqlConnection(s_connect);
+            try
+            {
+                conn.Open();
+                MySqlCommand com = new MySqlCommand(procname, conn);
+                com.CommandType = CommandType.StoredProcedure;
+                List<string> outnames = new List<string>();
+                for (int i = 0; i < parameterarry.Length; i++)
+                {
+                    string pname = parameterarry[i].Trim().TrimStart('@');
+                    bool isout = pname.IndexOf("#out", StringComparison.OrdinalIgnoreCase) >= 0;
+                    bool isnum = pname.IndexOf("$N", StringComparison.OrdinalIgnoreCase) >= 0;
+                    int cut = pname.IndexOfAny(new char[] { '#', '$', '@' });
+                    if (cut > 0) pname = pname.Substring(0, cut);
+                    MySqlParameter mp = new MySqlParameter(pname, isnum ? MySqlDbType.Decimal : MySqlDbType.VarChar);
+                    if (isout)
+                    {
+                        mp.Direction = ParameterDirection.Output;
+                        outnames.Add(pname);
+                    }
+                    else if (i < valuesarry.Length)
+                    {
+                        if (isnum) mp.Value = decimal.Parse(valuesarry[i]); else mp.Value = valuesarry[i];
+                    }
+                    com.Parameters.Add(mp);
+                }
+                result = Convert.ToString(com.ExecuteScalar());
+                foreach (string o in outnames) outvalues = outvalues + Convert.ToString(com.Parameters[o].Value) + "@";
+                cct.returnvalues = outvalues + "@" + result;
+                if(writesqllog.ToUpper()=="Y")   writelog(procname + "(" + values + ")", "记录存储过程");
+            }
+            catch (Exception ex)
+            {
+                writelog(procname + "(" + values + ")", ex.Message);
+                cct.cur_sql_msg = ex.Message;
+                cct.returnvalues = "@0";
+            }
+            conn.Close();
+            return cct;
+        }
 
-               
+        /// <summary>
+        /// 带参数的查询（参数名如 @usercode）
+        /// </summary>
+        public static DataTable getdt(string sql, IDictionary<string, object> paras)
+        {
+            CurContext cct = new CurContext();
+            f_connect_db();
+            DataTable dt = new DataTable("EST");
+            if(writesqllog.ToUpper()=="Y")   writelog(sql, "记录sql");
+            try
+            {
+                using (MySqlConnection conn = new MySqlConnection(s_connect))
+                {
+                    MySqlCommand com = new MySqlCommand(sql, conn);
+                    if (paras != null)
+                        foreach (KeyValuePair<string, object> kv in paras) com.Parameters.AddWithValue(kv.Key, kv.Value ?? DBNull.Value);
+                    MySqlDataAdapter adt = new MySqlDataAdapter(com);
+                    adt.Fill(dt);
+                }
+                convertcolumn(dt);
+            }
+            catch (Exception ex)
+            {
+                errorlog(sql, ex.Message, cct);
+                dt = null;
+            }
+            return dt;
+        }
+
+        /// <summary>
+        /// 带参数执行一个sql，返回影响的行数，出错返回-1
+        /// </summary>
+        public static int executesql(string sql, IDictionary<string, object> paras)
+        {
+            f_connect_db();
+            if(writesqllog.ToUpper()=="Y")   writelog(sql, "记录sql");
+            try
+            {
+                using (MySqlConnection conn = new MySqlConnection(s_connect))
+                {
+                    conn.Open();
+                    MySqlCommand com = new MySqlCommand(sql, conn);
+                    if (paras != null)
+                        foreach (KeyValuePair<string, object> kv in paras) com.Parameters.AddWithValue(kv.Key, kv.Value ?? DBNull.Value);
+                    return com.ExecuteNonQuery();
+                }
+            }
+            catch (Exception ex)
+            {
+                writelog(sql, ex.Message);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// 执行多个sql（用;隔开），返回dataset
+        /// </summary>
+        public static DataSet getds(string sql)
+        {
+            CurContext cct = new CurContext();
+            string[] allsqlarry = sql.Split(';');
+            DataSet ds = new DataSet();
+            f_connect_db();
+            MySqlConnection conn = new MySqlConnection(s_connect);
+            MySqlCommand com = new MySqlCommand();
+            if(writesqllog.ToUpper()=="Y")   writelog(sql, "记录sql");
+            try
+            {
+                conn.Open();
+                com.Connection = conn;
+                for (int j = 0; j < allsqlarry.Length; j++)
+                {
+                    if (allsqlarry[j].Trim() == "") continue;
+                    com.CommandText = allsqlarry[j];
+                    MySqlDataAdapter adt = new MySqlDataAdapter(com);
+                    adt.Fill(ds, "tab" + j.ToString());
+                }
+                conn.Close();
+                for (int i = 0; i < ds.Tables.Count; i++)
+                    convertcolumn(ds.Tables[i]);
+            }
+            catch (Exception ex)
+            {
+                errorlog(sql, ex.Message, cct);
+                ds = null;
+            }
+            return ds;
+        }
+
+        /// <summary>
+        /// 调用存储过程取得datatable，参数值按位置用','隔开，返回压缩的datatable
+        /// </summary>
+        public static CurContext getdatatablebyproc(CurContext cct)
+        {
+            string[] paras = (cct.cur_paravalues ?? "").Split(',');
+            string sql = "CALL " + cct.cur_tablecode + "(";
+            for (int i = 0; i < paras.Length; i++)
+                sql = sql + (i > 0 ? "," : "") + "@p" + i.ToString();
+            sql = sql + ")";
+            f_connect_db();
+            MySqlConnection conn = new MySqlConnection(s_connect);
+            MySqlCommand com = new MySqlCommand(sql, conn);
+            for (int i = 0; i < paras.Length; i++)
+                com.Parameters.AddWithValue("@p" + i.ToString(), paras[i]);
+            DataTable dt = new DataTable();
+            try
+            {
+                MySqlDataAdapter adt = new MySqlDataAdapter(com);
+                adt.Fill(dt);
+                convertcolumn(dt);
+                cct.cur_databyte = ZipTools.CompressionObject(dt);
+                cct.datalength = cct.cur_databyte.Length;
+                cct.ziptype = "datatable";
+                cct.cur_sql_rows = dt.Rows.Count;
+                cct.datatype = "datatable";
+                cct.cur_sql_errorcode = 0;
+            }
+            catch (Exception ex)
+            {
+                errorlog(sql, ex.Message, cct);
+                cct.cur_sql_msg = ex.Message;
+                cct.cur_sql_errorcode = -1;
+                cct.cur_databyte = null;
+            }
             return cct;
         }
 

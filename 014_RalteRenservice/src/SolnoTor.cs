@@ -106,7 +106,8 @@ namespace RalteRen.service
 	        CurContext cct = new CurContext();
 	        dbface.log(cctjson, "传入的json1");
 	        string cctstr = "";
-	        cctstr = JsonConvert.SerializeObject(cctjson);
+	        //传入的已是CurContext的json文本，直接反序列化（再序列化一次会变成json字符串，无法转换）
+	        cctstr = cctjson;
 	        dbface.log(cctstr, "传入的json2");
 	        try
 	        {

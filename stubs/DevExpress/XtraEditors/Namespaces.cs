@@ -1,0 +1,22 @@
+// Stand-in for DevExpress namespaces that the project names in using lines but takes no type from, written from this project's callers; not the vendor's code.
+namespace DevExpress.XtraEditors.DXErrorProvider { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraEditors.ColumnFilter { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraEditors.Drawing { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraEditors.Popup { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraEditors.ViewInfo { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Design { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Drawing { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Export { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Menu { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Registrator { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Repository { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Scrolling { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.BandedGrid { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.BandedGrid.ViewInfo { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.Card { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.Card.ViewInfo { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.Grid.ViewInfo { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.Layout { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.Layout.Registrator { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.Layout.ViewInfo { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.Printing { internal static class NamespaceMarker { } }

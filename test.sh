@@ -1,0 +1,15 @@
+#!/usr/bin/env bash
+# Builds the whole solution and runs the tests (under Xvfb: the tests create forms).
+# Needs MariaDB prepared (db/start.sh, db/load.sh); the tests start the service themselves.
+set -uo pipefail
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+dotnet build RalteRen.slnx -nologo -v q -clp:ErrorsOnly || exit 1
+out=$(mktemp)
+xvfb-run -a dotnet test tests/RalteRen.Tests/RalteRen.Tests.csproj --no-build -nologo 2>&1 | tee "$out"
+rc=${PIPESTATUS[0]}
+line=$(grep -E "(Passed|Failed)! +- +Failed: +[0-9]+, Passed: +[0-9]+" "$out" | tail -1)
+failed=$(echo "$line" | sed -E 's/.*Failed: +([0-9]+),.*/\1/'); passed=$(echo "$line" | sed -E 's/.*Passed: +([0-9]+),.*/\1/')
+echo "${passed:-0} passed, ${failed:-0} failed"
+[ -n "$line" ] || rc=1
+exit $rc
