@@ -19,6 +19,7 @@ namespace RalteRen.BLL
         public static readonly Dictionary<string, Func<CurContext, CurContext>> routes =
             new Dictionary<string, Func<CurContext, CurContext>>(StringComparer.OrdinalIgnoreCase)
         {
+            { "mm_create_order_byask", velvelia_bll.mm_create_order_byask },
         };
 
         public static CurContext bll_router(CurContext cct)

@@ -11,7 +11,7 @@ namespace RalteRen.controls
 {
     /// <summary>
     /// 附件面板：列出、上传、下载、删除一条记录(u_tablename + 记录 id)的附件。
-    /// 文件通过 fileclient 传到服务端的 u_typecode 目录，附件信息保存在 sys_file_list
+    /// 文件通过 fileclient 传到服务端的 u_typecode 目录，附件信息保存在 sys_attachment
     /// </summary>
     public class U_FILE_UP : UserControl
     {
@@ -26,7 +26,7 @@ namespace RalteRen.controls
         private string dataid = "";
 
         /// <summary>
-        /// 当前记录的附件(sys_file_list)
+        /// 当前记录的附件(sys_attachment)
         /// </summary>
         public DataTable dt_files;
 
@@ -135,12 +135,20 @@ namespace RalteRen.controls
             lv_files.Items.Clear();
             dt_files = null;
             if (dataid == "") return;
-            dt_files = dbclient.getdt("sys_file_list", (u_tablename ?? "") + "@" + dataid);
-            if (dt_files == null) return;
+            CurContext lcct = globalvar.cloneCurContext();
+            lcct.cur_tablecode = "sys_attachment";
+            lcct.cur_tablename = "sys_attachment";
+            lcct.cur_sqltext = "select * from sys_attachment where tablename = '{0}' and dataid = '{1}' order by createdate";
+            lcct.cur_paravalues = (u_tablename ?? "") + "@" + dataid;
+            lcct = dbclient.querygriddata(lcct);
+            if (lcct == null || lcct.cur_sql_errorcode < 0 || lcct.cur_databyte == null) return;
+            DataSet ds = ZipTools.DecompressionDataSet(lcct.cur_databyte);
+            if (ds.Tables.Count == 0) return;
+            dt_files = ds.Tables[0];
             foreach (DataRow r in dt_files.Rows)
             {
                 ListViewItem it = new ListViewItem(r["filename"].ToString());
-                it.SubItems.Add(r["filelength"].ToString());
+                it.SubItems.Add(r["filesize"].ToString());
                 it.SubItems.Add(dt_files.Columns.Contains("creater") ? r["creater"].ToString() : "");
                 it.SubItems.Add(dt_files.Columns.Contains("createdate") ? r["createdate"].ToString() : "");
                 it.Tag = r;
@@ -174,18 +182,21 @@ namespace RalteRen.controls
                 r["id"] = fileid;
                 r["tablename"] = u_tablename ?? "";
                 r["dataid"] = id;
-                r["typecode"] = u_typecode ?? "";
+                r["fileid"] = fileid;
                 r["filename"] = name;
-                r["filepath"] = remotepath;
-                r["filelength"] = new FileInfo(localfile).Length;
+                r["fullname"] = remotepath;
+                r["filesize"] = new FileInfo(localfile).Length;
+                r["dircode"] = u_typecode ?? "";
                 r["creater"] = globalvar.cct.username;
                 r["createdate"] = DateTime.Now;
+                r["projcode"] = globalvar.cct.projcode;
+                r["comcode"] = globalvar.cct.comcode;
                 dt_files.Rows.Add(r);
                 n++;
             }
             if (n > 0)
             {
-                CurContext rc = dbclient.updatedata(dt_files, "sys_file_list", "");
+                CurContext rc = dbclient.updatedata(dt_files, "sys_attachment", "");
                 if (rc == null || rc.cur_sql_errorcode < 0) return -1;
                 f_getfiles(id);
             }
@@ -197,21 +208,17 @@ namespace RalteRen.controls
         /// </summary>
         public long f_downloadfile(DataRow file, string localfile)
         {
-            return fileclient.downloadfile(file["filepath"].ToString(), localfile);
+            return fileclient.downloadfile(file["fullname"].ToString(), localfile);
         }
 
         /// <summary>
-        /// 删除附件文件及登记，成功返回 1
+        /// 删除附件：服务端删除文件及其 sys_attachment 登记，成功返回 0 或 1
         /// </summary>
         public int f_deletefile(DataRow file)
         {
-            fileclient.deletefile(file["filepath"].ToString(), file["id"].ToString());
-            file.Delete();
-            CurContext rc = dbclient.updatedata(file.Table, "sys_file_list", "");
-            if (rc == null || rc.cur_sql_errorcode < 0) return -1;
-            file.Table.AcceptChanges();
+            int ret = fileclient.deletefile(file["fullname"].ToString(), file["fileid"].ToString());
             f_getfiles(dataid);
-            return 1;
+            return ret;
         }
 
         private DataRow f_selectedfile()

@@ -228,8 +228,7 @@ namespace RalteRen.controls
             lcct.cur_paravalues = paravalues;
             if (child)
             {
-                lcct.searchcolumns = U_fkcolumn;
-                lcct.keyvalue = paravalues;
+                lcct.cur_paranames = U_fkcolumn;
             }
             if (U_setpageshow)
             {
@@ -342,7 +341,7 @@ namespace RalteRen.controls
         public int f_addrow()
         {
             if (gridview == null || U_DT == null) return -1;
-            if (ib_readonly) return -1;
+            if (ib_readonly || (ib_checkauth && !f_hasauth("canadd"))) return -1;
             string fkvalue = null;
             if (_parentgrid != null && !string.IsNullOrEmpty(U_fkcolumn))
             {
@@ -404,7 +403,7 @@ namespace RalteRen.controls
         public int f_deleterow()
         {
             if (gridview == null || U_DT == null) return -1;
-            if (ib_readonly) return -1;
+            if (ib_readonly || (ib_checkauth && !f_hasauth("candelete"))) return -1;
             gridview.CloseEditor();
             List<DataRow> rows = new List<DataRow>();
             int[] sel = gridview.GetSelectedRows();
@@ -456,20 +455,40 @@ namespace RalteRen.controls
 
         #region 只读规则
         /// <summary>
-        /// 用户对本表格的编辑权限：dt_user_auth 中本代码表的行 canedit='0' 时没有权限，没有该行时有权限
+        /// 用户对本表格的权限(globalvar.dt_user_auth，即 sys_grid_auth：canadd/canedit/candelete)：
+        /// 先按窗口名+表格名，再按代码表找到的行中该列为 0 时没有权限，没有找到行时有权限
         /// </summary>
-        public bool f_hasauth()
+        public bool f_hasauth(string authcolumn)
         {
             DataTable auth = globalvar.dt_user_auth;
-            if (auth == null || string.IsNullOrEmpty(U_tablecode)) return true;
-            if (!auth.Columns.Contains("tablecode") || !auth.Columns.Contains("canedit")) return true;
+            if (auth == null || !auth.Columns.Contains(authcolumn)) return true;
+            Form f = this.FindForm();
+            string winname = f == null ? "" : f.Name;
+            DataRow found = null;
             foreach (DataRow r in auth.Rows)
             {
                 if (r.RowState == DataRowState.Deleted) continue;
-                if (string.Equals(r["tablecode"].ToString(), U_tablecode, StringComparison.OrdinalIgnoreCase))
-                    return r["canedit"].ToString().Trim() != "0";
+                if (auth.Columns.Contains("gridname") && auth.Columns.Contains("windowname")
+                    && r["gridname"].ToString() != "" && r["gridname"].ToString() == this.Name
+                    && string.Equals(r["windowname"].ToString(), winname, StringComparison.OrdinalIgnoreCase))
+                {
+                    found = r;
+                    break;
+                }
+                if (found == null && auth.Columns.Contains("tablecode") && !string.IsNullOrEmpty(U_tablecode)
+                    && string.Equals(r["tablecode"].ToString(), U_tablecode, StringComparison.OrdinalIgnoreCase))
+                    found = r;
             }
-            return true;
+            if (found == null) return true;
+            return found[authcolumn].ToString().Trim() != "0";
+        }
+
+        /// <summary>
+        /// 编辑权限
+        /// </summary>
+        public bool f_hasauth()
+        {
+            return f_hasauth("canedit");
         }
 
         /// <summary>
@@ -565,7 +584,7 @@ namespace RalteRen.controls
 
         #region 编号、查询、导入
         /// <summary>
-        /// 当前行的单据编号：已有编号时返回原编号，否则按编码规则(globalvar.dt_codeset)由服务端取下一个编号并写入当前行；没有规则时返回空串
+        /// 当前行的单据编号：已有编号时返回原编号，否则按编码规则(globalvar.dt_codeset)由服务端(getcode)取下一个编号并写入当前行；没有规则时返回空串
         /// </summary>
         public string f_getcode(string stage)
         {
@@ -590,26 +609,26 @@ namespace RalteRen.controls
             string colname = rule["colname"].ToString();
             if (row.Table.Columns.Contains(colname) && row[colname] != DBNull.Value && row[colname].ToString().Trim() != "")
                 return row[colname].ToString();
-            string prefix = rule.Table.Columns.Contains("prefix") ? rule["prefix"].ToString() : "";
-            string datefmt = rule.Table.Columns.Contains("datefmt") ? rule["datefmt"].ToString() : "";
-            string seqlen = rule.Table.Columns.Contains("seqlen") ? rule["seqlen"].ToString() : "4";
-            CurContext rc = dbclient.executeservice("getcode",
-                rule["tablecode"].ToString() + "@" + prefix + "@" + datefmt + "@" + seqlen);
+            CurContext rc = dbclient.executeservice("getcode", rule["codecode"].ToString());
             if (rc == null || rc.cur_sql_errorcode < 0 || string.IsNullOrEmpty(rc.returnvalues)) return "";
             string code = rc.returnvalues;
             f_setcol(row, colname, code);
             return code;
         }
 
+        /// <summary>
+        /// 本表格的编码规则(globalvar.dt_codeset，即 sys_codeset)：tablename 为 U_tablename 或 codecode 为 U_tablecode
+        /// </summary>
         private DataRow f_getcoderule()
         {
             DataTable dt = globalvar.dt_codeset;
-            if (dt == null || !dt.Columns.Contains("tablecode") || !dt.Columns.Contains("colname")) return null;
+            if (dt == null || !dt.Columns.Contains("codecode") || !dt.Columns.Contains("colname")) return null;
             foreach (DataRow r in dt.Rows)
             {
-                string code = r["tablecode"].ToString();
-                if (string.Equals(code, U_tablecode, StringComparison.OrdinalIgnoreCase)
-                    || string.Equals(code, U_tablename, StringComparison.OrdinalIgnoreCase))
+                if (r.RowState == DataRowState.Deleted) continue;
+                if (string.Equals(r["codecode"].ToString(), U_tablecode, StringComparison.OrdinalIgnoreCase)
+                    || (dt.Columns.Contains("tablename") && !string.IsNullOrEmpty(U_tablename)
+                        && string.Equals(r["tablename"].ToString(), U_tablename, StringComparison.OrdinalIgnoreCase)))
                     return r;
             }
             return null;

@@ -5,17 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using RalteRen.form;
 using DevExpress.XtraSplashScreen;
-using RalteRen.eframe;
-using RalteRen.winui;
-using RalteRen.options.formProperty;
-using RalteRen.page.toolbar;
-using RalteRen.dao;
-using RalteRen.datachart;
-using RalteRen.ext.DevExpress;
-using RalteRen.DataMaintenance;
 using DevExpress.XtraTreeList.Nodes;
-using RalteRen.alyelements;
-using RalteRen.auth;
 using RalteRen.controls;
 
 namespace TelreTor

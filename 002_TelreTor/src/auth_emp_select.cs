@@ -9,7 +9,6 @@ using DevExpress.XtraTreeList;
 using RalteRen.baseclass;
 using RalteRen.form;
 using RalteRen.@global;
-using RalteRen.function;
 using DevExpress.XtraTreeList.StyleFormatConditions;
 
 

@@ -6,8 +6,6 @@ using RalteRen.form;
 using RalteRen.controls;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using RalteRen.data;
-using RalteRen.group;
 namespace TelreTor
 {
     public partial class fm_costsubject_select : F_SHEET_LIST

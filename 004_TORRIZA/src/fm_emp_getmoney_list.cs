@@ -9,6 +9,7 @@ using RalteRen.form;
 using RalteRen.global;
 using RalteRen.baseclass;
 using GALSAVEX;
+using TelreTor;
 
 namespace TORRIZA
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using RalteRen.baseclass;
 using RalteRen.controls;
 using RalteRen.form;
-using RalteRen.tools;
 using TelreTor;
 using GALSAVEX;
 using DevExpress.Data;

@@ -4,9 +4,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
-using RalteRen.func;
-using RalteRen.control;
-using RalteRen.util;
 using DevExpress.XtraEditors;
 
 namespace LORVOLOR

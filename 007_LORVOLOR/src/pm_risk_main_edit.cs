@@ -26,9 +26,6 @@ using RalteRen.form;
 using RalteRen.baseclass;
 using RalteRen.global;
 using TelreTor;
-using TelreTor.DataPublic;
-using TelreTor.Forms;
-using TelreTor.Forms.DIALOG;
 
 namespace LORVOLOR
 {

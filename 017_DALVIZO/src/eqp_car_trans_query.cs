@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using RalteRen.form;
-using RalteRen.@interface;
 using RalteRen.baseclass;
 using RalteRen.controls;
 namespace DALVIZO

@@ -8,15 +8,12 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
-using RalteRen.@base;
 using RalteRen.baseclass;
 using RalteRen.form;
 using RalteRen.report;
 using RalteRen.@global;
-using RalteRen.function;
 using RalteRen.flow;
 using RalteRen.controls;
-using RalteRen.interface1;
 
 namespace DALVIZO
 {

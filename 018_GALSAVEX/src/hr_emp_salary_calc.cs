@@ -171,7 +171,7 @@ namespace GALSAVEX
             cct.cur_paravalues = id;
             // The server result is not inspected, so the completion handler reports success
             // whatever the service returns.
-            string rrr = BLLclient.bll_func(cct);
+            CurContext rrr = BLLclient.bll_func(cct);
             
            
 

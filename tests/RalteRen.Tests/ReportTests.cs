@@ -40,6 +40,9 @@ namespace RalteRen.Tests
                 Assert.Equal("E0003", c.axCell1.GetCellString(2, 2, 1));
                 Assert.Equal("合计", c.axCell1.GetCellString(1, 3, 1));
             }
+            ServiceFixture.Scalar("delete from rep_express where rep_id='rep_test_emp'");
+            ServiceFixture.Scalar("delete from rep_report where rep_id='rep_test_emp'");
+            ServiceFixture.Scalar("delete from rep_template where temp_id='rt_test_emp'");
         }
     }
 }

@@ -28,8 +28,7 @@ namespace RalteRen.Tests
             Form f = (Form)Assembly.Load(r["assemblyname"].ToString()).CreateInstance(r["classname"].ToString());
             ((baseform)f).Curcontext = globalvar.cct.clone();
             ((baseform)f).openparm = r["openparm"].ToString();
-            f.Show();
-            Application.DoEvents();
+            run(() => f.Show(), null);
             return f;
         }
 
@@ -45,32 +44,49 @@ namespace RalteRen.Tests
 
         static framegrid grid(Form f) { return field<framegrid>(f, "grid_m"); }
 
+        /// <summary>Message boxes closed while the last action ran (their captions and texts).</summary>
+        static List<string> messages = new List<string>();
+
         /// <summary>
-        /// Clicks a toolbar button. A modal window it opens is handed to <paramref name="dialog"/> and
-        /// then closed; message boxes (e.g. "保存成功！") are closed as a user would.
+        /// Runs a user action. A modal window it opens is handed to <paramref name="dialog"/> and then
+        /// closed; message boxes (e.g. "保存成功！") are closed as a user would.
         /// </summary>
-        static void click(Form f, string button, Action<Form> dialog = null)
+        static void run(Action act, Action<Form> dialog)
         {
-            bool handled = false;
+            bool handled = false, busy = false;
+            Exception failure = null;
+            messages.Clear();
             Timer t = new Timer { Interval = 100 };
             t.Tick += (s, e) =>
             {
-                foreach (Form o in Application.OpenForms.Cast<Form>().ToList())
+                if (busy) return;
+                busy = true;
+                try
                 {
-                    if (!o.Modal || !o.Visible) continue;
-                    if (o.GetType().FullName.Contains("MessageBox")) { o.Close(); continue; }
-                    if (!handled && dialog != null)
+                    foreach (Form o in Application.OpenForms.Cast<Form>().ToList())
                     {
-                        handled = true;
-                        dialog(o);
+                        if (!o.Modal || !o.Visible) continue;
+                        if (o.GetType().FullName.Contains("MessageBox"))
+                        {
+                            messages.Add(o.Text + ": " + string.Join(" ", o.Controls.Cast<Control>().Select(c => c.Text)));
+                            o.Close();
+                            continue;
+                        }
+                        if (!handled && dialog != null)
+                        {
+                            handled = true;
+                            try { dialog(o); }
+                            catch (Exception ex) { failure = ex; }
+                        }
+                        o.Close();
                     }
-                    o.Close();
                 }
+                finally { busy = false; }
             };
             t.Start();
             try
             {
-                field<ToolStripButton>(f, button).PerformClick();
+                act();
                 Application.DoEvents();
             }
             finally
@@ -78,7 +94,14 @@ namespace RalteRen.Tests
                 t.Stop();
                 t.Dispose();
             }
-            if (dialog != null) Assert.True(handled, button + " did not open its dialog");
+            if (failure != null) throw new Exception("in the dialog: " + failure.Message, failure);
+            if (dialog != null) Assert.True(handled, "no dialog opened");
+        }
+
+        /// <summary>Clicks a toolbar button of the screen.</summary>
+        static void click(Form f, string button, Action<Form> dialog = null)
+        {
+            run(() => field<ToolStripButton>(f, button).PerformClick(), dialog);
         }
 
         /// <summary>The pop-up's editor whose Tag names the column.</summary>

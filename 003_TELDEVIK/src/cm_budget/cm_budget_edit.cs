@@ -22,7 +22,7 @@ namespace TELDEVIK.cm_budget
             if (grid_m.f_addrow() < 0) return;
             grid_m.gridview.SetFocusedRowCellValue("state", "0");
             grid_m.gridview.SetFocusedRowCellValue("budtype", "施工图预算");
-            cm_budget_main_edit f = new cm_budget_main_edit();
+            cm_bid_budget_main_edit f = new cm_bid_budget_main_edit();
             f.gd = grid_m;
             f.ShowDialog();  
         }
@@ -144,7 +144,7 @@ namespace TELDEVIK.cm_budget
             bool canedit =true;
             String state = grid_m.gridview.GetFocusedRowCellValue("state").ToString();
             if (state != "0" && state != "10") canedit = false;
-            cm_budget_main_edit f = new cm_budget_main_edit();
+            cm_bid_budget_main_edit f = new cm_bid_budget_main_edit();
             f.gd = grid_m;
             f.ib_caneditdata = canedit;
             f.ShowDialog(); 

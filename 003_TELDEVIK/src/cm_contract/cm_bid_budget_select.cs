@@ -4,14 +4,11 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using RalteRen.@global;
-using RalteRen.control;
 using RalteRen.controls;
 using RalteRen.form;
 using RalteRen.baseclass;
-using RalteRen.report.model;
 using RalteRen.report;
 using RalteRen.global;
-using RalteRen.report.port;
 using RalteRen.flow;
 
 

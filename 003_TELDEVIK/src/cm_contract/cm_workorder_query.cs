@@ -152,7 +152,7 @@ namespace TELDEVIK.cm_contract
             string idval = grid_m.gridview.GetFocusedRowCellValue("id").ToString();
             grid_m.gridview.SetFocusedRowCellValue("state", "10");
             grid_m.f_update();
-            dbclient.executesql("wf_clear_flow_info", new string[] { idval });
+            dbclient.executesql("wf_clear_flow_info", idval);
         }
 
         private void gridView2_FocusedColumnChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedColumnChangedEventArgs e)

@@ -8,7 +8,6 @@ using RalteRen.controls;
 using RalteRen.flow;
 using RalteRen.form;
 using RalteRen.report;
-using TelreTor.class1;
 using DevExpress.XtraEditors.Repository;
 
 

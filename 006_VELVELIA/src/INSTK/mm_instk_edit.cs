@@ -5,6 +5,7 @@ using RalteRen.flow;
 using DevExpress.XtraGrid.Columns;
 using System.Data;
 using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid.Views.Base;
 
 namespace VELVELIA.INSTK
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using RalteRen.controls;
-using RalteRen.runparm;
-using RalteRen.function;
 using DevExpress.XtraEditors.Repository;
 using VELVELIA.BASESET;
 using DevExpress.XtraGrid.Views.Base;

@@ -5,7 +5,6 @@ using RalteRen.baseclass;
 using RalteRen.controls;
 using RalteRen.form;
 using RalteRen.flow;
-using RalteRen.grid;
 using RalteRen.report;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -17,7 +16,6 @@ using DevExpress.XtraEditors.ColumnFilter;
 using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Customization;
-using RalteRen.hhhfunction;
 using RalteRen.@global;
 
 

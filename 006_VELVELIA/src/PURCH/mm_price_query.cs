@@ -15,9 +15,7 @@ using System.IO;
 using System.Drawing.Imaging;
 using RalteRen.report;
 using DevExpress.Utils;
-using TelreTor.com;
 using TelreTor;
-using TelreTor.mat;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid.Design;
@@ -26,7 +24,6 @@ using DevExpress.XtraGrid.Drawing;
 using DevExpress.XtraGrid.Registrator;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using RalteRen.flow.form;
 namespace VELVELIA.PURCH
 {
     /// <summary>

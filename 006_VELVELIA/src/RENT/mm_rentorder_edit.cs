@@ -46,7 +46,7 @@ namespace VELVELIA.RENT
 			grid_m.gridview.SetFocusedRowCellValue("state","0");
 			grid_m.gridview.SetFocusedRowCellValue("ordertype", "租赁订单");
 			// The dialog edits the focused header row through the shared grid.
-			VELVELIA.RENT.mm_order_main_edit fmm = new mm_order_main_edit();
+			VELVELIA.ORDER.mm_order_main_edit fmm = new VELVELIA.ORDER.mm_order_main_edit();
 			fmm.gd = grid_m;
 			fmm.ShowDialog();
 		}
@@ -122,7 +122,7 @@ namespace VELVELIA.RENT
 
 		private void toolStripButton9_Click(object sender, EventArgs e)
 		{
-			VELVELIA.RENT.mm_order_main_edit fmm = new mm_order_main_edit();
+			VELVELIA.ORDER.mm_order_main_edit fmm = new VELVELIA.ORDER.mm_order_main_edit();
 			fmm.gd = grid_m;
 			fmm.ShowDialog();
 		}

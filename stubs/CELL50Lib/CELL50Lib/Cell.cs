@@ -293,6 +293,11 @@ namespace CELL50Lib
 
         public void PrintSheet(int showdlg, int sheet)
         {
+            if (PrinterSettings.InstalledPrinters.Count == 0)
+            {
+                MessageBox.Show("没有可用的打印机！", "提示");
+                return;
+            }
             using (PrintDocument doc = printdoc(sheet))
             {
                 if (showdlg != 0)

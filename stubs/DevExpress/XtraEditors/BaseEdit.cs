@@ -22,6 +22,9 @@ namespace DevExpress.XtraEditors
         }
 
         protected abstract RepositoryItem CreateRepositoryItem();
+
+        // Mono skips the docking of child controls laid out before the window exists: lay them out again.
+        protected override void OnCreateControl() { base.OnCreateControl(); PerformLayout(); }
         public RepositoryItem Properties { get { return properties; } }
 
         /// <summary>Receives the form's BarManager; menus are not shown.</summary>

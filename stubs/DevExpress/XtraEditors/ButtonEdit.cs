@@ -61,6 +61,8 @@ namespace DevExpress.XtraEditors
                 b.Text = eb.GlyphText;
                 b.FlatStyle = FlatStyle.Flat;
                 b.Width = 20;
+                b.Padding = Padding.Empty;
+                b.Font = new Font(FontFamily.GenericSansSerif, 7f);
                 b.Dock = DockStyle.Right;
                 b.Enabled = eb.Enabled && !Properties.ReadOnly;
                 b.TabStop = false;
@@ -298,6 +300,7 @@ namespace DevExpress.XtraEditors
         protected override void OnPropertiesChanged()
         {
             if (check == null) return;
+            ShowEditValue();
             check.Text = Properties.Caption ?? "";
             check.Enabled = !Properties.ReadOnly;
         }

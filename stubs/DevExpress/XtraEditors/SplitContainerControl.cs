@@ -48,6 +48,9 @@ namespace DevExpress.XtraEditors
             try { split.SplitterDistance = pos; } catch (Exception) { }
         }
 
+        // Mono skips the docking of child controls laid out before the window exists: lay them out again.
+        protected override void OnCreateControl() { base.OnCreateControl(); PerformLayout(); }
+
         protected override void OnLayout(LayoutEventArgs levent)
         {
             base.OnLayout(levent);

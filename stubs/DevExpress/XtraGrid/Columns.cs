@@ -16,8 +16,8 @@ namespace DevExpress.XtraGrid.Columns
     {
         bool allowEdit = true, readOnly, allowSort = true;
         internal GridColumn Owner;
-        public bool AllowEdit { get { return allowEdit; } set { allowEdit = value; Owner?.Changed(); } }
-        public bool ReadOnly { get { return readOnly; } set { readOnly = value; Owner?.Changed(); } }
+        public bool AllowEdit { get { return allowEdit; } set { allowEdit = value; Owner?.view?.OnEditabilityChanged(); } }
+        public bool ReadOnly { get { return readOnly; } set { readOnly = value; Owner?.view?.OnEditabilityChanged(); } }
         public bool AllowSort { get { return allowSort; } set { allowSort = value; Owner?.Changed(); } }
         public bool AllowFocus { get; set; } = true;
         public bool AllowMove { get; set; } = true;

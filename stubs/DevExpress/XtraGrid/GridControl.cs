@@ -40,6 +40,9 @@ namespace DevExpress.XtraGrid
             Size = new System.Drawing.Size(400, 200);
         }
 
+        // Mono skips the docking of child controls laid out before the window exists: lay them out again.
+        protected override void OnCreateControl() { base.OnCreateControl(); PerformLayout(); }
+
         public BaseView MainView
         {
             get { return mainView; }

@@ -62,6 +62,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         DataGridView grid;
         Button cellButton;
+        /// <summary>Depth of DataGridView events being handled; the bound row's edit is ended only outside them.</summary>
+        int inGridEvent;
 
         public GridView() { }
         public GridView(GridControl ownerGrid) { GridControl = ownerGrid; }
@@ -175,20 +177,22 @@ namespace DevExpress.XtraGrid.Views.Grid
                 shown.Sort((a, b) => a.VisibleIndex != b.VisibleIndex ? a.VisibleIndex.CompareTo(b.VisibleIndex) : Columns.IndexOf(a).CompareTo(Columns.IndexOf(b)));
                 foreach (GridColumn c in shown)
                 {
-                    DataGridViewColumn dc = c.ColumnEdit is RepositoryItemCheckEdit
-                        ? (DataGridViewColumn)new DataGridViewCheckBoxColumn()
-                        : new DataGridViewTextBoxColumn();
+                    // Check cells are text cells showing a box glyph (Mono's check cell ignores ValueChecked).
+                    DataGridViewColumn dc = new DataGridViewTextBoxColumn();
                     dc.Tag = c;
                     dc.Name = string.IsNullOrEmpty(c.Name) ? c.FieldName : c.Name;
                     dc.DataPropertyName = c.FieldName;
                     dc.HeaderText = string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption;
                     dc.Width = Math.Max(c.Width, 20);
-                    dc.SortMode = c.OptionsColumn.AllowSort && !(dc is DataGridViewCheckBoxColumn) ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
                     dc.ReadOnly = !CellTypable(c);
+                    // Header sorting only on columns not typed in: Mono's DataGridView fails when a typed
+                    // value moves the row it is leaving in a sorted DataView.
+                    dc.SortMode = c.OptionsColumn.AllowSort && dc.ReadOnly && !(c.ColumnEdit is RepositoryItemCheckEdit) ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
                     var de = c.ColumnEdit as RepositoryItemDateEdit;
                     if (!string.IsNullOrEmpty(c.DisplayFormat.FormatString)) dc.DefaultCellStyle.Format = c.DisplayFormat.FormatString;
                     else if (de != null) dc.DefaultCellStyle.Format = de.DateFormat;
                     if (c.ColumnEdit is RepositoryItemSpinEdit) dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                    if (c.ColumnEdit is RepositoryItemCheckEdit) dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
                     grid.Columns.Add(dc);
                 }
                 grid.MultiSelect = OptionsSelection.MultiSelect;
@@ -237,9 +241,20 @@ namespace DevExpress.XtraGrid.Views.Grid
             UpdateCellButton();
         }
 
+        /// <summary>Posts the typed value; outside the grid's own events it also ends the bound row's edit, so the DataTable holds it.</summary>
         protected override void EndDisplayEdit()
         {
-            if (grid != null && grid.IsCurrentCellInEditMode) grid.EndEdit();
+            if (grid == null) return;
+            if (grid.IsCurrentCellInEditMode) grid.EndEdit();
+            if (inGridEvent > 0) return;
+            var rv = GetRow(FocusedRowHandle);
+            if (rv != null && rv.IsEdit)
+            {
+                bool was = syncing;
+                syncing = true;
+                try { rv.EndEdit(); }
+                finally { syncing = was; }
+            }
         }
 
         protected override void CancelDisplayEdit()
@@ -268,13 +283,17 @@ namespace DevExpress.XtraGrid.Views.Grid
                 }
         }
 
-        void ColumnEdit_PropertiesChanged(object sender, EventArgs e)
+        void ColumnEdit_PropertiesChanged(object sender, EventArgs e) { OnEditabilityChanged(); }
+
+        internal override void OnEditabilityChanged()
         {
             if (grid == null) return;
             foreach (DataGridViewColumn dc in grid.Columns)
             {
                 GridColumn c = ColumnOf(dc);
-                if (c != null) dc.ReadOnly = !CellTypable(c);
+                if (c == null) continue;
+                dc.ReadOnly = !CellTypable(c);
+                if (!dc.ReadOnly) dc.SortMode = DataGridViewColumnSortMode.NotSortable;
             }
             RefreshDisplay();
         }
@@ -290,16 +309,23 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (syncing || !DisplayInStep) return;
             DataGridViewCell cell = grid.CurrentCell;
-            if (cell != null && cell.RowIndex != FocusedRowHandle) MoveFocus(cell.RowIndex);
-            GridColumn gc = cell == null ? null : ColumnAt(cell.ColumnIndex);
-            if (gc != null && gc != FocusedColumn) RaiseFocusedColumnChanged(FocusedColumn, gc);
+            inGridEvent++;
+            try
+            {
+                if (cell != null && cell.RowIndex != FocusedRowHandle) MoveFocus(cell.RowIndex);
+                GridColumn gc = cell == null ? null : ColumnAt(cell.ColumnIndex);
+                if (gc != null && gc != FocusedColumn) RaiseFocusedColumnChanged(FocusedColumn, gc);
+            }
+            finally { inGridEvent--; }
             UpdateCellButton();
         }
 
         void Grid_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
         {
             if (syncing) return;
-            if (e.RowIndex == FocusedRowHandle && !ValidateFocusedRow()) e.Cancel = true;
+            inGridEvent++;
+            try { if (e.RowIndex == FocusedRowHandle && !ValidateFocusedRow()) e.Cancel = true; }
+            finally { inGridEvent--; }
         }
 
         void Grid_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
@@ -319,10 +345,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (syncing || settingValue || e.RowIndex < 0 || !DisplayInStep) return;
             GridColumn gc = ColumnAt(e.ColumnIndex);
             if (gc == null) return;
-            var rv = GetRow(e.RowIndex);
-            if (rv != null && rv.IsEdit) rv.EndEdit();
             MarkRowModified();
-            RaiseCellValueChanged(e.RowIndex, gc, GetRowCellValue(e.RowIndex, gc));
+            inGridEvent++;
+            try { RaiseCellValueChanged(e.RowIndex, gc, GetRowCellValue(e.RowIndex, gc)); }
+            finally { inGridEvent--; }
         }
 
         void Grid_DataError(object sender, DataGridViewDataErrorEventArgs e)
@@ -339,7 +365,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (gc == null || gc.ColumnEdit == null) return;
             if (gc.ColumnEdit is RepositoryItemCheckEdit)
             {
-                e.Value = ((RepositoryItemCheckEdit)gc.ColumnEdit).IsChecked(e.Value);
+                e.Value = ((RepositoryItemCheckEdit)gc.ColumnEdit).IsChecked(e.Value) ? "☑" : "☐";
                 e.FormattingApplied = true;
             }
             else if (gc.ColumnEdit is RepositoryItemLookUpEditBase)
@@ -355,7 +381,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridColumn gc = ColumnAt(e.ColumnIndex);
             var ce = gc == null ? null : gc.ColumnEdit as RepositoryItemCheckEdit;
             if (ce == null || !CanEdit(gc)) return;
-            ToggleCheck(e.RowIndex, gc);
+            inGridEvent++;
+            try { ToggleCheck(e.RowIndex, gc); }
+            finally { inGridEvent--; }
         }
 
         void ToggleCheck(int row, GridColumn gc)

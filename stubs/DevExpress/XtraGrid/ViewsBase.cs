@@ -61,8 +61,8 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         bool editable = true, readOnly;
         internal ColumnView Owner;
-        public bool Editable { get { return editable; } set { editable = value; Owner?.OnColumnChanged(null); } }
-        public bool ReadOnly { get { return readOnly; } set { readOnly = value; Owner?.OnColumnChanged(null); } }
+        public bool Editable { get { return editable; } set { editable = value; Owner?.OnEditabilityChanged(); } }
+        public bool ReadOnly { get { return readOnly; } set { readOnly = value; Owner?.OnEditabilityChanged(); } }
     }
 
     public class ColumnViewOptionsSelection
@@ -109,7 +109,8 @@ namespace DevExpress.XtraGrid.Views.Base
         DataView dataView;
         int focusedRow = -1;
         GridColumn focusedColumn;
-        bool rowModified, settingValue;
+        bool rowModified;
+        protected bool settingValue;
         protected bool dirty;
         /// <summary>Set while the view itself moves focus or data, so display echoes are ignored.</summary>
         protected bool syncing;
@@ -181,23 +182,25 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (settingValue) return;
             int prev = focusedRow, count = RowCount;
+            bool lostRow = false;
             switch (e.ListChangedType)
             {
                 case ListChangedType.ItemAdded:
                     if (e.NewIndex <= focusedRow) focusedRow++;
+                    prev = focusedRow;
                     break;
                 case ListChangedType.ItemDeleted:
-                    if (e.NewIndex < focusedRow) focusedRow--;
-                    else if (e.NewIndex == focusedRow) { rowModified = false; prev = -2; }
+                    if (e.NewIndex < focusedRow) { focusedRow--; prev = focusedRow; }
+                    else if (e.NewIndex == focusedRow) { rowModified = false; lostRow = true; }
                     break;
             }
             if (count == 0) focusedRow = -1;
             else if (focusedRow < 0) focusedRow = 0;
             else if (focusedRow >= count) focusedRow = count - 1;
-            if (prev != focusedRow && !syncing)
+            if ((prev != focusedRow || lostRow) && !syncing)
             {
                 ShowFocus();
-                RaiseFocusedRowChanged(prev < -1 ? focusedRow : prev, focusedRow);
+                RaiseFocusedRowChanged(prev, focusedRow);
             }
         }
 
@@ -434,6 +437,8 @@ namespace DevExpress.XtraGrid.Views.Base
             ShowFocus();
         }
         internal virtual void OnColumnEditChanged() { }
+        /// <summary>A column's or the view's editability changed (AllowEdit, ReadOnly, Editable).</summary>
+        internal virtual void OnEditabilityChanged() { }
 
         protected override void OnUnlocked()
         {

@@ -121,8 +121,9 @@ namespace DevExpress.XtraEditors.Repository
     {
         string caption;
         public string Caption { get { return caption; } set { caption = value; OnPropertiesChanged(); } }
-        public object ValueChecked { get; set; } = true;
-        public object ValueUnchecked { get; set; } = false;
+        object valueChecked = true, valueUnchecked = false;
+        public object ValueChecked { get { return valueChecked; } set { valueChecked = value; OnPropertiesChanged(); } }
+        public object ValueUnchecked { get { return valueUnchecked; } set { valueUnchecked = value; OnPropertiesChanged(); } }
         public object ValueGrayed { get; set; }
         public BorderStyles BorderStyle { get; set; }
         /// <summary>Whether a stored value means checked (compared as text so "1" and 1 agree).</summary>
@@ -138,9 +139,21 @@ namespace DevExpress.XtraEditors.Repository
     {
         object dataSource;
         string displayMember = "", valueMember = "";
-        public object DataSource { get { return dataSource; } set { dataSource = value; OnPropertiesChanged(); } }
-        public string DisplayMember { get { return displayMember; } set { displayMember = value ?? ""; OnPropertiesChanged(); } }
-        public string ValueMember { get { return valueMember; } set { valueMember = value ?? ""; OnPropertiesChanged(); } }
+        IBindingList watched;
+        Dictionary<string, string> displayByValue;
+        public object DataSource { get { return dataSource; } set { dataSource = value; Watch(); OnPropertiesChanged(); } }
+        public string DisplayMember { get { return displayMember; } set { displayMember = value ?? ""; displayByValue = null; OnPropertiesChanged(); } }
+        public string ValueMember { get { return valueMember; } set { valueMember = value ?? ""; displayByValue = null; OnPropertiesChanged(); } }
+
+        /// <summary>Forgets the cached display texts whenever the list changes.</summary>
+        void Watch()
+        {
+            displayByValue = null;
+            if (watched != null) watched.ListChanged -= OnSourceChanged;
+            watched = dataSource == null ? null : ListBindingHelper.GetList(dataSource) as IBindingList;
+            if (watched != null) watched.ListChanged += OnSourceChanged;
+        }
+        void OnSourceChanged(object sender, ListChangedEventArgs e) { displayByValue = null; }
 
         /// <summary>The rows of the DataSource as (value, display) pairs.</summary>
         public List<KeyValuePair<object, string>> GetItems()
@@ -177,9 +190,18 @@ namespace DevExpress.XtraEditors.Repository
         public override string GetDisplayText(object value)
         {
             if (value == null || value is DBNull) return NullText ?? "";
-            foreach (var kv in GetItems())
-                if (SameValue(kv.Key, value)) return kv.Value;
-            return value.ToString();
+            if (displayByValue == null)
+            {
+                var map = new Dictionary<string, string>();
+                foreach (var kv in GetItems())
+                {
+                    string k = Convert.ToString(kv.Key);
+                    if (!map.ContainsKey(k)) map[k] = kv.Value;
+                }
+                displayByValue = map;
+            }
+            string text;
+            return displayByValue.TryGetValue(Convert.ToString(value), out text) ? text : value.ToString();
         }
 
         /// <summary>The stored value for a shown text (first match), or null.</summary>

@@ -7,7 +7,7 @@ using DevExpress.XtraTab;
 using Microsoft.Win32;
 using System.Windows.Forms;
 
-namespace GALSAVEX
+namespace TelreTor
 {
     public class hr_dept_emplist : RalteRen.form.F_LEFTLRIGHT
     {

@@ -1,0 +1,236 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using RalteRen.baseclass;
+using RalteRen.controls;
+using RalteRen.form;
+using Xunit;
+
+namespace RalteRen.Tests
+{
+    /// <summary>
+    /// 预算、合同、成本 (003_TELDEVIK): screens opened from their menu rows, toolbar buttons clicked,
+    /// pop-ups filled, rows checked in MariaDB.
+    /// </summary>
+    [Collection("service")]
+    public class TeldevikTests
+    {
+        #region helpers
+        static Form open(string classname)
+        {
+            DataRow r = globalvar.dt_allmenu.Select("classname='" + classname + "'").First();
+            Form f = (Form)Assembly.Load(r["assemblyname"].ToString()).CreateInstance(r["classname"].ToString());
+            ((baseform)f).Curcontext = globalvar.cct.clone();
+            ((baseform)f).openparm = r["openparm"].ToString();
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
+        static T field<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo fi = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (fi != null) return (T)fi.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        static framegrid grid(Form f, string name = "grid_m") { return field<framegrid>(f, name); }
+
+        /// <summary>Clicks a toolbar button; a modal window it opens goes to dialog, message boxes are closed.</summary>
+        static void click(Form f, string button, Action<Form> dialog = null)
+        {
+            bool handled = false;
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form o in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!o.Modal || !o.Visible) continue;
+                    if (o.GetType().FullName.Contains("MessageBox")) { o.Close(); continue; }
+                    if (!handled && dialog != null)
+                    {
+                        handled = true;
+                        dialog(o);
+                    }
+                    o.Close();
+                }
+            };
+            t.Start();
+            try
+            {
+                field<ToolStripButton>(f, button).PerformClick();
+                Application.DoEvents();
+            }
+            finally
+            {
+                t.Stop();
+                t.Dispose();
+            }
+            if (dialog != null) Assert.True(handled, button + " did not open its dialog");
+        }
+
+        static BaseEdit editor(Control parent, string col)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is BaseEdit && string.Equals(c.Tag as string, col, StringComparison.OrdinalIgnoreCase)) return (BaseEdit)c;
+                BaseEdit inner = c is BaseEdit ? null : editor(c, col);
+                if (inner != null) return inner;
+            }
+            return null;
+        }
+
+        static void fillpopup(Form dlg, params object[] colvalues)
+        {
+            for (int i = 0; i < colvalues.Length; i += 2)
+            {
+                BaseEdit e = editor(dlg, (string)colvalues[i]);
+                Assert.NotNull(e);
+                e.EditValue = colvalues[i + 1];
+            }
+            field<ToolStripButton>(dlg, "toolStripButton1").PerformClick();
+        }
+
+        static bool focus(framegrid g, string id)
+        {
+            for (int i = 0; i < g.gridview.RowCount; i++)
+            {
+                DataRow r = g.gridview.GetDataRow(i);
+                if (r != null && r["id"].ToString() == id)
+                {
+                    g.gridview.FocusedRowHandle = i;
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        static string focusedid(framegrid g) { return g.gridview.GetFocusedDataRow()["id"].ToString(); }
+
+        static string db(string table, string col, string id)
+        {
+            object o = ServiceFixture.Scalar("select " + col + " from " + table + " where id=@p0", id);
+            return o == null || o == DBNull.Value ? null : Convert.ToString(o);
+        }
+
+        static void close(Form f) { f.Close(); f.Dispose(); }
+        #endregion
+
+        [Fact]
+        public void Job02_construction_budget_header_through_popup()
+        {
+            Form f = open("TELDEVIK.cm_budget.cm_budget_edit");
+            string id = null;
+            click(f, "toolStripButton1", dlg =>
+            {
+                id = focusedid(grid(f));
+                fillpopup(dlg, "sheetname", "一期施工图预算", "projname", "示范一期", "projqty", 1200m);
+            });
+            click(f, "toolStripButton3");
+            close(f);
+            Assert.Equal("施工图预算", db("cm_proj_main", "budtype", id));
+            Assert.Equal("一期施工图预算", db("cm_proj_main", "sheetname", id));
+            Assert.Equal(1200m, Convert.ToDecimal(ServiceFixture.Scalar("select projqty from cm_proj_main where id=@p0", id)));
+        }
+
+        [Fact]
+        public void Job05_quantity_signoff_details_total_and_confirm()
+        {
+            Form f = open("TELDEVIK.cm_budget.cm_proj_sign");
+            string id = null;
+            click(f, "toolStripButton1", dlg =>
+            {
+                id = focusedid(grid(f));
+                fillpopup(dlg, "sheetname", "基础加深签证", "signtype", "业主签证", "contactid", "sup_01",
+                    "contactname", "华建劳务", "senddate", new DateTime(2024, 6, 3), "reason", "地质变化");
+            });
+            click(f, "toolStripButton3");
+            Assert.Equal("基础加深签证", db("cm_proj_sign", "sheetname", id));
+            Assert.Equal("0", db("cm_proj_sign", "state", id));
+
+            // two detail lines, saved: the header total is their sum
+            Assert.True(focus(grid(f), id));
+            framegrid d = grid(f, "grid_d");
+            click(f, "toolStripButton4");
+            d.gridview.SetFocusedRowCellValue("itemname", "土方");
+            d.gridview.SetFocusedRowCellValue("amount", 5.00m);
+            click(f, "toolStripButton4");
+            d.gridview.SetFocusedRowCellValue("itemname", "混凝土");
+            d.gridview.SetFocusedRowCellValue("amount", 12.50m);
+            click(f, "toolStripButton6");
+            Assert.Equal(2L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from cm_proj_sign_d where mainid=@p0", id)));
+            Assert.Equal(17.50m, Convert.ToDecimal(ServiceFixture.Scalar("select amount from cm_proj_sign where id=@p0", id)));
+
+            // confirm: state 70
+            Assert.True(focus(grid(f), id));
+            click(f, "toolStripButton8");
+            close(f);
+            Assert.Equal("70", db("cm_proj_sign", "state", id));
+        }
+
+        [Fact]
+        public void Job12_works_subcontract_through_popup()
+        {
+            Form f = open("TELDEVIK.cm_contract.cm_prjsub_contract_edit");
+            string id = null;
+            click(f, "toolStripButton1", dlg =>
+            {
+                id = focusedid(grid(f));
+                fillpopup(dlg, "contractname", "主体结构分包", "ownername", "华建建设", "selfname", "宏达劳务",
+                    "amount", 880000m, "signdate", new DateTime(2024, 3, 1));
+            });
+            click(f, "toolStripButton3");
+            close(f);
+            Assert.Equal("工程分包", db("cm_contract", "contracttype", id));
+            Assert.Equal("宏达劳务", db("cm_contract", "selfname", id));
+            Assert.Equal(880000m, Convert.ToDecimal(ServiceFixture.Scalar("select amount from cm_contract where id=@p0", id)));
+        }
+
+        [Fact]
+        public void Job20_progress_settlement_popup_and_detail_total()
+        {
+            Form f = open("TELDEVIK.cm_contract.cm_contract_pay_apply");
+            string id = null;
+            click(f, "toolStripButton1", dlg =>
+            {
+                id = focusedid(grid(f));
+                fillpopup(dlg, "applyfor", "六月进度款", "contractno", "HT-001", "contractname", "主体结构分包");
+            });
+            click(f, "toolStripButton3");
+            Assert.Equal("六月进度款", db("cm_contract_applym", "applyfor", id));
+            Assert.Equal("0", db("cm_contract_applym", "state", id));
+
+            Assert.True(focus(grid(f), id));
+            framegrid d = grid(f, "grid_d");
+            click(f, "toolStripButton4");
+            d.gridview.SetFocusedRowCellValue("itemname", "钢筋");
+            d.gridview.SetFocusedRowCellValue("applyamount", 100.50m);
+            click(f, "toolStripButton4");
+            d.gridview.SetFocusedRowCellValue("itemname", "模板");
+            d.gridview.SetFocusedRowCellValue("applyamount", 200.25m);
+            click(f, "toolStripButton6");
+            close(f);
+            Assert.Equal(300.75m, Convert.ToDecimal(ServiceFixture.Scalar("select allamount from cm_contract_applym where id=@p0", id)));
+        }
+
+        [Fact]
+        public void Job19_work_order_unapprove_clears_flow()
+        {
+            string id = Guid.NewGuid().ToString();
+            ServiceFixture.Scalar("insert into cm_workorder_m (id,state,sheetno,workname) values (@p0,'70','WO-T1','反审核测试')", id);
+            ServiceFixture.Scalar("insert into wf_flow_log (id,dataid,action) values (@p0,@p1,'批准')", Guid.NewGuid().ToString(), id);
+            Form f = open("TELDEVIK.cm_contract.cm_workorder_query");
+            Assert.True(focus(grid(f), id));
+            click(f, "toolStripButton8");
+            close(f);
+            Assert.Equal("10", db("cm_workorder_m", "state", id));
+            Assert.Equal(0L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from wf_flow_log where dataid=@p0", id)));
+        }
+    }
+}
