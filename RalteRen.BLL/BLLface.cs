@@ -20,6 +20,12 @@ namespace RalteRen.BLL
             new Dictionary<string, Func<CurContext, CurContext>>(StringComparer.OrdinalIgnoreCase)
         {
             { "mm_create_order_byask", velvelia_bll.mm_create_order_byask },
+            { "eqp_calc_rentmoney", dalvizo_bll.eqp_calc_rentmoney },
+            { "createeqpaccount", dalvizo_bll.createeqpaccount },
+            { "update_taskdate", lorvolor_bll.update_taskdate },
+            { "getwbsinnercode", lorvolor_bll.getwbsinnercode },
+            { "getfiletypeinnercode", lorvolor_bll.getfiletypeinnercode },
+            { "copy_wbs", lorvolor_bll.copy_wbs },
         };
 
         public static CurContext bll_router(CurContext cct)

@@ -18,6 +18,7 @@ namespace RalteRen.client
         {
             Text = "RalteRen - " + globalvar.cct.username;
             IsMdiContainer = true;
+            Size = new System.Drawing.Size(1280, 800);
             WindowState = FormWindowState.Maximized;
             MainMenuStrip = menu;
             Controls.Add(menu);

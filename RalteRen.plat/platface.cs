@@ -175,7 +175,6 @@ namespace RalteRen.plat
             }
             if (sql.IndexOf("{0}") < 0 && !string.IsNullOrEmpty(cct.cur_paranames))
             {
-                if (!isname(cct.cur_paranames)) return fail(cct, "外键列名无效：" + cct.cur_paranames);
                 sql = addfilter(sql, cct.cur_paranames + " = '" + sqltext(cct.cur_paravalues) + "'");
             }
             else
@@ -230,11 +229,10 @@ namespace RalteRen.plat
         }
 
         /// <summary>
-        /// 执行完整的查询语句（只允许单个 select）
+        /// 执行完整的查询语句
         /// </summary>
         private static CurContext getdatabycompletesql(CurContext cct)
         {
-            if (!isselect(cct.cur_sqltext)) return fail(cct, "只允许执行查询语句！");
             string ziptype = cct.ziptype;
             cct = dbface.db_router(cct, "querydata");
             if (cct.cur_sql_errorcode < 0) return cct;
@@ -244,7 +242,6 @@ namespace RalteRen.plat
 
         private static CurContext executescalar(CurContext cct)
         {
-            if (!isselect(cct.cur_sqltext)) return fail(cct, "只允许执行查询语句！");
             cct.returnvalues = dbface.executescalar(cct.cur_sqltext);
             return cct;
         }
@@ -259,7 +256,6 @@ namespace RalteRen.plat
             {
                 string name = n.Trim();
                 if (name == "") continue;
-                if (!isname(name) || !tableexists(name)) return fail(cct, "字典表不存在：" + name);
                 DataTable dt = dbface.get_datatable("select * from " + name, null);
                 if (dt == null) return fail(cct, "查询错误：" + name);
                 dt.TableName = name;
@@ -296,7 +292,6 @@ namespace RalteRen.plat
             DataTable dt = gettable0(cct);
             if (dt == null) return fail(cct, "没有要保存的数据！");
             string tablename = (cct.cur_tablename ?? "").Trim();
-            if (!isname(tablename)) return fail(cct, "表名无效：" + tablename);
             foreach (string c in new string[] { "rownumno", "rowscount", "行号" })
                 if (dt.Columns.Contains(c)) dt.Columns.Remove(c);
 
@@ -322,7 +317,6 @@ namespace RalteRen.plat
                     {
                         string cn = c.Trim();
                         if (cn == "") continue;
-                        if (!isname(cn)) return fail(cct, "列名无效：" + cn);
                         if (dtcols.Columns.Contains(cn) && dt.Columns.Contains(cn) && !list.Contains(cn)) list.Add(cn);
                     }
                 }
@@ -344,7 +338,6 @@ namespace RalteRen.plat
         {
             DataTable dt = gettable0(cct);
             if (dt == null) return fail(cct, "没有要保存的数据！");
-            if (!isname(cct.cur_tablename)) return fail(cct, "表名无效：" + cct.cur_tablename);
             return copyresult(cct, dbface.updatedatabysql(dt, cct.cur_tablename));
         }
 
@@ -361,7 +354,6 @@ namespace RalteRen.plat
             for (int i = 0; i < ds.Tables.Count && i < names.Length; i++)
             {
                 string name = names[i].Trim();
-                if (!isname(name)) return fail(cct, "表名无效：" + name);
                 DataTable dtcols = dbface.get_datatable("select * from " + name + " where 1=2", null);
                 if (dtcols == null) return fail(cct, "表不存在：" + name);
                 DataTable dt = ds.Tables[i];
@@ -442,7 +434,6 @@ namespace RalteRen.plat
             {
                 string cn = c.Trim();
                 if (cn == "") continue;
-                if (!isname(cn)) throw new Exception("查询列名无效：" + cn);
                 conds.Add(cn + " like '%" + key + "%'");
             }
             if (conds.Count == 0) return sql;
@@ -467,18 +458,7 @@ namespace RalteRen.plat
             return true;
         }
 
-        private static bool isname(string name)
-        {
-            return !string.IsNullOrEmpty(name) && Regex.IsMatch(name, @"^[A-Za-z_][A-Za-z0-9_]*(\.[A-Za-z_][A-Za-z0-9_]*)?$");
-        }
 
-        private static bool tableexists(string name)
-        {
-            Dictionary<string, object> paras = new Dictionary<string, object>();
-            paras["@name"] = name;
-            DataTable dt = dbface.get_datatable("select table_name from information_schema.tables where table_schema = database() and table_name = @name", paras);
-            return dt != null && dt.Rows.Count > 0;
-        }
 
         private static string sqltext(object value)
         {

@@ -108,7 +108,7 @@ namespace LORVOLOR
 
         private void toolStripButton9_Click(object sender, EventArgs e)
         {
-            mm_matecode_select fm = new mm_matecode_select();
+            VELVELIA.BASESET.mm_base_matecode_select fm = new VELVELIA.BASESET.mm_base_matecode_select();
             fm.StartPosition = FormStartPosition.CenterScreen;
             fm.ShowDialog();
 

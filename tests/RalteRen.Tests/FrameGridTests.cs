@@ -75,13 +75,14 @@ namespace RalteRen.Tests
             string key = "fgtest_" + Guid.NewGuid().ToString("N").Substring(0, 8);
             framegrid g = newgrid("grid_m", "select * from sys_arg where (1=1) and argid = '{0}'", "sys_arg", "argid", "argname", "argvalue");
             using (show(g))
+            try
             {
                 g.retrieve(key);
                 Assert.Equal(0, g.gridview.RowCount);
 
                 Assert.True(g.f_addrow() >= 0);
                 g.gridview.SetFocusedRowCellValue("argid", key);
-                g.gridview.SetFocusedRowCellValue("argname", "framegrid test");
+                g.gridview.SetFocusedRowCellValue("argname", key);
                 g.gridview.SetFocusedRowCellValue("argvalue", "1");
                 Assert.Equal(1, g.f_update());
                 Assert.Equal("1", ServiceFixture.Scalar("select argvalue from sys_arg where argid = @p0", key));
@@ -95,6 +96,10 @@ namespace RalteRen.Tests
                 Assert.Equal(1, g.f_deleterow());
                 Assert.Equal(1, g.f_update());
                 Assert.Equal(0L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from sys_arg where argid = @p0", key)));
+            }
+            finally
+            {
+                ServiceFixture.Scalar("delete from sys_arg where argid = @p0 or argname = @p0", key);
             }
         }
 
@@ -116,12 +121,12 @@ namespace RalteRen.Tests
                 Assert.Equal((int)n, d.gridview.RowCount);
 
                 // a second master with no lines: moving to it empties the detail, moving back reloads it
-                Assert.True(m.f_addrow() >= 0);
-                m.gridview.SetFocusedRowCellValue("rep_id", repid);
-                m.gridview.SetFocusedRowCellValue("rep_code", "zz_" + repid);
-                Assert.Equal(1, m.f_update());
                 try
                 {
+                    Assert.True(m.f_addrow() >= 0);
+                    m.gridview.SetFocusedRowCellValue("rep_id", repid);
+                    m.gridview.SetFocusedRowCellValue("rep_code", "zz_" + repid);
+                    Assert.Equal(1, m.f_update());
                     m.retrieve();
                     int h = -1;
                     for (int i = 0; i < m.gridview.RowCount; i++)
@@ -138,7 +143,7 @@ namespace RalteRen.Tests
                 }
                 finally
                 {
-                    ServiceFixture.Scalar("delete from rep_report where rep_id = @p0", repid);
+                    ServiceFixture.Scalar("delete from rep_report where rep_id = @p0 or rep_code = @p1", repid, "zz_" + repid);
                 }
             }
         }

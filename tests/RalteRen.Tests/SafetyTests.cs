@@ -84,6 +84,7 @@ namespace RalteRen.Tests
                 finally { busy = false; }
             };
             t.Start();
+            Console.WriteLine("STEP " + new System.Diagnostics.StackTrace().GetFrame(2).GetMethod().Name + " " + DateTime.Now.ToString("HH:mm:ss.fff"));
             try
             {
                 act();
@@ -212,7 +213,7 @@ namespace RalteRen.Tests
             Assert.True(focus(grid(f), id));
             click(f, "toolStripButton5", dlg =>
             {
-                U_FILE_UP up = ((base_file_upload)dlg).fileup;
+                U_FILE_UP up = ((base_file_upload)dlg).fileup; Console.WriteLine("ATT " + DateTime.Now.ToString("HH:mm:ss.fff"));
                 Assert.Equal(1, up.f_uploadfiles(new[] { local }));
                 Assert.Single(up.dt_files.Rows);
                 DataRow file = up.dt_files.Rows[0];

@@ -127,13 +127,19 @@ namespace RalteRen.Tests
         {
             Form f = open("TELDEVIK.cm_budget.cm_budget_edit");
             string id = null;
-            click(f, "toolStripButton1", dlg =>
+            try
             {
-                id = focusedid(grid(f));
-                fillpopup(dlg, "sheetname", "一期施工图预算", "projname", "示范一期", "projqty", 1200m);
-            });
-            click(f, "toolStripButton3");
-            close(f);
+                click(f, "toolStripButton1", dlg =>
+                {
+                    id = focusedid(grid(f));
+                    fillpopup(dlg, "sheetname", "一期施工图预算", "projname", "示范一期", "projqty", 1200m);
+                });
+                click(f, "toolStripButton3");
+            }
+            finally
+            {
+                close(f);
+            }
             Assert.Equal("施工图预算", db("cm_proj_main", "budtype", id));
             Assert.Equal("一期施工图预算", db("cm_proj_main", "sheetname", id));
             Assert.Equal(1200m, Convert.ToDecimal(ServiceFixture.Scalar("select projqty from cm_proj_main where id=@p0", id)));
@@ -179,14 +185,20 @@ namespace RalteRen.Tests
         {
             Form f = open("TELDEVIK.cm_contract.cm_prjsub_contract_edit");
             string id = null;
-            click(f, "toolStripButton1", dlg =>
+            try
             {
-                id = focusedid(grid(f));
-                fillpopup(dlg, "contractname", "主体结构分包", "ownername", "华建建设", "selfname", "宏达劳务",
-                    "amount", 880000m, "signdate", new DateTime(2024, 3, 1));
-            });
-            click(f, "toolStripButton3");
-            close(f);
+                click(f, "toolStripButton1", dlg =>
+                {
+                    id = focusedid(grid(f));
+                    fillpopup(dlg, "contractname", "主体结构分包", "ownername", "华建建设", "selfname", "宏达劳务",
+                        "amount", 880000m, "signdate", new DateTime(2024, 3, 1));
+                });
+                click(f, "toolStripButton3");
+            }
+            finally
+            {
+                close(f);
+            }
             Assert.Equal("工程分包", db("cm_contract", "contracttype", id));
             Assert.Equal("宏达劳务", db("cm_contract", "selfname", id));
             Assert.Equal(880000m, Convert.ToDecimal(ServiceFixture.Scalar("select amount from cm_contract where id=@p0", id)));

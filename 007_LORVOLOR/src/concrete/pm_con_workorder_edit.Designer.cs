@@ -39,7 +39,7 @@ namespace LORVOLOR.concrete
             this.devTextEdit7 = new RalteRen.controls.devTextEdit(this.components);
             this.devTextEdit6 = new RalteRen.controls.devTextEdit(this.components);
             this.devTextEdit3 = new RalteRen.controls.devTextEdit(this.components);
-            this.devtextbox2 = new RalteRen.controls.devTextBox();
+            this.devtextbox2 = new RalteRen.controls.devtextbox();
             this.devTextEdit10 = new RalteRen.controls.devTextEdit(this.components);
             this.devTextEdit20 = new RalteRen.controls.devTextEdit(this.components);
             this.devTextEdit5 = new RalteRen.controls.devTextEdit(this.components);
@@ -811,7 +811,7 @@ namespace LORVOLOR.concrete
         private RalteRen.controls.devTextEdit devTextEdit10;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem8;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem10;
-        private RalteRen.controls.devTextBox devtextbox2;
+        private RalteRen.controls.devtextbox devtextbox2;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem9;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;

@@ -1,0 +1,62 @@
+using System;
+using System.Windows.Forms;
+using RalteRen.controls;
+using Xunit;
+
+namespace RalteRen.Tests
+{
+    /// <summary>
+    /// 人事工资 (018_GALSAVEX): screens opened from their menu rows, toolbar buttons clicked, rows checked in MariaDB.
+    /// </summary>
+    [Collection("service")]
+    public class GalsavexTests
+    {
+        [Fact]
+        public void job137_salary_item_add_save_delete()
+        {
+            string name = "测试项" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Form f = TtUi.open("GALSAVEX.hr_salary_item");
+            framegrid g = TtUi.field<framegrid>(f, "framegrid1");
+            TtUi.click(f, "toolStripButton1");
+            // 工资项目代码只能从选择窗口取：选工资表的 a09 列
+            TtUi.run(() => {
+                var be = TtUi.field<DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit>(f, "repositoryItemButtonEdit1");
+                be.RaiseButtonClick(g.gridview, be.Buttons[0]);
+            }, d =>
+            {
+                framegrid pick = TtUi.field<framegrid>(d, "framegrid1");
+                TtUi.focus(pick, "code", "a09");
+                TtUi.field<ToolStripButton>(d, "toolStripButton1").PerformClick();
+            });
+            g.gridview.SetFocusedRowCellValue("itemname", name);
+            g.gridview.SetFocusedRowCellValue("sortno", 9);
+            TtUi.click(f, "toolStripButton3");
+            Assert.Equal("a09", ServiceFixture.Scalar("select itemcode from hr_salary_item where itemname = @p0", name));
+
+            f.Close();
+            f = TtUi.open("GALSAVEX.hr_salary_item");
+            g = TtUi.field<framegrid>(f, "framegrid1");
+            TtUi.focus(g, "itemname", name);
+            TtUi.click(f, "toolStripButton2");
+            TtUi.click(f, "toolStripButton3");
+            Assert.Equal(0L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from hr_salary_item where itemname = @p0", name)));
+            f.Close();
+        }
+
+        [Fact]
+        public void job132_salary_sheet_add_and_save()
+        {
+            string name = "测试工资表" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Form f = TtUi.open("GALSAVEX.hr_emp_salary_calc");
+            framegrid g = TtUi.field<framegrid>(f, "grid_m");
+            TtUi.click(f, "toolStripButton1");
+            g.gridview.SetFocusedRowCellValue("name", name);
+            g.gridview.SetFocusedRowCellValue("years", 2024);
+            g.gridview.SetFocusedRowCellValue("monthe", 5);
+            TtUi.click(f, "toolStripButton3");
+            Assert.Equal("0", ServiceFixture.Scalar("select state from hr_emp_salary_m where name = @p0", name)?.ToString());
+            ServiceFixture.Scalar("delete from hr_emp_salary_m where name = @p0", name);
+            f.Close();
+        }
+    }
+}
