@@ -56,6 +56,10 @@ namespace RalteRen.plat
                         return getdictbytablename(cct);
                     case "sys_sync_data":
                         return sys_sync_data(cct);
+                    case "getcode":
+                        return getcode(cct);
+                    case "startworkflow":
+                        return startworkflow(cct);
                     default:
                         return executeservice(cct);
                 }
@@ -376,6 +380,74 @@ namespace RalteRen.plat
             cct.cur_sql_rows = rows;
             cct.cur_sql_errorcode = rows;
             cct.cur_sql_msg = "导入成功！";
+            return cct;
+        }
+
+        #endregion
+
+        #region 编号、流程
+
+        /// <summary>
+        /// 单据编号（framegrid.f_getcode）：cur_paravalues 为 sys_codeset.codecode；
+        /// returnvalues = prefix + 当前日期(按 dateformat) + 流水号(左补0到 seqlength)，流水号存于 curseq，日期部分变了(curdate)从1重新开始
+        /// </summary>
+        private static CurContext getcode(CurContext cct)
+        {
+            string codecode = (cct.cur_paravalues ?? "").Trim();
+            Dictionary<string, object> paras = new Dictionary<string, object>();
+            paras["@codecode"] = codecode;
+            DataTable dt = dbface.get_datatable("select prefix, dateformat, seqlength from sys_codeset where codecode = @codecode", paras);
+            if (dt == null) return fail(cct, "读取编码规则失败：" + codecode);
+            if (dt.Rows.Count == 0) return fail(cct, "编码规则未定义：" + codecode);
+            DataRow dr = dt.Rows[0];
+            string dateformat = dr["dateformat"].ToString().Trim();
+            string datepart = dateformat == "" ? "" : DateTime.Now.ToString(dateformat);
+            int seqlength;
+            int.TryParse(dr["seqlength"].ToString(), out seqlength);
+            paras["@curdate"] = datepart;
+            //在一个连接里加流水号再取回：last_insert_id(n) 只记本连接加出的号，同时取号的其他连接不会拿到同一个号
+            dt = dbface.get_datatable("update sys_codeset set curseq = last_insert_id(case when curdate = @curdate then ifnull(curseq, 0) + 1 else 1 end), curdate = @curdate"
+                + " where codecode = @codecode; select row_count() as n, last_insert_id() as seq", paras);
+            if (dt == null || dt.Rows.Count == 0 || Convert.ToInt64(dt.Rows[0]["n"]) < 1) return fail(cct, "取编号失败：" + codecode);
+            long seq = Convert.ToInt64(dt.Rows[0]["seq"]);
+            cct.returnvalues = dr["prefix"].ToString() + datepart + seq.ToString().PadLeft(seqlength, '0');
+            return cct;
+        }
+
+        /// <summary>
+        /// 启动流程（fw_flow_oper.startworkflow）：cur_paravalues 为 流程代码@单据id@单据编号@单据名称@单据表名；
+        /// 写流程的第一条日志（提交，当前用户；workid 为单据id，流程日志按它查询），returnvalues 为流程号(大于0)。
+        /// 单据的状态由调用的界面在流程启动后改为30并保存。
+        /// </summary>
+        private static CurContext startworkflow(CurContext cct)
+        {
+            string[] vals = (cct.cur_paravalues ?? "").Split('@');
+            if (vals.Length < 5 || vals[0].Trim() == "" || vals[1].Trim() == "") return fail(cct, "流程参数不全：" + cct.cur_paravalues);
+            string id = Guid.NewGuid().ToString();
+            Dictionary<string, object> paras = new Dictionary<string, object>();
+            paras["@id"] = id;
+            paras["@flowcode"] = vals[0].Trim();
+            paras["@dataid"] = vals[1].Trim();
+            paras["@sheetno"] = vals[2];
+            paras["@title"] = string.Join("@", vals, 3, vals.Length - 4);   //单据名称里可能有@，表名在最后
+            paras["@userid"] = cct.userid ?? "";
+            paras["@usercode"] = cct.usercode ?? "";
+            paras["@username"] = cct.username ?? "";
+            paras["@deptcode"] = cct.deptcode ?? "";
+            paras["@deptname"] = cct.deptname ?? "";
+            //流程号 = 已有最大流程号(数字的) + 1（一句 insert ... select 完成）
+            string sql = "insert into wf_flow_log (id, state, workid, dataid, flowid, flowcode, flowname, nodecode, nodename, comments,"
+                + " userid, usercode, username, sendtime, action, deptname, deptcode)"
+                + " select @id, '待审核', @dataid, @dataid, ifnull(max(case when flowid regexp '^[0-9]+$' then cast(flowid as unsigned) end), 0) + 1, @flowcode, @title, 'start', '提交', @sheetno,"
+                + " @userid, @usercode, @username, now(), '提交', @deptname, @deptcode from wf_flow_log";
+            if (dbface.executesql(sql, paras) < 1) return fail(cct, "写流程日志失败！");
+            Dictionary<string, object> idpara = new Dictionary<string, object>();
+            idpara["@id"] = id;
+            DataTable dt = dbface.get_datatable("select flowid from wf_flow_log where id = @id", idpara);
+            if (dt == null || dt.Rows.Count == 0) return fail(cct, "写流程日志失败！");
+            cct.returnvalues = dt.Rows[0]["flowid"].ToString();
+            cct.cur_sql_rows = 1;
+            cct.cur_sql_msg = "流程启动成功！";
             return cct;
         }
 

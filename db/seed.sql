@@ -218,3 +218,22 @@ INSERT INTO sys_menu (id,menucode,menuname,parentcode,menulevel,assemblyname,cla
 ('menu_1707','1707','工资项目设置','17',2,'GALSAVEX','GALSAVEX.hr_salary_item',NULL,137,0,'job 137: Salary item catalogue'),
 ('menu_1708','1708','岗位工资项目','17',2,'GALSAVEX','GALSAVEX.hr_salary_pos_item',NULL,138,0,'job 138: Salary items per post'),
 ('menu_1709','1709','工种工资项目设置','17',2,'GALSAVEX','GALSAVEX.hr_salary_worktype_item',NULL,139,0,'job 139: Salary items per trade');
+
+-- 单据编号规则（framegrid.f_getcode → 服务 getcode）：每个调用 f_getcode 的界面的表一行，
+-- 界面按 codecode = 表格的 U_tablecode 或 tablename = U_tablename 找规则，编号写入 colname
+INSERT INTO sys_codeset (id,codecode,codename,tablename,colname,stage,prefix,dateformat,seqlength,curdate,curseq) VALUES
+('cs_cm_proj_sign','cm_proj_sign','项目签证单号','cm_proj_sign','sheetno','保存前','QZ','yyyyMM',4,NULL,0),
+('cs_cm_proj_main','cm_proj_main','预算单号','cm_proj_main','sheetno','保存前','YS','yyyyMM',4,NULL,0),
+('cs_cm_contract_applym','cm_contract_applym','付款申请单号','cm_contract_applym','sheetno','保存前','FKSQ','yyyyMM',4,NULL,0),
+('cs_cm_contract','cm_contract','合同号','cm_contract','contractno','保存前','HT','yyyyMM',4,NULL,0),
+('cs_cm_contract_pay','cm_contract_pay','分包付款单号','cm_contract_pay','sheetno','保存前','FK','yyyyMM',4,NULL,0),
+('cs_cm_workorder_m','cm_workorder_m','任务单号','cm_workorder_m','sheetno','保存前','RWD','yyyyMM',4,NULL,0),
+('cs_fm_outmoney_m','fm_outmoney_m','支出单号','fm_outmoney_m','sheetno','保存前','ZC','yyyyMM',4,NULL,0),
+('cs_pp_task','pp_task','任务编码','pp_task','taskcode','保存前','RW','yyyyMM',4,NULL,0),
+('cs_pm_risk_list','pm_risk_list','风险编号','pm_risk_list','risk_code','保存前','FX','yyyyMM',4,NULL,0),
+('cs_pm_con_plan_m','pm_con_plan_m','砼需求计划单号','pm_con_plan_m','sheetno','保存前','TJH','yyyyMM',4,NULL,0),
+('cs_pm_concrete_workorder','pm_concrete_workorder','砼任务单号','pm_concrete_workorder','sheetno','保存前','TRW','yyyyMM',4,NULL,0),
+('cs_pm_fcr','pm_fcr','单据号','pm_fcr','sheetno','保存前','FCR','yyyyMM',4,NULL,0),
+('cs_pm_cr','pm_cr','单据号','pm_cr','sheetno','保存前','CR','yyyyMM',4,NULL,0),
+('cs_qm_ncr','qm_ncr','不合格品编号','qm_ncr','ncrcode','保存前','NCR','yyyyMM',4,NULL,0),
+('cs_qm_observe','qm_observe','单据号','qm_observe','sheetno','保存前','GC','yyyyMM',4,NULL,0);

@@ -9,7 +9,7 @@ namespace RalteRen.form
 
     /// <summary>
     /// 所有框架窗口的基类：三个图片列表(派生窗口的设计器从资源中装入图片)、当前上下文、打开参数、后台任务，
-    /// 打开时按 U_ibcheckauth 让窗口中的表格检查用户的编辑权限
+    /// 打开时按 U_ibcheckauth 让窗口中的表格检查用户的编辑权限，并装入主表格
     /// </summary>
     public class baseform : XtraForm
     {
@@ -67,6 +67,8 @@ namespace RalteRen.form
         {
             f_setgridauth(this);
             base.OnLoad(e);
+            //窗口在Load中指定的主表格由基类装入数据
+            if (maingrid != null && maingrid.U_DT == null) maingrid.retrieve();
         }
 
         private void f_setgridauth(Control parent)

@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using RalteRen.baseclass;
@@ -21,9 +22,17 @@ namespace RalteRen.Tests
     public class SafetyTests
     {
         #region helpers
+        static SafetyTests()
+        {
+            // Under Mono a synchronous WCF call made while a WindowsFormsSynchronizationContext is
+            // current may never return, so the forms here run without one.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+        }
+
         /// <summary>Creates the screen as the main window does for a menu row, and shows it (Load retrieves).</summary>
         static Form open(string classname)
         {
+            SynchronizationContext.SetSynchronizationContext(null);
             DataRow r = globalvar.dt_allmenu.Select("classname='" + classname + "'").First();
             Form f = (Form)Assembly.Load(r["assemblyname"].ToString()).CreateInstance(r["classname"].ToString());
             ((baseform)f).Curcontext = globalvar.cct.clone();
@@ -56,7 +65,7 @@ namespace RalteRen.Tests
             bool handled = false, busy = false;
             Exception failure = null;
             messages.Clear();
-            Timer t = new Timer { Interval = 100 };
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
             t.Tick += (s, e) =>
             {
                 if (busy) return;
@@ -84,7 +93,6 @@ namespace RalteRen.Tests
                 finally { busy = false; }
             };
             t.Start();
-            Console.WriteLine("STEP " + new System.Diagnostics.StackTrace().GetFrame(2).GetMethod().Name + " " + DateTime.Now.ToString("HH:mm:ss.fff"));
             try
             {
                 act();
@@ -213,7 +221,7 @@ namespace RalteRen.Tests
             Assert.True(focus(grid(f), id));
             click(f, "toolStripButton5", dlg =>
             {
-                U_FILE_UP up = ((base_file_upload)dlg).fileup; Console.WriteLine("ATT " + DateTime.Now.ToString("HH:mm:ss.fff"));
+                U_FILE_UP up = ((base_file_upload)dlg).fileup;
                 Assert.Equal(1, up.f_uploadfiles(new[] { local }));
                 Assert.Single(up.dt_files.Rows);
                 DataRow file = up.dt_files.Rows[0];

@@ -106,6 +106,32 @@ namespace RalteRen.Tests
             Assert.Contains("no_such_function", r.cur_sql_msg);
         }
 
+        [Fact]
+        public void Getcode_gives_consecutive_numbers_and_restarts_on_a_new_date()
+        {
+            ServiceFixture.Scalar("delete from sys_codeset where codecode='zz_test_code'");
+            ServiceFixture.Scalar("insert into sys_codeset (id,codecode,tablename,colname,prefix,dateformat,seqlength,curdate,curseq) values ('zz_cs','zz_test_code','zz_test','sheetno','ZZ','yyyyMMdd',4,'19990101',41)");
+            string day = DateTime.Now.ToString("yyyyMMdd");
+            CurContext r1 = dbclient.executeservice("getcode", "zz_test_code");
+            CurContext r2 = dbclient.executeservice("getcode", "zz_test_code");
+            Assert.Equal("ZZ" + day + "0001", r1.returnvalues);
+            Assert.Equal("ZZ" + day + "0002", r2.returnvalues);
+            Assert.Equal(2, Convert.ToInt32(ServiceFixture.Scalar("select curseq from sys_codeset where codecode='zz_test_code'")));
+            Assert.True(dbclient.executeservice("getcode", "zz_no_such_code").cur_sql_errorcode < 0);
+            ServiceFixture.Scalar("delete from sys_codeset where codecode='zz_test_code'");
+        }
+
+        [Fact]
+        public void Startworkflow_returns_a_flow_id_and_writes_the_first_log_row()
+        {
+            string dataid = Guid.NewGuid().ToString();
+            int flowid = RalteRen.flow.fw_flow_oper.startworkflow("zz_test_flow", dataid, "ZZ-0001", "测试单据", "zz_test");
+            Assert.True(flowid > 0);
+            Assert.Equal(1L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from wf_flow_log where workid=@p0 and dataid=@p0 and flowid=@p1 and flowcode='zz_test_flow' and action='提交' and usercode=@p2",
+                dataid, flowid.ToString(), ServiceFixture.User)));
+            ServiceFixture.Scalar("delete from wf_flow_log where dataid=@p0", dataid);
+        }
+
         static byte[] Chunk(byte[] data, int offset, int length)
         {
             byte[] b = new byte[length];
