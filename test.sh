@@ -10,6 +10,8 @@ timeout 2400 xvfb-run -a dotnet test tests/RalteRen.Tests/RalteRen.Tests.csproj 
 rc=${PIPESTATUS[0]}
 line=$(grep -E "(Passed|Failed)! +- +Failed: +[0-9]+, Passed: +[0-9]+" "$out" | tail -1)
 failed=$(echo "$line" | sed -E 's/.*Failed: +([0-9]+),.*/\1/'); passed=$(echo "$line" | sed -E 's/.*Passed: +([0-9]+),.*/\1/')
-echo "${passed:-0} passed, ${failed:-0} failed"
-[ -n "$line" ] || rc=1
+failed=${failed:-0}
+# an aborted run (crash or hang) counts as a failure
+if grep -q "Test Run Aborted" "$out" || [ -z "$line" ]; then failed=$((failed+1)); rc=1; fi
+echo "${passed:-0} passed, ${failed} failed"
 exit $rc

@@ -9,6 +9,8 @@ namespace RalteRen.client
         [STAThread]
         static void Main()
         {
+            //Mono: 窗口的同步上下文会让WCF调用挂起
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             globalvar.getnetworktype();
             login f = new login();

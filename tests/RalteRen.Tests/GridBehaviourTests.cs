@@ -170,6 +170,33 @@ namespace RalteRen.Tests
         }
 
         [Fact]
+        public void ValueSetOnTheCurrentCellOfAnAddedRowSurvivesCloseEditor()
+        {
+            // framegrid.f_addrow: a DataRow added to the table and focused (the current cell is [first column, new row]),
+            // then SetFocusedRowCellValue on every column and CloseEditor/UpdateCurrentRow before GetChanges.
+            using (var s = new Screen())
+            {
+                s.colid.OptionsColumn.ReadOnly = false;
+                s.colid.ColumnEdit = null;                  // a typed first column, as in framegrid's screens
+                s.data.Rows.Add(s.data.NewRow());
+                s.view.FocusedRowHandle = 3;
+                Assert.Equal(0, s.dgv.CurrentCell.ColumnIndex);
+                Assert.Equal(3, s.dgv.CurrentCell.RowIndex);
+                s.view.SetFocusedRowCellValue("id", "d");
+                s.view.SetFocusedRowCellValue("qty", 4m);
+                Assert.Equal("d", s.dgv[0, 3].FormattedValue);
+                s.view.CloseEditor();
+                s.view.UpdateCurrentRow();
+                DataRow added = s.data.GetChanges().Rows[0];
+                Assert.Equal("d", added["id"]);
+                Assert.Equal(4m, added["qty"]);
+
+                s.view.FocusedRowHandle = 0;                // leaving the row keeps the value too
+                Assert.Equal("d", s.data.Rows[3]["id"]);
+            }
+        }
+
+        [Fact]
         public void DeleteRowMarksTheRowDeletedAndKeepsFocusInRange()
         {
             using (var s = new Screen())

@@ -66,7 +66,6 @@ namespace RalteRen.Tests
         /// <summary>Header row typed in grid_m, one line in grid_d (buttons 4/6), both saved, then deleted.</summary>
         static void masterdetail(string cls, string mtable, string dtable, string mcol, string mval, string dcol, object dval)
         {
-            Console.WriteLine("TRACE start");
             Form f = open(cls);
             framegrid gm = field<framegrid>(f, "grid_m"), gd = field<framegrid>(f, "grid_d");
             click(f, "toolStripButton1");
@@ -77,34 +76,24 @@ namespace RalteRen.Tests
             Assert.Equal("0", db(mtable, "state", id));
 
             Assert.True(focus(gm, id));
-            Console.WriteLine("TRACE m saved");
             click(f, "toolStripButton4");
-            Console.WriteLine("TRACE d added");
             string did = focusedid(gd);
             gd.gridview.SetFocusedRowCellValue(dcol, dval);
-            Console.WriteLine("TRACE d set");
             click(f, "toolStripButton6");
-            Console.WriteLine("TRACE d saved");
             f.Close();
             Assert.Equal(id, db(dtable, "mainid", did));
             Assert.Equal(Convert.ToDecimal(dval), Convert.ToDecimal(ServiceFixture.Scalar("select " + dcol + " from " + dtable + " where id=@p0", did)));
 
-            Console.WriteLine("TRACE asserted");
             // reopen: the line follows its header
             f = open(cls);
-            Console.WriteLine("TRACE reopened");
             gm = field<framegrid>(f, "grid_m"); gd = field<framegrid>(f, "grid_d");
             Assert.True(focus(gm, id));
             Application.DoEvents();
             Assert.True(focus(gd, did));
-            Console.WriteLine("TRACE focused");
             click(f, "toolStripButton5");
-            Console.WriteLine("TRACE d deleted");
             click(f, "toolStripButton6");
-            Console.WriteLine("TRACE d del saved");
             f.Close();
             Assert.Equal(0, count(dtable, did));
-            Console.WriteLine("TRACE d gone");
             delete(cls, mtable, id);
         }
 

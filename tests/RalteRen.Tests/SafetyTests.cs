@@ -167,6 +167,12 @@ namespace RalteRen.Tests
 
         static void close(Form f) { f.Close(); f.Dispose(); }
 
+        /// <summary>Removes rows an earlier failed run of a test left behind (marked by a test value).</summary>
+        static void leftovers(string table, string col, string value)
+        {
+            ServiceFixture.Scalar("delete from " + table + " where " + col + "=@p0", value);
+        }
+
         /// <summary>Reopens the screen from the menu, deletes the row, saves, and checks it is gone.</summary>
         static void deleteandcheck(string classname, string table, string id)
         {
@@ -186,6 +192,7 @@ namespace RalteRen.Tests
         public void Job45_daily_inspection_add_edit_save_and_attachments()
         {
             const string cls = "SYMEZA.hse_daycheck_list", table = "hse_daycheck";
+            leftovers(table, "title", "五月巡检");
             Form f = open(cls);
             string id = null;
             click(f, "toolStripButton1", dlg =>
@@ -198,6 +205,7 @@ namespace RalteRen.Tests
             click(f, "toolStripButton3");
             close(f);
             Assert.Equal("0", db(table, "state", id));
+            Assert.Equal("XJ-0001", db(table, "sheetno", id));
             Assert.Equal("钢筋加工区", db(table, "checkarea", id));
             Assert.Equal("架空敷设", db(table, "domothed", id));
             Assert.Equal(new DateTime(2024, 5, 6), Convert.ToDateTime(ServiceFixture.Scalar("select checkdate from hse_daycheck where id=@p0", id)));
@@ -243,6 +251,7 @@ namespace RalteRen.Tests
         public void Job46_environmental_factors_add_save_and_popup_only_edits_state_0_or_10()
         {
             const string cls = "SYMEZA.hse_env_factor_detail", table = "hse_env_factor_detail";
+            leftovers(table, "poll_factor", "扬尘");
             Form f = open(cls);
             int before = grid(f).gridview.RowCount;
             string id = null;
@@ -257,6 +266,7 @@ namespace RalteRen.Tests
             Assert.Equal("0", db(table, "state", id));
             Assert.Equal((before + 1).ToString(), db(table, "row_order", id));
             Assert.Equal("扬尘", db(table, "poll_factor", id));
+            Assert.Equal("是", db(table, "legal_com", id));
             Assert.Equal(7m, Convert.ToDecimal(ServiceFixture.Scalar("select total_score from hse_env_factor_detail where id=@p0", id)));
 
             // a submitted row (state 30): the pop-up is read-only and its Save changes nothing
@@ -295,6 +305,7 @@ namespace RalteRen.Tests
         public void Job47_fire_key_locations_add_edit_delete_save()
         {
             const string cls = "SYMEZA.hse_fire_def", table = "hse_fire_def";
+            leftovers(table, "part_name", "油库");
             Form f = open(cls);
             int before = grid(f).gridview.RowCount;
             string id = null;
@@ -308,6 +319,7 @@ namespace RalteRen.Tests
             close(f);
             Assert.Equal((before + 1).ToString(), db(table, "row_order", id));
             Assert.Equal("油库", db(table, "part_name", id));
+            Assert.Equal("一级", db(table, "fire_danger_level", id));
             Assert.Equal("是", db(table, "is_major_hazard", id));
 
             f = open(cls);
@@ -329,6 +341,7 @@ namespace RalteRen.Tests
         public void Job48_major_hazards_add_and_edit_risk_scores()
         {
             const string cls = "SYMEZA.hse_important_danger_list", table = "hse_important_danger_list";
+            leftovers(table, "hazard_source", "吊物坠落");
             Form f = open(cls);
             string id = null;
             click(f, "toolStripButton1", dlg =>
@@ -341,6 +354,7 @@ namespace RalteRen.Tests
             click(f, "toolStripButton3");
             close(f);
             Assert.Equal("0", db(table, "state", id));
+            Assert.Equal("塔吊作业", db(table, "position", id));
             Assert.Equal("126", db(table, "d", id));
             Assert.Equal("42", db(table, "d2", id));
 
@@ -366,6 +380,7 @@ namespace RalteRen.Tests
         public void Job49_hazard_rectification_add_via_popup()
         {
             const string cls = "SYMEZA.hse_safe_danger_list", table = "hse_safe_danger_list";
+            leftovers(table, "hidden_desc", "连墙件缺失");
             Form f = open(cls);
             string id = null;
             click(f, "toolStripButton1", dlg =>
@@ -378,6 +393,8 @@ namespace RalteRen.Tests
             click(f, "toolStripButton3");
             close(f);
             Assert.Equal("0", db(table, "state", id));
+            Assert.Equal("YH-0001", db(table, "reportno", id));
+            Assert.Equal(new DateTime(2024, 6, 1), Convert.ToDateTime(ServiceFixture.Scalar("select reportdate from hse_safe_danger_list where id=@p0", id)));
             Assert.Equal("连墙件缺失", db(table, "hidden_desc", id));
             Assert.Equal(new DateTime(2024, 6, 3), Convert.ToDateTime(ServiceFixture.Scalar("select req_com_date from hse_safe_danger_list where id=@p0", id)));
 
@@ -392,6 +409,7 @@ namespace RalteRen.Tests
         /// <summary>Grid-only register: add a row, type cells, save, reopen, delete, save.</summary>
         static void registerjob(string cls, string table, string ordercol, params string[] colvalues)
         {
+            leftovers(table, colvalues[0], colvalues[1]);
             Form f = open(cls);
             framegrid g = grid(f);
             int before = g.gridview.RowCount;

@@ -8,6 +8,9 @@ using RalteRen.baseclass;
 using RalteRen.global;
 using Xunit;
 
+// WinForms under Mono is not safe across threads: the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace RalteRen.Tests
 {
     /// <summary>
@@ -22,6 +25,8 @@ namespace RalteRen.Tests
 
         public ServiceFixture()
         {
+            // as the client's Program.Main: Mono's WinForms context makes WCF calls hang
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
             if (!Listening())
             {
                 string dir = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../bin"));

@@ -93,7 +93,8 @@ namespace RalteRen.Tests
         [Fact]
         public void Job105_ncr_add_edit_delete()
         {
-            popupjob("WELNEVIA.qm_ncr_list", "qm_ncr", "ncrcode", "NCR-001", "ncrdescr", "焊缝咬边超标");
+            // ncrcode is overwritten on save by gd.f_getcode("保存前"), so the test types other fields
+            popupjob("WELNEVIA.qm_ncr_list", "qm_ncr", "ncrdescr", "焊缝咬边超标", "domethod", "打磨补焊");
         }
 
         [Fact]
