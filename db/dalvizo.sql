@@ -870,10 +870,10 @@ CREATE TABLE IF NOT EXISTS rep_temparg (
 ) DEFAULT CHARSET=utf8mb4;
 
 -- 报表 (rep_report_show openparm): one data source, definition and cell template per report; {0} is the document id
+-- (the screens pass reportwhere = id; no rep_temparg rows, so rep_report_show does not ask for arguments)
 DELETE FROM rep_template WHERE temp_id='rt_eqp_badapply';
 INSERT INTO rep_template (temp_id,temp_name,temp_sql,remark) VALUES ('rt_eqp_badapply','设备报废单','select m.sheetno, m.title, m.apply, m.applydate, m.warehouse, m.contactname, m.remark as mremark, d.equipsn, d.matename, d.spec, d.unit, d.qty, d.price, d.amount from mm_equip_bad_m m left join mm_equip_bad_d d on d.mainid = m.id where (1=1) and (''{0}'' = '''' or m.id = ''{0}'') order by d.createdate','设备报废单：表头和明细');
 DELETE FROM rep_temparg WHERE temp_id='rt_eqp_badapply';
-INSERT INTO rep_temparg (id,temp_id,arg_name,arg_caption,sortno) VALUES ('ta_eqp_badapply_1','rt_eqp_badapply','m.sheetno','报废单号',1);
 DELETE FROM rep_express WHERE rep_id='rep_eqp_badapply';
 DELETE FROM rep_report WHERE rep_id='rep_eqp_badapply';
 INSERT INTO rep_report (rep_id,rep_code,rep_name,temp_id,title_row_start,title_row_count,detail_row_start,detail_row_count,footer_row_start,footer_row_count,rep_col_start,rep_col_end,pagerows,reporttype,remark,creater,createdate) VALUES
@@ -909,7 +909,6 @@ INSERT INTO rep_express (id,rep_id,row_no,col_no,express) VALUES
 DELETE FROM rep_template WHERE temp_id='rt_eqp_cartrans';
 INSERT INTO rep_template (temp_id,temp_name,temp_sql,remark) VALUES ('rt_eqp_cartrans','车辆运输单','select m.sheetno, m.sheetname, m.contactname, m.detpcode, m.whenhappen, m.invoiceno, m.remark as mremark, d.cartype, d.carno, d.contacter, d.fromstart, d.arrived, d.unit, d.qty, d.price, d.amount from mm_equip_car m left join mm_equip_card d on d.mainid = m.id where (1=1) and (''{0}'' = '''' or m.id = ''{0}'') order by d.createdate','车辆运输单：表头和明细');
 DELETE FROM rep_temparg WHERE temp_id='rt_eqp_cartrans';
-INSERT INTO rep_temparg (id,temp_id,arg_name,arg_caption,sortno) VALUES ('ta_eqp_cartrans_1','rt_eqp_cartrans','m.sheetno','运输单号',1);
 DELETE FROM rep_express WHERE rep_id='rep_eqp_cartrans';
 DELETE FROM rep_report WHERE rep_id='rep_eqp_cartrans';
 INSERT INTO rep_report (rep_id,rep_code,rep_name,temp_id,title_row_start,title_row_count,detail_row_start,detail_row_count,footer_row_start,footer_row_count,rep_col_start,rep_col_end,pagerows,reporttype,remark,creater,createdate) VALUES
@@ -949,7 +948,6 @@ INSERT INTO rep_express (id,rep_id,row_no,col_no,express) VALUES
 DELETE FROM rep_template WHERE temp_id='rt_eqp_rent';
 INSERT INTO rep_template (temp_id,temp_name,temp_sql,remark) VALUES ('rt_eqp_rent','设备租赁单','select m.sheetno, m.sheetname, m.renttype, m.contactname, m.rentstart, m.rentend, m.pledge, m.remark as mremark, d.equipname, d.spec, d.unit, d.qty, d.rentprice, d.rentunit from mm_equip_rent m left join mm_equip_rentd d on d.mainid = m.id where (1=1) and (''{0}'' = '''' or m.id = ''{0}'') order by d.createdate','设备租赁单：表头和明细');
 DELETE FROM rep_temparg WHERE temp_id='rt_eqp_rent';
-INSERT INTO rep_temparg (id,temp_id,arg_name,arg_caption,sortno) VALUES ('ta_eqp_rent_1','rt_eqp_rent','m.sheetno','租赁单号',1);
 DELETE FROM rep_express WHERE rep_id='rep_eqp_rent';
 DELETE FROM rep_report WHERE rep_id='rep_eqp_rent';
 INSERT INTO rep_report (rep_id,rep_code,rep_name,temp_id,title_row_start,title_row_count,detail_row_start,detail_row_count,footer_row_start,footer_row_count,rep_col_start,rep_col_end,pagerows,reporttype,remark,creater,createdate) VALUES
@@ -983,7 +981,6 @@ INSERT INTO rep_express (id,rep_id,row_no,col_no,express) VALUES
 DELETE FROM rep_template WHERE temp_id='rt_eqp_rentmoney';
 INSERT INTO rep_template (temp_id,temp_name,temp_sql,remark) VALUES ('rt_eqp_rentmoney','租赁费结算单','select m.sheetno, m.sheetname, m.refno, m.contactname, m.accountdate, m.amount as mamount, m.remark as mremark, d.equipname, d.spec, d.unit, d.qty, d.rentprice, d.rentunit, d.startdate, d.enddate, d.rentqty, d.amount from mm_equip_rentmoney m left join mm_equip_rentmoneyd d on d.mainid = m.id where (1=1) and (''{0}'' = '''' or m.id = ''{0}'') order by d.startdate','租赁费结算单：表头和明细');
 DELETE FROM rep_temparg WHERE temp_id='rt_eqp_rentmoney';
-INSERT INTO rep_temparg (id,temp_id,arg_name,arg_caption,sortno) VALUES ('ta_eqp_rentmoney_1','rt_eqp_rentmoney','m.sheetno','结算单号',1);
 DELETE FROM rep_express WHERE rep_id='rep_eqp_rentmoney';
 DELETE FROM rep_report WHERE rep_id='rep_eqp_rentmoney';
 INSERT INTO rep_report (rep_id,rep_code,rep_name,temp_id,title_row_start,title_row_count,detail_row_start,detail_row_count,footer_row_start,footer_row_count,rep_col_start,rep_col_end,pagerows,reporttype,remark,creater,createdate) VALUES
@@ -1023,7 +1020,6 @@ INSERT INTO rep_express (id,rep_id,row_no,col_no,express) VALUES
 DELETE FROM rep_template WHERE temp_id='rt_eqp_repair';
 INSERT INTO rep_template (temp_id,temp_name,temp_sql,remark) VALUES ('rt_eqp_repair','设备维修单','select m.repairtype, m.repairdate, m.repairer, m.reason, m.repairaddress, m.result, c.contactname, d.repairitem, d.matename, d.spec, d.unit, d.qty, d.price, d.amount from mm_equip_repair m left join mm_contact_info c on c.id = m.contactid left join mm_equip_repair_d d on d.mainid = m.id where (1=1) and (''{0}'' = '''' or m.id = ''{0}'') order by d.createdate','设备维修单：表头和明细');
 DELETE FROM rep_temparg WHERE temp_id='rt_eqp_repair';
-INSERT INTO rep_temparg (id,temp_id,arg_name,arg_caption,sortno) VALUES ('ta_eqp_repair_1','rt_eqp_repair','m.repairdate','维修日期',1);
 DELETE FROM rep_express WHERE rep_id='rep_eqp_repair';
 DELETE FROM rep_report WHERE rep_id='rep_eqp_repair';
 INSERT INTO rep_report (rep_id,rep_code,rep_name,temp_id,title_row_start,title_row_count,detail_row_start,detail_row_count,footer_row_start,footer_row_count,rep_col_start,rep_col_end,pagerows,reporttype,remark,creater,createdate) VALUES

@@ -60,7 +60,8 @@ namespace RalteRen.Tests
             click(f, "toolStripButton4", pass);
             f.Close();
             Assert.Equal(to, db(table, "state", id));
-            Assert.Equal("同意", db(table, who + "op", id));
+            // mm_equip_car's U_updatesql (designer) saves no reviewer columns
+            if (who != null) Assert.Equal("同意", db(table, who + "op", id));
         }
 
         /// <summary>A query screen un-approves a document: state 10.</summary>
@@ -84,6 +85,14 @@ namespace RalteRen.Tests
             for (int i = 0; i < values.Length; i++) ps += ",@p" + (i + 2);
             if (cols != "") names = "," + cols;
             exec("insert into " + table + " (id,state,createdate" + names + ") values (@p0,@p1,now()" + ps + ")", v);
+            return id;
+        }
+
+        /// <summary>A rental sheet with one line (the review buttons need lines).</summary>
+        static string rentsheet(string state)
+        {
+            string id = header("mm_equip_rent", state, "sheetno", "ZL-" + tag());
+            exec("insert into mm_equip_rentd (id,mainid,equipname,qty,rentprice,rentunit,createdate) values (@p0,@p1,'塔吊',1,300,'天',now())", uid(), id);
             return id;
         }
 
@@ -131,7 +140,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job116_transport_sheet_lines_and_check()
+        public void Job116_transport_sheet_lines_and_submit()
         {
             Form f = open("DALVIZO.eqp_car_trans");
             click(f, "toolStripButton1");
@@ -147,23 +156,25 @@ namespace RalteRen.Tests
             click(f, "toolStripButton7");
             Assert.Equal("京A12345", ServiceFixture.Scalar("select carno from mm_equip_card where mainid=@p0", id));
             Assert.Equal(700m, Convert.ToDecimal(ServiceFixture.Scalar("select amount from mm_equip_car where id=@p0", id)));
+            // 提交: the flow mm_equip_car starts and the sheet leaves the draft list
             Assert.True(focus(gm(f), id));
-            click(f, "toolStripButton4");
+            click(f, "toolStripButton9");
             Assert.False(focus(gm(f), id));
             f.Close();
-            Assert.Equal("70", db("mm_equip_car", "state", id));
+            Assert.Equal("30", db("mm_equip_car", "state", id));
+            Assert.Equal("mm_equip_car", ServiceFixture.Scalar("select flowcode from wf_flow_log where dataid=@p0", id));
         }
 
         [Fact]
         public void Job117_transport_sheet_check()
         {
-            review("DALVIZO.eqp_car_trans_check", "mm_equip_car", header("mm_equip_car", "30"), "30", "50", "check");
+            review("DALVIZO.eqp_car_trans_check", "mm_equip_car", header("mm_equip_car", "30"), "30", "50", null);
         }
 
         [Fact]
         public void Job118_transport_sheet_approval()
         {
-            review("DALVIZO.eqp_car_trans_approval", "mm_equip_car", header("mm_equip_car", "50"), "50", "70", "approval");
+            review("DALVIZO.eqp_car_trans_approval", "mm_equip_car", header("mm_equip_car", "50"), "50", "70", null);
         }
 
         [Fact]
@@ -231,13 +242,13 @@ namespace RalteRen.Tests
         [Fact]
         public void Job123_rental_sheet_check()
         {
-            review("DALVIZO.eqp_rent_list_check", "mm_equip_rent", header("mm_equip_rent", "30"), "30", "50", "check");
+            review("DALVIZO.eqp_rent_list_check", "mm_equip_rent", rentsheet("30"), "30", "50", "check");
         }
 
         [Fact]
         public void Job124_rental_sheet_approval()
         {
-            string id = header("mm_equip_rent", "50");
+            string id = rentsheet("50");
             Form f = (Form)Assembly.Load("DALVIZO").CreateInstance("DALVIZO.eqp_rent_list_check");
             ((RalteRen.form.baseform)f).Curcontext = RalteRen.baseclass.globalvar.cct.clone();
             ((RalteRen.form.baseform)f).openparm = "批准";
@@ -247,6 +258,7 @@ namespace RalteRen.Tests
             click(f, "toolStripButton4", pass);
             f.Close();
             Assert.Equal("70", db("mm_equip_rent", "state", id));
+            Assert.Equal("同意", db("mm_equip_rent", "approvalop", id));
         }
 
         [Fact]

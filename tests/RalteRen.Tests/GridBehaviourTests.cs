@@ -197,6 +197,33 @@ namespace RalteRen.Tests
         }
 
         [Fact]
+        public void CloseEditorWithoutTypingLeavesTheRowAsItWas()
+        {
+            // Mono's DataGridView writes the open editor's text back on EndEdit even when nothing was typed.
+            using (var s = new Screen())
+            {
+                s.data.Rows[1]["qty"] = 2.345m;
+                s.data.AcceptChanges();
+                s.colqty.DisplayFormat.FormatString = "n2";
+                s.view.LayoutChanged();
+                s.dgv.CurrentCell = s.dgv[3, 1];
+                Assert.True(s.dgv.IsCurrentCellInEditMode);
+                Assert.Equal("2.35", s.dgv.EditingControl.Text);
+                s.view.CloseEditor();
+                s.view.UpdateCurrentRow();
+                Assert.Equal(2.345m, s.data.Rows[1]["qty"]);
+                Assert.Null(s.data.GetChanges());
+
+                s.dgv.CurrentCell = s.dgv[3, 2];
+                s.view.GetDataRow(2)["qty"] = 9m;            // a row changed in code (baselayout.saverowdata)
+                s.view.RefreshData();
+                Assert.Equal("9.00", s.dgv.EditingControl.Text);
+                s.view.CloseEditor();
+                Assert.Equal(9m, s.data.Rows[2]["qty"]);
+            }
+        }
+
+        [Fact]
         public void DeleteRowMarksTheRowDeletedAndKeepsFocusInRange()
         {
             using (var s = new Screen())

@@ -58,6 +58,36 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject Empty { get; } = new AppearanceObject();
     }
 
+    /// <summary>
+    /// The grid's text cell. Mono's DataGridView writes the editor's text back on every EndEdit, typed or not,
+    /// which would round a formatted number or date, mark the row changed, or put an old text back over a value
+    /// the code wrote to the row meanwhile; this cell writes the editor's text only when it was changed in the editor.
+    /// </summary>
+    class GridTextCell : DataGridViewTextBoxCell
+    {
+        object startText;
+
+        /// <summary>Whether the open editor's text was changed since the editor was (re)loaded.</summary>
+        internal static bool TextChanged(DataGridViewCell cell)
+        {
+            var tc = cell as GridTextCell;
+            if (cell == null || !cell.IsInEditMode) return false;
+            return !Equals(cell.EditedFormattedValue, tc != null ? tc.startText : cell.FormattedValue);
+        }
+
+        public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+        {
+            startText = initialFormattedValue;
+            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+        }
+
+        protected override bool SetValue(int rowIndex, object value)
+        {
+            if (IsInEditMode && !TextChanged(this)) return false;
+            return base.SetValue(rowIndex, value);
+        }
+    }
+
     public class GridView : ColumnView
     {
         DataGridView grid;
@@ -178,7 +208,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 foreach (GridColumn c in shown)
                 {
                     // Check cells are text cells showing a box glyph (Mono's check cell ignores ValueChecked).
-                    DataGridViewColumn dc = new DataGridViewTextBoxColumn();
+                    DataGridViewColumn dc = new DataGridViewTextBoxColumn { CellTemplate = new GridTextCell() };
                     dc.Tag = c;
                     dc.Name = string.IsNullOrEmpty(c.Name) ? c.FieldName : c.Name;
                     dc.DataPropertyName = c.FieldName;
@@ -208,8 +238,35 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         protected override void RefreshDisplay()
         {
-            if (grid != null) grid.Invalidate();
+            if (grid != null)
+            {
+                // An editor nothing was typed in shows the row's value again (the row may have been changed in code).
+                if (DisplayInStep && grid.IsCurrentCellInEditMode && !GridTextCell.TextChanged(grid.CurrentCell)) RefreshEditor();
+                grid.Invalidate();
+            }
             UpdateCellButton();
+        }
+
+        void RefreshEditor()
+        {
+            bool was = syncing;
+            syncing = true;
+            try { grid.RefreshEdit(); }
+            finally { syncing = was; }
+        }
+
+        /// <summary>
+        /// An editor open on the cell set in code is reloaded from the row: the DataGridView would
+        /// otherwise write its old text back over the new value on the next EndEdit.
+        /// </summary>
+        protected override void RefreshDisplayCell(int rowHandle, string fieldName)
+        {
+            if (DisplayInStep && grid.IsCurrentCellInEditMode && grid.CurrentCell.RowIndex == rowHandle)
+            {
+                GridColumn gc = ColumnAt(grid.CurrentCell.ColumnIndex);
+                if (gc != null && string.Equals(gc.FieldName, fieldName, StringComparison.OrdinalIgnoreCase)) RefreshEditor();
+            }
+            RefreshDisplay();
         }
 
         protected override void ShowFocus()
@@ -330,7 +387,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void Grid_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
-            if (syncing || !grid.IsCurrentCellDirty) return;
+            if (syncing || !GridTextCell.TextChanged(grid.CurrentCell)) return;
             if (!RaiseValidatingEditor(e.FormattedValue)) e.Cancel = true;
         }
 

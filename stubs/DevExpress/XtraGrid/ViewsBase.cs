@@ -260,7 +260,7 @@ namespace DevExpress.XtraGrid.Views.Base
             try { row[dc] = v; }
             finally { settingValue = false; }
             rowModified = true;
-            RefreshDisplay();
+            RefreshDisplayCell(rowHandle, fieldName);
             RaiseCellValueChanged(rowHandle, column ?? new GridColumn { FieldName = fieldName }, GetRowCellValue(rowHandle, fieldName));
         }
 
@@ -457,6 +457,8 @@ namespace DevExpress.XtraGrid.Views.Base
         // ---- display hooks (GridView shows the rows in a DataGridView) ----
         protected virtual void RebuildDisplay() { }
         protected virtual void RefreshDisplay() { }
+        /// <summary>A value was set in code: the display shows it (an open editor on that cell included).</summary>
+        protected virtual void RefreshDisplayCell(int rowHandle, string fieldName) { RefreshDisplay(); }
         protected virtual void ShowFocus() { }
         protected virtual void EndDisplayEdit() { }
         protected virtual void CancelDisplayEdit() { }
