@@ -28,7 +28,7 @@ namespace ALLAVIA
 
         private void wed_welder_edit_Load(object sender, EventArgs e)
         {
-            Size sz = wed_edit_layout.f_build(baselayout1, this.gd);
+            Size sz = editlayout.f_build(baselayout1, this.gd);
             if (sz.Width > 0) this.ClientSize = new Size(Math.Max(sz.Width, 500), sz.Height + 40);
             baselayout1.bindlayoutdata(this.gd, this.ib_caneditdata);
             toolStripButton1.Enabled = ib_caneditdata;

@@ -6,15 +6,14 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using RalteRen.controls;
 
-namespace VELVELIA.ORDER
+namespace RalteRen.controls
 {
     /// <summary>
-    /// 订单表头编辑窗口的自由格式布局：按清单表格(gd)的可见列，每列一个编辑框(Tag=列名)，两列排放，
+    /// 编辑窗口(F_POPBASE)的自由格式布局：按清单表格(gd)的可见列，每列一个编辑框(Tag=列名)，两列排放，
     /// 再由 baselayout.bindlayoutdata 绑定到 gd 的当前行
     /// </summary>
-    internal static class mm_edit_layout
+    public static class editlayout
     {
         // 不在编辑窗口中出现的列(主键、登记信息、单位/项目代码由系统填写)
         private static readonly string[] skipcols = { "id", "creater", "createdate", "modifier", "modifydate", "comcode", "projcode", "deptfullcode" };
