@@ -20,6 +20,7 @@ namespace RalteRen.client
             IsMdiContainer = true;
             Size = new System.Drawing.Size(1280, 800);
             WindowState = FormWindowState.Maximized;
+            menu.LayoutStyle = ToolStripLayoutStyle.Flow;
             MainMenuStrip = menu;
             Controls.Add(menu);
             additems(menu.Items, "");

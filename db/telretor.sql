@@ -59,7 +59,7 @@ REPLACE INTO sys_table_info (id,tablecode,tablename,tablesql,updatecolumns,pkcol
 ('ti_hr_dept_select','hr_dept_select','sys_dept_info','select id,parentid,deptcode,deptname,sortno from sys_dept_info where (1=1) order by sortno',NULL,'id',NULL,'部门人员选择：部门树'),
 ('ti_hr_emp_info_select','hr_emp_info_select','sys_emp_info','SELECT id,empno,empname,empsex,deptcode,worktype,posttype,workteam,emptype,sortno FROM sys_emp_info where (1=1)',NULL,'id',NULL,'部门人员选择：人员'),
 ('ti_fm_costsubject','fm_costsubject','fm_costsubject','select * from fm_costsubject where (1=1) order by orderno',NULL,'id',NULL,'成本科目'),
-('ti_sys_wbs_set','sys_wbs_set','sys_wbs','select * from sys_wbs where (1=1) and projcode = ''{0}'' order by sortno',NULL,'id',NULL,'项目WBS树(参数：项目代码)');
+('ti_sys_wbs_set','sys_wbs_set','sys_wbs','select * from sys_wbs where (1=1) and projcode in (''{0}'') order by sortno',NULL,'id',NULL,'项目WBS树(参数：项目代码)');
 
 -- 成本科目示例数据
 INSERT IGNORE INTO fm_costsubject (id,parentid,costcode,costname,innercode,issys,levels,orderno,remark) VALUES

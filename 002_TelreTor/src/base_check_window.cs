@@ -20,7 +20,7 @@ namespace TelreTor
         public string option = "";
 
         /// <summary>
-        /// 审核意见（同 option，供物资模块的 mm_base_checkwindow 用法）
+        /// 审核意见（同 option，供物资模块的 mm_base_checkwindow 用法）；意见为空时为“同意”或“不同意”
         /// </summary>
         public string msg
         {
@@ -43,7 +43,8 @@ namespace TelreTor
         private void bt_ok_Click(object sender, EventArgs e)
         {
             this.result = this.rb_pass.Checked ? "1" : "0";
-            this.option = this.tb_option.Text;
+            this.option = this.tb_option.Text.Trim();
+            if (this.option == "") this.option = this.rb_pass.Checked ? "同意" : "不同意";
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

@@ -10,12 +10,8 @@ namespace LORVOLOR
     /// 停工令编辑：pm_work_stop_restart_edit 的姊妹窗口，编辑停工管理表格(gd)当前行的停工信息，
     /// 保存写回该行，由停工管理的保存按钮存入数据库
     /// </summary>
-    public class pm_work_stop_edit : F_POPBASE
+    public class pm_work_stop_edit : F_POPEDIT
     {
-        private frametoolbar frametoolbar1;
-        private ToolStripButton toolStripButton1;
-        private ToolStripButton toolStripButton2;
-        private baselayout baselayout1;
         private devTextEdit ed_sheetno;
 
         // 编辑的列与标题(与 pm_work_stop 表格的列一致)
@@ -31,13 +27,8 @@ namespace LORVOLOR
             InitializeComponent();
         }
 
-        private void pm_work_stop_edit_Load(object sender, EventArgs e)
-        {
-            baselayout1.bindlayoutdata(this.gd);
-        }
-
         //保存
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        protected override void toolStripButton1_Click(object sender, EventArgs e)
         {
             if (this.ed_sheetno.Text == "")
             {
@@ -47,36 +38,9 @@ namespace LORVOLOR
             baselayout1.saverowdata();
         }
 
-        //关闭
-        private void toolStripButton2_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
         private void InitializeComponent()
         {
-            this.frametoolbar1 = new frametoolbar();
-            this.toolStripButton1 = new ToolStripButton();
-            this.toolStripButton2 = new ToolStripButton();
-            this.baselayout1 = new baselayout();
-            this.framesplitcon1.Panel1.SuspendLayout();
-            this.framesplitcon1.Panel2.SuspendLayout();
-            this.framesplitcon1.SuspendLayout();
-            this.SuspendLayout();
-            this.framesplitcon1.Panel1.Controls.Add(this.frametoolbar1);
-            this.framesplitcon1.Panel2.Controls.Add(this.baselayout1);
-            this.frametoolbar1.Dock = DockStyle.Fill;
-            this.frametoolbar1.GripStyle = ToolStripGripStyle.Hidden;
-            this.frametoolbar1.Items.AddRange(new ToolStripItem[] { this.toolStripButton1, this.toolStripButton2 });
-            this.frametoolbar1.Name = "frametoolbar1";
-            this.toolStripButton1.Name = "toolStripButton1";
             this.toolStripButton1.Text = "保存";
-            this.toolStripButton1.Click += new EventHandler(this.toolStripButton1_Click);
-            this.toolStripButton2.Name = "toolStripButton2";
-            this.toolStripButton2.Text = "关闭";
-            this.toolStripButton2.Click += new EventHandler(this.toolStripButton2_Click);
-            this.baselayout1.Dock = DockStyle.Fill;
-            this.baselayout1.Name = "baselayout1";
             this.baselayout1.U_autocheckstate = true;
             // 停工信息在复工申请状态为 0、10 时可改
             this.baselayout1.statecolumn = "restartstate";
@@ -105,11 +69,6 @@ namespace LORVOLOR
             this.ClientSize = new Size(847, y + 40);
             this.Name = "pm_work_stop_edit";
             this.Text = "停工令";
-            this.Load += new EventHandler(this.pm_work_stop_edit_Load);
-            this.framesplitcon1.Panel1.ResumeLayout(false);
-            this.framesplitcon1.Panel2.ResumeLayout(false);
-            this.framesplitcon1.ResumeLayout(false);
-            this.ResumeLayout(false);
         }
     }
 }

@@ -8,6 +8,7 @@ using RalteRen.baseclass;
 using RalteRen.controls;
 using RalteRen.form;
 using Xunit;
+using static RalteRen.Tests.ScreenDriver;
 
 namespace RalteRen.Tests
 {
@@ -18,102 +19,6 @@ namespace RalteRen.Tests
     [Collection("service")]
     public class AllaviaTests
     {
-        internal static Form open(string classname)
-        {
-            DataRow r = globalvar.dt_allmenu.Select("classname='" + classname + "'").First();
-            Form f = (Form)Assembly.Load(r["assemblyname"].ToString()).CreateInstance(r["classname"].ToString());
-            ((baseform)f).Curcontext = globalvar.cct.clone();
-            ((baseform)f).openparm = r["openparm"].ToString();
-            f.Show();
-            Application.DoEvents();
-            return f;
-        }
-
-        internal static T field<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo fi = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (fi != null) return (T)fi.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
-        /// <summary>Clicks a toolbar button; a modal window it opens goes to dialog, message boxes are closed.</summary>
-        internal static void click(Form f, string button, Action<Form> dialog = null)
-        {
-            bool handled = false;
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form o in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (!o.Modal || !o.Visible) continue;
-                    if (!handled && dialog != null && !o.GetType().FullName.Contains("MessageBox"))
-                    {
-                        handled = true;
-                        dialog(o);
-                    }
-                    if (o.Visible) o.Close();
-                }
-            };
-            t.Start();
-            try
-            {
-                field<ToolStripButton>(f, button).PerformClick();
-                Application.DoEvents();
-            }
-            finally
-            {
-                t.Stop();
-                t.Dispose();
-            }
-            if (dialog != null) Assert.True(handled, button + " did not open its dialog");
-        }
-
-        internal static BaseEdit editor(Control parent, string col)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                if (c is BaseEdit && string.Equals(c.Tag as string, col, StringComparison.OrdinalIgnoreCase)) return (BaseEdit)c;
-                BaseEdit inner = c is BaseEdit ? null : editor(c, col);
-                if (inner != null) return inner;
-            }
-            return null;
-        }
-
-        /// <summary>Types values into the edit dialog and presses 确定 (toolStripButton1).</summary>
-        internal static void fill(Form dlg, params object[] colvalues)
-        {
-            for (int i = 0; i < colvalues.Length; i += 2)
-            {
-                BaseEdit e = editor(dlg, (string)colvalues[i]);
-                Assert.NotNull(e);
-                e.EditValue = colvalues[i + 1];
-            }
-            field<ToolStripButton>(dlg, "toolStripButton1").PerformClick();
-        }
-
-        internal static bool focus(framegrid g, string id)
-        {
-            for (int i = 0; i < g.gridview.RowCount; i++)
-            {
-                DataRow r = g.gridview.GetDataRow(i);
-                if (r != null && r["id"].ToString() == id)
-                {
-                    g.gridview.FocusedRowHandle = i;
-                    return true;
-                }
-            }
-            return false;
-        }
-
-        internal static string db(string table, string col, string id)
-        {
-            object o = ServiceFixture.Scalar("select " + col + " from " + table + " where id=@p0", id);
-            return o == null || o == DBNull.Value ? null : Convert.ToString(o);
-        }
-
         /// <summary>Add through the dialog, save, reopen and edit, then delete: the list job of each screen.</summary>
         static void listjob(string cls, string table, string col1, string v1, string col2, string v2)
         {

@@ -5,7 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using RalteRen.controls;
 using Xunit;
-using static RalteRen.Tests.AllaviaTests;
+using static RalteRen.Tests.ScreenDriver;
 
 namespace RalteRen.Tests
 {
@@ -38,17 +38,6 @@ namespace RalteRen.Tests
             field<RadioButton>(dlg, "rb_pass").Checked = true;
             field<TextBox>(dlg, "tb_option").Text = "同意";
             field<Button>(dlg, "bt_ok").PerformClick();
-        }
-
-        /// <summary>Picks the grid row whose column has the value in a picker and presses its select button.</summary>
-        static void pick(Form dlg, string grid, string col, string value, string button = "toolStripButton1")
-        {
-            framegrid g = field<framegrid>(dlg, grid);
-            bool found = false;
-            for (int i = 0; i < g.gridview.RowCount && !found; i++)
-                if (g.gridview.GetDataRow(i)[col].ToString() == value) { g.gridview.FocusedRowHandle = i; found = true; }
-            Assert.True(found, value + " not listed in the picker");
-            field<ToolStripButton>(dlg, button).PerformClick();
         }
 
         /// <summary>A review screen lists a document in its state; the verdict moves it on.</summary>
@@ -249,11 +238,7 @@ namespace RalteRen.Tests
         public void Job124_rental_sheet_approval()
         {
             string id = rentsheet("50");
-            Form f = (Form)Assembly.Load("DALVIZO").CreateInstance("DALVIZO.eqp_rent_list_check");
-            ((RalteRen.form.baseform)f).Curcontext = RalteRen.baseclass.globalvar.cct.clone();
-            ((RalteRen.form.baseform)f).openparm = "批准";
-            f.Show();
-            Application.DoEvents();
+            Form f = open("DALVIZO.eqp_rent_list_check", "批准");
             Assert.True(focus(gm(f), id));
             click(f, "toolStripButton4", pass);
             f.Close();
@@ -279,17 +264,11 @@ namespace RalteRen.Tests
             click(f, "toolStripButton1");
             string id = gm(f).gridview.GetFocusedDataRow()["id"].ToString();
             MethodInfo picker = f.GetType().GetMethod("repositoryItemButtonEdit1_ButtonClick", BindingFlags.Instance | BindingFlags.NonPublic);
-            bool picked = false;
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
+            run(() => picker.Invoke(f, new object[] { null, null }), dlg =>
             {
-                foreach (Form o in Application.OpenForms)
-                    if (o.Modal && o.Visible && o.GetType().Name == "eqp_rentsheet_select" && !picked) { picked = true; pick(o, "framegrid1", "sheetno", no); break; }
-            };
-            t.Start();
-            picker.Invoke(f, new object[] { null, null });
-            t.Stop();
-            Assert.True(picked);
+                Assert.Equal("eqp_rentsheet_select", dlg.GetType().Name);
+                pick(dlg, "framegrid1", "sheetno", no);
+            });
             Assert.Equal(rent, gm(f).gridview.GetFocusedDataRow()["sheetid"].ToString());
             gm(f).gridview.SetFocusedRowCellValue("sheetno", "JS-" + no);
             gm(f).gridview.SetFocusedRowCellValue("accountdate", new DateTime(2024, 3, 10));

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using RalteRen.baseclass;
 using RalteRen.controls;
 using Xunit;
-using static RalteRen.Tests.AllaviaTests;
+using static RalteRen.Tests.ScreenDriver;
 
 namespace RalteRen.Tests
 {
@@ -15,25 +15,6 @@ namespace RalteRen.Tests
     [Collection("service")]
     public class LorvolorTests
     {
-        static long count(string table, string id)
-        {
-            return Convert.ToInt64(ServiceFixture.Scalar("select count(*) from " + table + " where id=@p0", id));
-        }
-
-        static string focusedid(framegrid g) { return g.gridview.GetFocusedDataRow()["id"].ToString(); }
-
-        /// <summary>Reopens the screen, deletes the row with the given buttons, and checks it is gone.</summary>
-        static void delete(string cls, string table, string id, string delbutton = "toolStripButton2", string savebutton = "toolStripButton3")
-        {
-            Form f = open(cls);
-            framegrid g = field<framegrid>(f, "grid_m");
-            Assert.True(focus(g, id));
-            click(f, delbutton);
-            click(f, savebutton);
-            f.Close();
-            Assert.Equal(0, count(table, id));
-        }
-
         /// <summary>Add in the pop-up, save, reopen and edit in the pop-up, save, delete.</summary>
         static void popupjob(string cls, string table, string editbutton, string col1, object v1, string col2, object v2)
         {

@@ -11,6 +11,7 @@ using RalteRen.baseclass;
 using RalteRen.controls;
 using RalteRen.form;
 using Xunit;
+using static RalteRen.Tests.ScreenDriver;
 
 namespace RalteRen.Tests
 {
@@ -22,151 +23,6 @@ namespace RalteRen.Tests
     public class SafetyTests
     {
         #region helpers
-        static SafetyTests()
-        {
-            // Under Mono a synchronous WCF call made while a WindowsFormsSynchronizationContext is
-            // current may never return, so the forms here run without one.
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-        }
-
-        /// <summary>Creates the screen as the main window does for a menu row, and shows it (Load retrieves).</summary>
-        static Form open(string classname)
-        {
-            SynchronizationContext.SetSynchronizationContext(null);
-            DataRow r = globalvar.dt_allmenu.Select("classname='" + classname + "'").First();
-            Form f = (Form)Assembly.Load(r["assemblyname"].ToString()).CreateInstance(r["classname"].ToString());
-            ((baseform)f).Curcontext = globalvar.cct.clone();
-            ((baseform)f).openparm = r["openparm"].ToString();
-            run(() => f.Show(), null);
-            return f;
-        }
-
-        static T field<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo fi = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (fi != null) return (T)fi.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
-        static framegrid grid(Form f) { return field<framegrid>(f, "grid_m"); }
-
-        /// <summary>Message boxes closed while the last action ran (their captions and texts).</summary>
-        static List<string> messages = new List<string>();
-
-        /// <summary>
-        /// Runs a user action. A modal window it opens is handed to <paramref name="dialog"/> and then
-        /// closed; message boxes (e.g. "保存成功！") are closed as a user would.
-        /// </summary>
-        static void run(Action act, Action<Form> dialog)
-        {
-            bool handled = false, busy = false;
-            Exception failure = null;
-            messages.Clear();
-            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                if (busy) return;
-                busy = true;
-                try
-                {
-                    foreach (Form o in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (!o.Modal || !o.Visible) continue;
-                        if (o.GetType().FullName.Contains("MessageBox"))
-                        {
-                            messages.Add(o.Text + ": " + string.Join(" ", o.Controls.Cast<Control>().Select(c => c.Text)));
-                            o.Close();
-                            continue;
-                        }
-                        if (!handled && dialog != null)
-                        {
-                            handled = true;
-                            try { dialog(o); }
-                            catch (Exception ex) { failure = ex; }
-                        }
-                        o.Close();
-                    }
-                }
-                finally { busy = false; }
-            };
-            t.Start();
-            try
-            {
-                act();
-                Application.DoEvents();
-            }
-            finally
-            {
-                t.Stop();
-                t.Dispose();
-            }
-            if (failure != null) throw new Exception("in the dialog: " + failure.Message, failure);
-            if (dialog != null) Assert.True(handled, "no dialog opened");
-        }
-
-        /// <summary>Clicks a toolbar button of the screen.</summary>
-        static void click(Form f, string button, Action<Form> dialog = null)
-        {
-            run(() => field<ToolStripButton>(f, button).PerformClick(), dialog);
-        }
-
-        /// <summary>The pop-up's editor whose Tag names the column.</summary>
-        static BaseEdit editor(Control parent, string col)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                if (c is BaseEdit && string.Equals(c.Tag as string, col, StringComparison.OrdinalIgnoreCase)) return (BaseEdit)c;
-                BaseEdit inner = c is BaseEdit ? null : editor(c, col);
-                if (inner != null) return inner;
-            }
-            return null;
-        }
-
-        /// <summary>Types values into a pop-up and presses its Save button (toolStripButton1).</summary>
-        static void fillpopup(Form dlg, params object[] colvalues)
-        {
-            for (int i = 0; i < colvalues.Length; i += 2)
-            {
-                BaseEdit e = editor(dlg, (string)colvalues[i]);
-                Assert.NotNull(e);
-                e.EditValue = colvalues[i + 1];
-            }
-            field<ToolStripButton>(dlg, "toolStripButton1").PerformClick();
-        }
-
-        /// <summary>Focuses the grid row with this id; false when the grid does not show it.</summary>
-        static bool focus(framegrid g, string id)
-        {
-            for (int i = 0; i < g.gridview.RowCount; i++)
-            {
-                DataRow r = g.gridview.GetDataRow(i);
-                if (r != null && r["id"].ToString() == id)
-                {
-                    g.gridview.FocusedRowHandle = i;
-                    return true;
-                }
-            }
-            return false;
-        }
-
-        static string focusedid(framegrid g) { return g.gridview.GetFocusedDataRow()["id"].ToString(); }
-
-        static string db(string table, string col, string id)
-        {
-            object o = ServiceFixture.Scalar("select " + col + " from " + table + " where id=@p0", id);
-            return o == null || o == DBNull.Value ? null : Convert.ToString(o);
-        }
-
-        static long count(string table, string id)
-        {
-            return Convert.ToInt64(ServiceFixture.Scalar("select count(*) from " + table + " where id=@p0", id));
-        }
-
-        static void close(Form f) { f.Close(); f.Dispose(); }
-
         /// <summary>Removes rows an earlier failed run of a test left behind (marked by a test value).</summary>
         static void leftovers(string table, string col, string value)
         {
@@ -176,13 +32,8 @@ namespace RalteRen.Tests
         /// <summary>Reopens the screen from the menu, deletes the row, saves, and checks it is gone.</summary>
         static void deleteandcheck(string classname, string table, string id)
         {
+            delete(classname, table, id);
             Form f = open(classname);
-            Assert.True(focus(grid(f), id));
-            click(f, "toolStripButton2");
-            click(f, "toolStripButton3");
-            close(f);
-            Assert.Equal(0, count(table, id));
-            f = open(classname);
             Assert.False(focus(grid(f), id));
             close(f);
         }
@@ -198,7 +49,7 @@ namespace RalteRen.Tests
             click(f, "toolStripButton1", dlg =>
             {
                 id = focusedid(grid(f));
-                fillpopup(dlg, "sheetno", "XJ-0001", "title", "五月巡检", "checkarea", "钢筋加工区",
+                fill(dlg, "sheetno", "XJ-0001", "title", "五月巡检", "checkarea", "钢筋加工区",
                     "checkdate", new DateTime(2024, 5, 6), "checker", "李检查", "findproblem", "电缆拖地",
                     "domothed", "架空敷设", "fineamt", 200m);
             });
@@ -216,7 +67,7 @@ namespace RalteRen.Tests
             click(f, "toolStripButton4", dlg =>
             {
                 Assert.Equal("电缆拖地", editor(dlg, "findproblem").EditValue.ToString());
-                fillpopup(dlg, "checkresult", "已整改", "rechecker", "王复查");
+                fill(dlg, "checkresult", "已整改", "rechecker", "王复查");
             });
             click(f, "toolStripButton3");
             Assert.Equal("已整改", db(table, "checkresult", id));
@@ -258,7 +109,7 @@ namespace RalteRen.Tests
             click(f, "toolStripButton1", dlg =>
             {
                 id = focusedid(grid(f));
-                fillpopup(dlg, "poll_factor", "扬尘", "position", "土方开挖", "a", "3", "b", "2", "c", "1", "d", "1",
+                fill(dlg, "poll_factor", "扬尘", "position", "土方开挖", "a", "3", "b", "2", "c", "1", "d", "1",
                     "total_score", "7", "major_factor", "否", "legal_com", "是");
             });
             click(f, "toolStripButton3");
@@ -278,7 +129,7 @@ namespace RalteRen.Tests
                 BaseEdit pos = editor(dlg, "position");
                 Assert.Equal("土方开挖", pos.EditValue.ToString());
                 Assert.True(pos.Properties.ReadOnly);
-                fillpopup(dlg, "position", "改不了");
+                fill(dlg, "position", "改不了");
             });
             Assert.Equal("土方开挖", grid(f).gridview.GetFocusedDataRow()["position"].ToString());
             click(f, "toolStripButton3");
@@ -292,7 +143,7 @@ namespace RalteRen.Tests
             click(f, "toolStripButton4", dlg =>
             {
                 Assert.False(editor(dlg, "position").Properties.ReadOnly);
-                fillpopup(dlg, "position", "基坑支护");
+                fill(dlg, "position", "基坑支护");
             });
             click(f, "toolStripButton3");
             close(f);
@@ -312,7 +163,7 @@ namespace RalteRen.Tests
             click(f, "toolStripButton1", dlg =>
             {
                 id = focusedid(grid(f));
-                fillpopup(dlg, "part_name", "油库", "location", "东门", "fire_danger_level", "一级", "is_major_hazard", "是",
+                fill(dlg, "part_name", "油库", "location", "东门", "fire_danger_level", "一级", "is_major_hazard", "是",
                     "resp_man", "赵消防", "resp_man_tel", "13800000000", "storge_num", "20吨");
             });
             click(f, "toolStripButton3");
@@ -327,7 +178,7 @@ namespace RalteRen.Tests
             click(f, "toolStripButton4", dlg =>
             {
                 Assert.Equal("东门", editor(dlg, "location").EditValue.ToString());
-                fillpopup(dlg, "location", "西门", "manag_measures", "每日巡查");
+                fill(dlg, "location", "西门", "manag_measures", "每日巡查");
             });
             click(f, "toolStripButton3");
             close(f);
@@ -347,7 +198,7 @@ namespace RalteRen.Tests
             click(f, "toolStripButton1", dlg =>
             {
                 id = focusedid(grid(f));
-                fillpopup(dlg, "position", "塔吊作业", "hazard_source", "吊物坠落", "L", "3", "E", "6", "C", "7",
+                fill(dlg, "position", "塔吊作业", "hazard_source", "吊物坠落", "L", "3", "E", "6", "C", "7",
                     "L2", "1", "E2", "6", "C2", "7", "D2", "42", "risk_level", "重大");
                 Assert.Equal("126", editor(dlg, "D").Text);
             });
@@ -363,9 +214,9 @@ namespace RalteRen.Tests
             click(f, "toolStripButton4", dlg =>
             {
                 Assert.Equal("126", editor(dlg, "D").Text);
-                fillpopup(dlg, "L", "2");
+                fill(dlg, "L", "2");
                 Assert.Equal("84", editor(dlg, "D").Text);
-                fillpopup(dlg, "C2", "3", "D2", "18");
+                fill(dlg, "C2", "3", "D2", "18");
             });
             click(f, "toolStripButton3");
             close(f);
@@ -386,7 +237,7 @@ namespace RalteRen.Tests
             click(f, "toolStripButton1", dlg =>
             {
                 id = focusedid(grid(f));
-                fillpopup(dlg, "reportno", "YH-0001", "reportdate", new DateTime(2024, 6, 1), "hidden_part", "脚手架",
+                fill(dlg, "reportno", "YH-0001", "reportdate", new DateTime(2024, 6, 1), "hidden_part", "脚手架",
                     "hidden_desc", "连墙件缺失", "corr_action", "补设连墙件", "respon_man", "孙整改",
                     "req_com_date", new DateTime(2024, 6, 3), "find_man", "周发现");
             });

@@ -8,6 +8,7 @@ using RalteRen.baseclass;
 using RalteRen.controls;
 using RalteRen.form;
 using Xunit;
+using static RalteRen.Tests.ScreenDriver;
 
 namespace RalteRen.Tests
 {
@@ -18,110 +19,6 @@ namespace RalteRen.Tests
     [Collection("service")]
     public class TeldevikTests
     {
-        #region helpers
-        static Form open(string classname)
-        {
-            DataRow r = globalvar.dt_allmenu.Select("classname='" + classname + "'").First();
-            Form f = (Form)Assembly.Load(r["assemblyname"].ToString()).CreateInstance(r["classname"].ToString());
-            ((baseform)f).Curcontext = globalvar.cct.clone();
-            ((baseform)f).openparm = r["openparm"].ToString();
-            f.Show();
-            Application.DoEvents();
-            return f;
-        }
-
-        static T field<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo fi = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (fi != null) return (T)fi.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
-        static framegrid grid(Form f, string name = "grid_m") { return field<framegrid>(f, name); }
-
-        /// <summary>Clicks a toolbar button; a modal window it opens goes to dialog, message boxes are closed.</summary>
-        static void click(Form f, string button, Action<Form> dialog = null)
-        {
-            bool handled = false;
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form o in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (!o.Modal || !o.Visible) continue;
-                    if (o.GetType().FullName.Contains("MessageBox")) { o.Close(); continue; }
-                    if (!handled && dialog != null)
-                    {
-                        handled = true;
-                        dialog(o);
-                    }
-                    o.Close();
-                }
-            };
-            t.Start();
-            try
-            {
-                field<ToolStripButton>(f, button).PerformClick();
-                Application.DoEvents();
-            }
-            finally
-            {
-                t.Stop();
-                t.Dispose();
-            }
-            if (dialog != null) Assert.True(handled, button + " did not open its dialog");
-        }
-
-        static BaseEdit editor(Control parent, string col)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                if (c is BaseEdit && string.Equals(c.Tag as string, col, StringComparison.OrdinalIgnoreCase)) return (BaseEdit)c;
-                BaseEdit inner = c is BaseEdit ? null : editor(c, col);
-                if (inner != null) return inner;
-            }
-            return null;
-        }
-
-        static void fillpopup(Form dlg, params object[] colvalues)
-        {
-            for (int i = 0; i < colvalues.Length; i += 2)
-            {
-                BaseEdit e = editor(dlg, (string)colvalues[i]);
-                Assert.NotNull(e);
-                e.EditValue = colvalues[i + 1];
-            }
-            field<ToolStripButton>(dlg, "toolStripButton1").PerformClick();
-        }
-
-        static bool focus(framegrid g, string id)
-        {
-            for (int i = 0; i < g.gridview.RowCount; i++)
-            {
-                DataRow r = g.gridview.GetDataRow(i);
-                if (r != null && r["id"].ToString() == id)
-                {
-                    g.gridview.FocusedRowHandle = i;
-                    return true;
-                }
-            }
-            return false;
-        }
-
-        static string focusedid(framegrid g) { return g.gridview.GetFocusedDataRow()["id"].ToString(); }
-
-        static string db(string table, string col, string id)
-        {
-            object o = ServiceFixture.Scalar("select " + col + " from " + table + " where id=@p0", id);
-            return o == null || o == DBNull.Value ? null : Convert.ToString(o);
-        }
-
-        static void close(Form f) { f.Close(); f.Dispose(); }
-        #endregion
-
         [Fact]
         public void Job02_construction_budget_header_through_popup()
         {
@@ -132,7 +29,7 @@ namespace RalteRen.Tests
                 click(f, "toolStripButton1", dlg =>
                 {
                     id = focusedid(grid(f));
-                    fillpopup(dlg, "sheetname", "一期施工图预算", "projname", "示范一期", "projqty", 1200m);
+                    fill(dlg, "sheetname", "一期施工图预算", "projname", "示范一期", "projqty", 1200m);
                 });
                 click(f, "toolStripButton3");
             }
@@ -153,7 +50,7 @@ namespace RalteRen.Tests
             click(f, "toolStripButton1", dlg =>
             {
                 id = focusedid(grid(f));
-                fillpopup(dlg, "sheetname", "基础加深签证", "signtype", "业主签证", "contactid", "sup_01",
+                fill(dlg, "sheetname", "基础加深签证", "signtype", "业主签证", "contactid", "sup_01",
                     "contactname", "华建劳务", "senddate", new DateTime(2024, 6, 3), "reason", "地质变化");
             });
             click(f, "toolStripButton3");
@@ -190,7 +87,7 @@ namespace RalteRen.Tests
                 click(f, "toolStripButton1", dlg =>
                 {
                     id = focusedid(grid(f));
-                    fillpopup(dlg, "contractname", "主体结构分包", "ownername", "华建建设", "selfname", "宏达劳务",
+                    fill(dlg, "contractname", "主体结构分包", "ownername", "华建建设", "selfname", "宏达劳务",
                         "amount", 880000m, "signdate", new DateTime(2024, 3, 1));
                 });
                 click(f, "toolStripButton3");
@@ -212,7 +109,7 @@ namespace RalteRen.Tests
             click(f, "toolStripButton1", dlg =>
             {
                 id = focusedid(grid(f));
-                fillpopup(dlg, "applyfor", "六月进度款", "contractno", "HT-001", "contractname", "主体结构分包");
+                fill(dlg, "applyfor", "六月进度款", "contractno", "HT-001", "contractname", "主体结构分包");
             });
             click(f, "toolStripButton3");
             Assert.Equal("六月进度款", db("cm_contract_applym", "applyfor", id));

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using RalteRen.controls;
 using Xunit;
+using static RalteRen.Tests.ScreenDriver;
 
 namespace RalteRen.Tests
 {
@@ -15,15 +16,15 @@ namespace RalteRen.Tests
         public void job39_employee_loan_add_save_check()
         {
             string no = "JK" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Form f = TtUi.open("TORRIZA.fm_emp_getmoney_list");
-            framegrid g = TtUi.field<framegrid>(f, "grid_m");
-            TtUi.click(f, "toolStripButton1");
+            Form f = open("TORRIZA.fm_emp_getmoney_list");
+            framegrid g = field<framegrid>(f, "grid_m");
+            click(f, "toolStripButton1");
             g.gridview.SetFocusedRowCellValue("sheetno", no);
             g.gridview.SetFocusedRowCellValue("empname", "张工");
             g.gridview.SetFocusedRowCellValue("amount", 1500m);
-            TtUi.click(f, "toolStripButton3");
+            click(f, "toolStripButton3");
             Assert.Equal(1500m, Convert.ToDecimal(ServiceFixture.Scalar("select amount from fm_empgetmoney_m where sheetno = @p0", no)));
-            TtUi.click(f, "toolStripButton4");
+            click(f, "toolStripButton4");
             Assert.Equal("50", ServiceFixture.Scalar("select state from fm_empgetmoney_m where sheetno = @p0", no)?.ToString());
             ServiceFixture.Scalar("delete from fm_empgetmoney_m where sheetno = @p0", no);
             f.Close();
@@ -39,17 +40,17 @@ namespace RalteRen.Tests
             ServiceFixture.Scalar("insert into cm_contract_pay (id,sheetno,sheetname,suppliername,payamount,state) values (@p0,@p0,'测试付款申请','测试分包商',8000,'70')", pay);
             try
             {
-                Form f = TtUi.open("TORRIZA.fm_outmoney_list");
-                framegrid m = TtUi.field<framegrid>(f, "grid_m");
-                framegrid d = TtUi.field<framegrid>(f, "grid_d");
-                TtUi.focus(m, "id", mid);
-                TtUi.click(f, "toolStripButton8", dlg =>
+                Form f = open("TORRIZA.fm_outmoney_list");
+                framegrid m = field<framegrid>(f, "grid_m");
+                framegrid d = field<framegrid>(f, "grid_d");
+                focus(m, "id", mid);
+                click(f, "toolStripButton8", dlg =>
                 {
-                    framegrid pick = TtUi.field<framegrid>(dlg, "framegrid1");
-                    TtUi.focus(pick, "refid", pay);
-                    TtUi.field<ToolStripButton>(dlg, "toolStripButton1").PerformClick();
+                    framegrid pick = field<framegrid>(dlg, "framegrid1");
+                    focus(pick, "refid", pay);
+                    field<ToolStripButton>(dlg, "toolStripButton1").PerformClick();
                 });
-                TtUi.click(f, "toolStripButton7");
+                click(f, "toolStripButton7");
                 Assert.Equal(8000m, Convert.ToDecimal(ServiceFixture.Scalar("select amount from fm_outmoney_d where mainid = @p0 and refenceid = @p1", mid, pay)));
                 f.Close();
             }

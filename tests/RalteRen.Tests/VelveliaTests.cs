@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using RalteRen.controls;
 using Xunit;
-using static RalteRen.Tests.AllaviaTests;
+using static RalteRen.Tests.ScreenDriver;
 
 namespace RalteRen.Tests
 {

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using RalteRen.controls;
 using Xunit;
-using static RalteRen.Tests.AllaviaTests;
+using static RalteRen.Tests.ScreenDriver;
 
 namespace RalteRen.Tests
 {
@@ -13,11 +13,6 @@ namespace RalteRen.Tests
     [Collection("service")]
     public class WelneviaTests
     {
-        static long count(string table, string id)
-        {
-            return Convert.ToInt64(ServiceFixture.Scalar("select count(*) from " + table + " where id=@p0", id));
-        }
-
         static void popupjob(string cls, string table, string col1, string v1, string col2, string v2)
         {
             Form f = open(cls);
@@ -45,13 +40,7 @@ namespace RalteRen.Tests
             f.Close();
             Assert.Equal(v2, db(table, col2, id));
 
-            f = open(cls);
-            g = field<framegrid>(f, "grid_m");
-            Assert.True(focus(g, id));
-            click(f, "toolStripButton2");
-            click(f, "toolStripButton3");
-            f.Close();
-            Assert.Equal(0, count(table, id));
+            delete(cls, table, id);
         }
 
         [Fact]

@@ -286,15 +286,15 @@ namespace VELVELIA.MRP
             this.grid_m.U_DT = null;
             this.grid_m.U_fkcolumn = "";
             this.grid_m.U_newsql = "select * from (select mm_mrp_m.*,ba_area.name as areaname,ba_department.name as dep" +
-                "t,ifnull(bg_project.projname,\'\') as projname from mm_mrp_m inner join ba_area on " +
+                "t,isnull(bg_project.projname,\'\') as projname from mm_mrp_m inner join ba_area on " +
                 "mm_mrp_m.area = ba_area.areacd left join ba_department on mm_mrp_m.deptcode = ba" +
                 "_department.deptcode left join bg_project on mm_mrp_m.projcode = bg_project.proj" +
-                "code where (1=1) and state>=20 ) t";
+                "code where (1=1) and state>=20 )";
             this.grid_m.U_oldsql = "select * from (select mm_mrp_m.*,ba_area.name as areaname,ba_department.name as dep" +
-                "t,ifnull(bg_project.projname,\'\') as projname from mm_mrp_m inner join ba_area on " +
+                "t,isnull(bg_project.projname,\'\') as projname from mm_mrp_m inner join ba_area on " +
                 "mm_mrp_m.area = ba_area.areacd left join ba_department on mm_mrp_m.deptcode = ba" +
                 "_department.deptcode left join bg_project on mm_mrp_m.projcode = bg_project.proj" +
-                "code where (1=1) and state>=20 ) t";
+                "code where (1=1) and state>=20 )";
             this.grid_m.U_pagecontrol = null;
             this.grid_m.U_pageordercolumn = "id";
             this.grid_m.U_parentgrid = null;
@@ -599,11 +599,11 @@ namespace VELVELIA.MRP
             this.grid_d.U_newsql = "select * from ( select mm_mrp_d.* ,mm_base_matecode.matetypecode from (select mm_m" +
                 "rp_d.* from mm_mrp_m inner join mm_mrp_d on mm_mrp_m.id = mm_mrp_d.mainid ) as mm" +
                 "_mrp_d left join mm_base_matecode on mm_mrp_d.matecode = mm_base_matecode.matecod" +
-                "e  where (1=1) ) t";
+                "e  where (1=1) )";
             this.grid_d.U_oldsql = "select * from ( select mm_mrp_d.* ,mm_base_matecode.matetypecode from (select mm_m" +
                 "rp_d.* from mm_mrp_m inner join mm_mrp_d on mm_mrp_m.id = mm_mrp_d.mainid ) as mm" +
                 "_mrp_d left join mm_base_matecode on mm_mrp_d.matecode = mm_base_matecode.matecod" +
-                "e  where (1=1) ) t";
+                "e  where (1=1) )";
             this.grid_d.U_pagecontrol = null;
             this.grid_d.U_pageordercolumn = "";
             this.grid_d.U_parentgrid = this.grid_m;

@@ -203,22 +203,6 @@ namespace DevExpress.XtraTreeList
 
         public TreeListNode FindNodeByKeyID(object key) { ensure(); return key == null ? null : find(key.ToString()); }
 
-        public TreeListNode FindNodeByFieldValue(string fieldName, object value)
-        {
-            ensure();
-            return byRow.Values.FirstOrDefault(n => object.Equals(n.GetValue(fieldName)?.ToString(), value?.ToString()));
-        }
-
-        public object GetDataRecordByNode(TreeListNode node)
-        {
-            if (node == null || node.row == null || node.row.RowState == DataRowState.Deleted) return null;
-            DataView dv = dataSource as DataView ?? node.row.Table.DefaultView;
-            foreach (DataRowView rv in dv) if (rv.Row == node.row) return rv;
-            return null;
-        }
-
-        public void DeleteNode(TreeListNode node) { if (node?.row != null) node.row.Delete(); ensure(); }
-
         public void ExpandAll() { ensure(); view.ExpandAll(); }
         public void CollapseAll() { ensure(); view.CollapseAll(); }
 
