@@ -1,12 +1,5 @@
 using System;
-using System.Data;
-using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using RalteRen.baseclass;
-using RalteRen.controls;
-using RalteRen.form;
 using Xunit;
 using static RalteRen.Tests.ScreenDriver;
 
@@ -22,30 +15,13 @@ namespace RalteRen.Tests
         /// <summary>Add through the dialog, save, reopen and edit, then delete: the list job of each screen.</summary>
         static void listjob(string cls, string table, string col1, string v1, string col2, string v2)
         {
-            Form f = open(cls);
-            framegrid g = field<framegrid>(f, "grid_m");
-            string id = null;
-            click(f, "toolStripButton1", dlg =>
-            {
-                id = g.gridview.GetFocusedDataRow()["id"].ToString();
-                fill(dlg, col1, v1);
-            });
-            click(f, "toolStripButton3");
-            f.Close();
+            string id = addinpopup(cls, col1, v1);
             Assert.Equal(v1, db(table, col1, id));
 
-            f = open(cls);
-            g = field<framegrid>(f, "grid_m");
-            Assert.True(focus(g, id));
-            click(f, "toolStripButton4", dlg =>
-            {
-                Assert.Equal(v1, editor(dlg, col1).EditValue.ToString());
-                fill(dlg, col2, v2);
-            });
-            click(f, "toolStripButton3");
+            Form f = editinpopup(cls, id, "toolStripButton4", dlg => Assert.Equal(v1, editor(dlg, col1).EditValue.ToString()), col2, v2);
             Assert.Equal(v2, db(table, col2, id));
 
-            Assert.True(focus(g, id));
+            Assert.True(focus(grid(f), id));
             click(f, "toolStripButton2");
             click(f, "toolStripButton3");
             f.Close();

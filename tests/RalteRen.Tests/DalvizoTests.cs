@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
 using RalteRen.controls;

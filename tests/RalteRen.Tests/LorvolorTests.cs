@@ -1,7 +1,5 @@
 using System;
-using System.Data;
 using System.Windows.Forms;
-using RalteRen.baseclass;
 using RalteRen.controls;
 using Xunit;
 using static RalteRen.Tests.ScreenDriver;
@@ -18,28 +16,10 @@ namespace RalteRen.Tests
         /// <summary>Add in the pop-up, save, reopen and edit in the pop-up, save, delete.</summary>
         static void popupjob(string cls, string table, string editbutton, string col1, object v1, string col2, object v2)
         {
-            Form f = open(cls);
-            framegrid g = field<framegrid>(f, "grid_m");
-            string id = null;
-            click(f, "toolStripButton1", dlg =>
-            {
-                id = focusedid(g);
-                fill(dlg, col1, v1);
-            });
-            click(f, "toolStripButton3");
-            f.Close();
+            string id = addinpopup(cls, col1, v1);
             Assert.Equal(v1.ToString(), db(table, col1, id));
 
-            f = open(cls);
-            g = field<framegrid>(f, "grid_m");
-            Assert.True(focus(g, id));
-            click(f, editbutton, dlg =>
-            {
-                Assert.Equal(v1.ToString(), editor(dlg, col1).EditValue.ToString());
-                fill(dlg, col2, v2);
-            });
-            click(f, "toolStripButton3");
-            f.Close();
+            editinpopup(cls, id, editbutton, dlg => Assert.Equal(v1.ToString(), editor(dlg, col1).EditValue.ToString()), col2, v2).Close();
             Assert.Equal(v2.ToString(), db(table, col2, id));
             delete(cls, table, id);
         }

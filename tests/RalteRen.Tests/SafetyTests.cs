@@ -1,13 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.IO;
-using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using RalteRen.baseclass;
 using RalteRen.controls;
 using RalteRen.form;
 using Xunit;
@@ -44,17 +39,9 @@ namespace RalteRen.Tests
         {
             const string cls = "SYMEZA.hse_daycheck_list", table = "hse_daycheck";
             leftovers(table, "title", "五月巡检");
-            Form f = open(cls);
-            string id = null;
-            click(f, "toolStripButton1", dlg =>
-            {
-                id = focusedid(grid(f));
-                fill(dlg, "sheetno", "XJ-0001", "title", "五月巡检", "checkarea", "钢筋加工区",
-                    "checkdate", new DateTime(2024, 5, 6), "checker", "李检查", "findproblem", "电缆拖地",
-                    "domothed", "架空敷设", "fineamt", 200m);
-            });
-            click(f, "toolStripButton3");
-            close(f);
+            string id = addinpopup(cls, "sheetno", "XJ-0001", "title", "五月巡检", "checkarea", "钢筋加工区",
+                "checkdate", new DateTime(2024, 5, 6), "checker", "李检查", "findproblem", "电缆拖地",
+                "domothed", "架空敷设", "fineamt", 200m);
             Assert.Equal("0", db(table, "state", id));
             Assert.Equal("XJ-0001", db(table, "sheetno", id));
             Assert.Equal("钢筋加工区", db(table, "checkarea", id));
@@ -62,14 +49,8 @@ namespace RalteRen.Tests
             Assert.Equal(new DateTime(2024, 5, 6), Convert.ToDateTime(ServiceFixture.Scalar("select checkdate from hse_daycheck where id=@p0", id)));
 
             // reopen: the pop-up shows what was stored; edit it and save
-            f = open(cls);
-            Assert.True(focus(grid(f), id));
-            click(f, "toolStripButton4", dlg =>
-            {
-                Assert.Equal("电缆拖地", editor(dlg, "findproblem").EditValue.ToString());
-                fill(dlg, "checkresult", "已整改", "rechecker", "王复查");
-            });
-            click(f, "toolStripButton3");
+            Form f = editinpopup(cls, id, "toolStripButton4", dlg => Assert.Equal("电缆拖地", editor(dlg, "findproblem").EditValue.ToString()),
+                "checkresult", "已整改", "rechecker", "王复查");
             Assert.Equal("已整改", db(table, "checkresult", id));
             Assert.Equal("王复查", db(table, "rechecker", id));
 
@@ -138,15 +119,7 @@ namespace RalteRen.Tests
 
             // returned (state 10): editable again
             ServiceFixture.Scalar("update hse_env_factor_detail set state=10 where id=@p0", id);
-            f = open(cls);
-            Assert.True(focus(grid(f), id));
-            click(f, "toolStripButton4", dlg =>
-            {
-                Assert.False(editor(dlg, "position").Properties.ReadOnly);
-                fill(dlg, "position", "基坑支护");
-            });
-            click(f, "toolStripButton3");
-            close(f);
+            close(editinpopup(cls, id, "toolStripButton4", dlg => Assert.False(editor(dlg, "position").Properties.ReadOnly), "position", "基坑支护"));
             Assert.Equal("基坑支护", db(table, "position", id));
 
             deleteandcheck(cls, table, id);
@@ -173,15 +146,8 @@ namespace RalteRen.Tests
             Assert.Equal("一级", db(table, "fire_danger_level", id));
             Assert.Equal("是", db(table, "is_major_hazard", id));
 
-            f = open(cls);
-            Assert.True(focus(grid(f), id));
-            click(f, "toolStripButton4", dlg =>
-            {
-                Assert.Equal("东门", editor(dlg, "location").EditValue.ToString());
-                fill(dlg, "location", "西门", "manag_measures", "每日巡查");
-            });
-            click(f, "toolStripButton3");
-            close(f);
+            close(editinpopup(cls, id, "toolStripButton4", dlg => Assert.Equal("东门", editor(dlg, "location").EditValue.ToString()),
+                "location", "西门", "manag_measures", "每日巡查"));
             Assert.Equal("西门", db(table, "location", id));
             Assert.Equal("每日巡查", db(table, "manag_measures", id));
 
@@ -209,17 +175,12 @@ namespace RalteRen.Tests
             Assert.Equal("126", db(table, "d", id));
             Assert.Equal("42", db(table, "d2", id));
 
-            f = open(cls);
-            Assert.True(focus(grid(f), id));
-            click(f, "toolStripButton4", dlg =>
+            close(editinpopup(cls, id, "toolStripButton4", dlg =>
             {
                 Assert.Equal("126", editor(dlg, "D").Text);
                 fill(dlg, "L", "2");
                 Assert.Equal("84", editor(dlg, "D").Text);
-                fill(dlg, "C2", "3", "D2", "18");
-            });
-            click(f, "toolStripButton3");
-            close(f);
+            }, "C2", "3", "D2", "18"));
             Assert.Equal("2", db(table, "l", id));
             Assert.Equal("84", db(table, "d", id));
             Assert.Equal("18", db(table, "d2", id));
@@ -232,24 +193,16 @@ namespace RalteRen.Tests
         {
             const string cls = "SYMEZA.hse_safe_danger_list", table = "hse_safe_danger_list";
             leftovers(table, "hidden_desc", "连墙件缺失");
-            Form f = open(cls);
-            string id = null;
-            click(f, "toolStripButton1", dlg =>
-            {
-                id = focusedid(grid(f));
-                fill(dlg, "reportno", "YH-0001", "reportdate", new DateTime(2024, 6, 1), "hidden_part", "脚手架",
-                    "hidden_desc", "连墙件缺失", "corr_action", "补设连墙件", "respon_man", "孙整改",
-                    "req_com_date", new DateTime(2024, 6, 3), "find_man", "周发现");
-            });
-            click(f, "toolStripButton3");
-            close(f);
+            string id = addinpopup(cls, "reportno", "YH-0001", "reportdate", new DateTime(2024, 6, 1), "hidden_part", "脚手架",
+                "hidden_desc", "连墙件缺失", "corr_action", "补设连墙件", "respon_man", "孙整改",
+                "req_com_date", new DateTime(2024, 6, 3), "find_man", "周发现");
             Assert.Equal("0", db(table, "state", id));
             Assert.Equal("YH-0001", db(table, "reportno", id));
             Assert.Equal(new DateTime(2024, 6, 1), Convert.ToDateTime(ServiceFixture.Scalar("select reportdate from hse_safe_danger_list where id=@p0", id)));
             Assert.Equal("连墙件缺失", db(table, "hidden_desc", id));
             Assert.Equal(new DateTime(2024, 6, 3), Convert.ToDateTime(ServiceFixture.Scalar("select req_com_date from hse_safe_danger_list where id=@p0", id)));
 
-            f = open(cls);
+            Form f = open(cls);
             Assert.True(focus(grid(f), id));
             Assert.Equal("孙整改", grid(f).gridview.GetFocusedDataRow()["respon_man"].ToString());
             close(f);

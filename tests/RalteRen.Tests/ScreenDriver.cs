@@ -174,6 +174,41 @@ namespace RalteRen.Tests
             return Convert.ToInt64(ServiceFixture.Scalar("select count(*) from " + table + " where id=@p0", id));
         }
 
+        /// <summary>Opens the screen, adds a row through the pop-up of toolStripButton1, saves (toolStripButton3) and closes; the new row's id.</summary>
+        public static string addinpopup(string cls, params object[] colvalues)
+        {
+            Form f = open(cls);
+            string id = null;
+            try
+            {
+                click(f, "toolStripButton1", dlg =>
+                {
+                    id = focusedid(grid(f));
+                    fill(dlg, colvalues);
+                });
+                click(f, "toolStripButton3");
+            }
+            finally
+            {
+                close(f);
+            }
+            return id;
+        }
+
+        /// <summary>Reopens the screen on the row, edits it in the pop-up of the button (check sees the pop-up first) and saves; the screen stays open.</summary>
+        public static Form editinpopup(string cls, string id, string button, Action<Form> check, params object[] colvalues)
+        {
+            Form f = open(cls);
+            Assert.True(focus(grid(f), id));
+            click(f, button, dlg =>
+            {
+                check(dlg);
+                fill(dlg, colvalues);
+            });
+            click(f, "toolStripButton3");
+            return f;
+        }
+
         /// <summary>Reopens the screen, deletes the row with the given buttons, saves, and checks it is gone.</summary>
         public static void delete(string cls, string table, string id, string delbutton = "toolStripButton2", string savebutton = "toolStripButton3")
         {

@@ -1,12 +1,6 @@
 using System;
-using System.Data;
-using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using RalteRen.baseclass;
 using RalteRen.controls;
-using RalteRen.form;
 using Xunit;
 using static RalteRen.Tests.ScreenDriver;
 
@@ -22,21 +16,7 @@ namespace RalteRen.Tests
         [Fact]
         public void Job02_construction_budget_header_through_popup()
         {
-            Form f = open("TELDEVIK.cm_budget.cm_budget_edit");
-            string id = null;
-            try
-            {
-                click(f, "toolStripButton1", dlg =>
-                {
-                    id = focusedid(grid(f));
-                    fill(dlg, "sheetname", "一期施工图预算", "projname", "示范一期", "projqty", 1200m);
-                });
-                click(f, "toolStripButton3");
-            }
-            finally
-            {
-                close(f);
-            }
+            string id = addinpopup("TELDEVIK.cm_budget.cm_budget_edit", "sheetname", "一期施工图预算", "projname", "示范一期", "projqty", 1200m);
             Assert.Equal("施工图预算", db("cm_proj_main", "budtype", id));
             Assert.Equal("一期施工图预算", db("cm_proj_main", "sheetname", id));
             Assert.Equal(1200m, Convert.ToDecimal(ServiceFixture.Scalar("select projqty from cm_proj_main where id=@p0", id)));
@@ -80,22 +60,8 @@ namespace RalteRen.Tests
         [Fact]
         public void Job12_works_subcontract_through_popup()
         {
-            Form f = open("TELDEVIK.cm_contract.cm_prjsub_contract_edit");
-            string id = null;
-            try
-            {
-                click(f, "toolStripButton1", dlg =>
-                {
-                    id = focusedid(grid(f));
-                    fill(dlg, "contractname", "主体结构分包", "ownername", "华建建设", "selfname", "宏达劳务",
-                        "amount", 880000m, "signdate", new DateTime(2024, 3, 1));
-                });
-                click(f, "toolStripButton3");
-            }
-            finally
-            {
-                close(f);
-            }
+            string id = addinpopup("TELDEVIK.cm_contract.cm_prjsub_contract_edit", "contractname", "主体结构分包", "ownername", "华建建设", "selfname", "宏达劳务",
+                "amount", 880000m, "signdate", new DateTime(2024, 3, 1));
             Assert.Equal("工程分包", db("cm_contract", "contracttype", id));
             Assert.Equal("宏达劳务", db("cm_contract", "selfname", id));
             Assert.Equal(880000m, Convert.ToDecimal(ServiceFixture.Scalar("select amount from cm_contract where id=@p0", id)));

@@ -1,12 +1,6 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using RalteRen.baseclass;
 using RalteRen.controls;
-using RalteRen.form;
 using Xunit;
 using static RalteRen.Tests.ScreenDriver;
 

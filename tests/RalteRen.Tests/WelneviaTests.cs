@@ -15,29 +15,11 @@ namespace RalteRen.Tests
     {
         static void popupjob(string cls, string table, string col1, string v1, string col2, string v2)
         {
-            Form f = open(cls);
-            framegrid g = field<framegrid>(f, "grid_m");
-            string id = null;
-            click(f, "toolStripButton1", dlg =>
-            {
-                id = g.gridview.GetFocusedDataRow()["id"].ToString();
-                fill(dlg, col1, v1);
-            });
-            click(f, "toolStripButton3");
-            f.Close();
+            string id = addinpopup(cls, col1, v1);
             Assert.Equal(v1, db(table, col1, id));
             Assert.Equal("0", db(table, "state", id));
 
-            f = open(cls);
-            g = field<framegrid>(f, "grid_m");
-            Assert.True(focus(g, id));
-            click(f, "toolStripButton8", dlg =>
-            {
-                Assert.Equal(v1, editor(dlg, col1).EditValue.ToString());
-                fill(dlg, col2, v2);
-            });
-            click(f, "toolStripButton3");
-            f.Close();
+            editinpopup(cls, id, "toolStripButton8", dlg => Assert.Equal(v1, editor(dlg, col1).EditValue.ToString()), col2, v2).Close();
             Assert.Equal(v2, db(table, col2, id));
 
             delete(cls, table, id);
