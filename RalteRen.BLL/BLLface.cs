@@ -20,12 +20,20 @@ namespace RalteRen.BLL
             new Dictionary<string, Func<CurContext, CurContext>>(StringComparer.OrdinalIgnoreCase)
         {
             { "mm_create_order_byask", velvelia_bll.mm_create_order_byask },
+            { "mm_stockcheck", velvelia_bll.mm_stockcheck },
+            { "createstkcheckreport", velvelia_bll.createstkcheckreport },
+            { "mm_outstk_in2out_check", velvelia_bll.mm_outstk_in2out_check },
+            { "mm_outstk_in2out", velvelia_bll.mm_outstk_in2out },
+            { "cm_create_cont_list", teldevik_bll.cm_create_cont_list },
+            { "cm_create_matecode_for_buget", teldevik_bll.cm_create_matecode_for_buget },
+            { "cm_wbscost_sum", teldevik_bll.cm_wbscost_sum },
             { "eqp_calc_rentmoney", dalvizo_bll.eqp_calc_rentmoney },
             { "createeqpaccount", dalvizo_bll.createeqpaccount },
             { "update_taskdate", lorvolor_bll.update_taskdate },
             { "getwbsinnercode", lorvolor_bll.getwbsinnercode },
             { "getfiletypeinnercode", lorvolor_bll.getfiletypeinnercode },
             { "copy_wbs", lorvolor_bll.copy_wbs },
+            { "hr_calcsalary", galsavex_bll.hr_calcsalary },
         };
 
         public static CurContext bll_router(CurContext cct)

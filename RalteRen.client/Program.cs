@@ -9,8 +9,6 @@ namespace RalteRen.client
         [STAThread]
         static void Main()
         {
-            //Mono: 窗口的同步上下文会让WCF调用挂起
-            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             globalvar.getnetworktype();
             login f = new login();

@@ -435,3 +435,7 @@ INSERT IGNORE INTO hr_salary_item (id,itemcode,itemname,addflag,express,systemfl
 ('si_a50','a50','应发工资','+','a01*w01+a02+a03+a04+a05+a06+a09',1,NULL,0,0,1,50,'admin',NOW()),
 ('si_b25','b25','个人所得税','-',NULL,1,NULL,0,0,1,80,'admin',NOW()),
 ('si_c01','c01','实发工资','+','a50-b05-b06-b25-b26',1,NULL,0,0,1,99,'admin',NOW());
+
+-- 示例考勤表（工资计算取其正常工作日天数作出勤天数 w01/w02）
+INSERT IGNORE INTO hr_emp_worklog_m (id,sheetno,title,state,workyear,workmonth,dept,emptype,norworkdays,recorder,creater,createdate,projcode,comcode) VALUES
+('wl_demo_01','KQ2024050001','2024年5月考勤','70',2024,5,'项目经理部','正式',22,'admin','admin',NOW(),'P001','C01');

@@ -829,3 +829,75 @@ INSERT INTO sys_table_info (id,tablecode,tablename,tablesql,updatecolumns,pkcolu
 ('ti_cm_contract_cont_select','cm_contract_cont_select','cm_contract_cont','select * from cm_contract_cont where (1=1) and 1=0 and ''{0}''<>''''',NULL,'id',NULL,'分包合同明细：空表结构（参数1）'),
 ('ti_cm_getpay_sum_allproj','cm_getpay_sum_allproj','cm_contract_pay','select projcode, ''承包合同进度款'' as gettype, ''收入'' as type, sum(ifnull(cnfamount, allamount)) as amount from cm_contract_applym where (1=1) and state = ''70'' group by projcode union all select projcode, ''合同支付'' as gettype, ''支出'' as type, sum(payamount) as amount from cm_contract_pay where state = ''70'' group by projcode',NULL,'id',NULL,'各项目收支统计：projcode,gettype,type,amount')
 ON DUPLICATE KEY UPDATE tablename=VALUES(tablename), tablesql=VALUES(tablesql), fkcolumn=VALUES(fkcolumn), remark=VALUES(remark);
+
+-- 成本归集 (cm_cost_collect 归集按钮)：dbclient.executeproc("p_cm_costclt", "@year,@month,@comcode,@projcode,@username,@mainid")。
+-- 取本项目(项目代码为空时为本公司)该年月的实际成本：材料出库(mm_outstk_m/_d)、租赁结算(mm_rentmoney_m)、
+-- 其他费用(fm_othermoney_m)、设备维修(mm_equip_repair)，以及该月成本计划(cm_costplan_m/_d)的计划成本，
+-- 按成本科目和WBS汇总写入归集明细 cm_costclt_d(mainid = 归集单)；再次归集时先删去上次归集生成的行(source 非空)。
+-- 参数名与调用方一致；过程中表的列一律带表别名，以免与参数同名。
+DROP PROCEDURE IF EXISTS p_cm_costclt;
+DELIMITER $$
+CREATE PROCEDURE p_cm_costclt(IN `year` int, IN `month` int, IN comcode varchar(200), IN projcode varchar(200), IN username varchar(200), IN mainid varchar(50))
+BEGIN
+  DECLARE v_start datetime;
+  DECLARE v_end datetime;
+  SET v_start = str_to_date(concat(`year`, '-', `month`, '-01'), '%Y-%m-%d');
+  SET v_end = date_add(v_start, INTERVAL 1 MONTH);
+
+  DELETE FROM cm_costclt_d WHERE cm_costclt_d.mainid = mainid AND ifnull(cm_costclt_d.source, '') <> '';
+
+  DROP TEMPORARY TABLE IF EXISTS tmp_costclt;
+  CREATE TEMPORARY TABLE tmp_costclt (costcode varchar(200), wbscode varchar(200), source varchar(200), plancost decimal(18,4), actcost decimal(18,4));
+
+  INSERT INTO tmp_costclt
+  SELECT m.costcode, m.wbscode, '材料出库', 0, sum(ifnull(d.outamount, ifnull(d.issqty, 0) * ifnull(d.outprice, 0)))
+    FROM mm_outstk_m m INNER JOIN mm_outstk_d d ON d.mainid = m.id
+   WHERE IF(projcode <> '', m.projcode = projcode, m.comcode = comcode)
+     AND ifnull(m.state, '0') NOT IN ('0', '10')
+     AND ifnull(m.issudate, m.createdate) >= v_start AND ifnull(m.issudate, m.createdate) < v_end
+   GROUP BY m.costcode, m.wbscode;
+
+  INSERT INTO tmp_costclt
+  SELECT r.costcode, NULL, '租赁结算', 0, sum(ifnull(r.allamount, r.amount))
+    FROM mm_rentmoney_m r
+   WHERE IF(projcode <> '', r.projcode = projcode, r.comcode = comcode)
+     AND ifnull(r.state, '0') NOT IN ('0', '10')
+     AND ifnull(r.accountdate, r.createdate) >= v_start AND ifnull(r.accountdate, r.createdate) < v_end
+   GROUP BY r.costcode;
+
+  INSERT INTO tmp_costclt
+  SELECT o.costcode, o.wbscode, '其他费用', 0, sum(o.amount)
+    FROM fm_othermoney_m o
+   WHERE IF(projcode <> '', o.projcode = projcode, o.comcode = comcode)
+     AND ifnull(o.state, '0') NOT IN ('0', '10')
+     AND ifnull(o.editdate, o.createdate) >= v_start AND ifnull(o.editdate, o.createdate) < v_end
+   GROUP BY o.costcode, o.wbscode;
+
+  INSERT INTO tmp_costclt
+  SELECT e.costcode, NULL, '设备维修', 0, sum(e.amount)
+    FROM mm_equip_repair e
+   WHERE IF(projcode <> '', e.projcode = projcode, e.comcode = comcode)
+     AND ifnull(e.state, '0') NOT IN ('0', '10')
+     AND ifnull(e.repairdate, e.createdate) >= v_start AND ifnull(e.repairdate, e.createdate) < v_end
+   GROUP BY e.costcode;
+
+  INSERT INTO tmp_costclt
+  SELECT d.costcode, d.wbscode, '成本计划', sum(d.amount), 0
+    FROM cm_costplan_m p INNER JOIN cm_costplan_d d ON d.mainid = p.id
+   WHERE IF(projcode <> '', p.projcode = projcode, p.comcode = comcode)
+     AND p.planyear = `year` AND p.planmonth = `month`
+   GROUP BY d.costcode, d.wbscode;
+
+  INSERT INTO cm_costclt_d (id, mainid, cltyear, cltmonth, costcode, costname, innercode, wbscode, wbsid, plancost, actcost, source,
+                            creater, createdate, projcode, comcode)
+  SELECT uuid(), mainid, `year`, `month`, t.costcode, max(s.costname), max(s.innercode), t.wbscode, max(w.id),
+         sum(t.plancost), sum(t.actcost), group_concat(DISTINCT t.source ORDER BY t.source SEPARATOR ','),
+         username, now(), projcode, comcode
+    FROM tmp_costclt t
+    LEFT JOIN fm_costsubject s ON s.costcode = t.costcode
+    LEFT JOIN sys_wbs w ON w.wbscode = t.wbscode AND w.projcode = projcode
+   GROUP BY t.costcode, t.wbscode;
+
+  DROP TEMPORARY TABLE IF EXISTS tmp_costclt;
+END $$
+DELIMITER ;

@@ -1021,7 +1021,7 @@ CREATE OR REPLACE VIEW v_mm_outstk_return_need AS
 SELECT d.id, d.mainid, '0' AS isselect, d.matecode, d.matename, d.spec, d.texture, d.unit, d.unit_p, d.cnvrate,
   d.qaclass, d.standard, d.types, d.outstkno, d.outtype, d.outstkno AS outstkno1, d.outtype AS outtype1,
   m.deptcode, m.subprjunit, m.wbscode, m.costcode, m.whoget, d.instkid, d.issqty, d.qtyreleased, d.qtyreturned,
-  0 AS returnqty, d.keeper, d.keepcnfmdate, d.funcno, d.outprice, d.state, NULL AS whencancel, NULL AS whocancel,
+  ifnull(d.qtyreleased,0) - ifnull(d.qtyreturned,0) AS remain, 0 AS returnqty, d.keeper, d.keepcnfmdate, d.funcno, d.outprice, d.state, NULL AS whencancel, NULL AS whocancel,
   NULL AS planno, NULL AS plandetailid, d.creater, d.createdate, d.modifier, d.modifydate, d.projcode, d.comcode
 FROM mm_outstk_d d INNER JOIN mm_outstk_m m ON d.mainid = m.id
 WHERE m.state = '70' AND ifnull(d.qtyreleased,0) - ifnull(d.qtyreturned,0) > 0;
@@ -1114,3 +1114,86 @@ REPLACE INTO sys_table_info (id,tablecode,tablename,tablesql,updatecolumns,pkcol
 ('ti_mm_instk_qty_check_a','mm_instk_qty_check_a','mm_instock','select * from mm_instock where (1=1) and ifnull(state,''0'') in (''0'',''10'',''15'')',NULL,'id',NULL,'数量验收：未验收'),
 ('ti_mm_instk_qty_check_b','mm_instk_qty_check_b','mm_instock','select * from mm_instock where (1=1) and state=''20''',NULL,'id',NULL,'数量验收：已验收'),
 ('ti_mm_instock_invoice_input_b','mm_instock_invoice_input_b','mm_instock','select * from mm_instock where state=''20'' and ifnull(invoiceno,'''')<>'''' and (1=1)',NULL,'id',NULL,'发票已录入');
+
+DELIMITER $$
+-- 退料（mm_outstk_return 的 确认）：dbclient.executeproc 按参数名 outstkid,returndid,returnqty,username,returntype 传值。
+-- 按出库明细新建一条退料入库行（mm_instock，状态20，outstkid/returndid 指向出库明细和退料明细），
+-- 出库明细的已退数量加上退料数量，退料明细记下原入库行(oldinstkid)和新入库行(instkid)；成功返回 1
+-- （参数名与列名相同，过程中的列都带表别名）
+DROP PROCEDURE IF EXISTS p_mm_outstk_return $$
+CREATE PROCEDURE p_mm_outstk_return(IN outstkid varchar(50), IN returndid varchar(50), IN returnqty varchar(50), IN username varchar(200), IN returntype varchar(200))
+BEGIN
+  DECLARE v_outstkid varchar(50) DEFAULT outstkid;
+  DECLARE v_returndid varchar(50) DEFAULT returndid;
+  DECLARE v_qty decimal(18,4) DEFAULT cast(returnqty AS decimal(18,4));
+  DECLARE v_user varchar(200) DEFAULT username;
+  DECLARE v_type varchar(200) DEFAULT returntype;
+  DECLARE v_newid varchar(50) DEFAULT uuid();
+  DECLARE v_instkid varchar(50);
+  DECLARE v_n int DEFAULT 0;
+  SELECT count(*), max(d.instkid) INTO v_n, v_instkid FROM mm_outstk_d d WHERE d.id = v_outstkid;
+  IF v_n = 0 THEN
+    SELECT 0 AS result;
+  ELSE
+    INSERT INTO mm_instock (id, matecode, matename, spec, types, texture, qaclass, standard, unit, unit_p, cnvrate,
+      instktype, mateholder, contactid, supplier, funcno, lotno, heatno, qano, factory, warehouse, matetype, costcode,
+      qtyarrived, qtyacpt, qtyiss, qtyreleased, price, costprice, allmoney, state, factrate, keeper, keepcnfmdate,
+      outstkid, returndid, creater, createdate, rowdate, projcode, comcode)
+    SELECT v_newid, d.matecode, d.matename, d.spec, d.types, d.texture, d.qaclass, d.standard, d.unit, d.unit_p, d.cnvrate,
+      v_type, i.mateholder, i.contactid, i.supplier, d.funcno, i.lotno, i.heatno, i.qano, i.factory, i.warehouse, i.matetype, m.costcode,
+      v_qty, v_qty, 0, 0, ifnull(i.price, d.outprice), i.costprice, round(v_qty * ifnull(i.price, ifnull(d.outprice,0)), 2), '20', i.factrate, v_user, now(),
+      d.id, v_returndid, v_user, now(), now(), d.projcode, d.comcode
+    FROM mm_outstk_d d LEFT JOIN mm_instock i ON i.id = d.instkid LEFT JOIN mm_outstk_m m ON m.id = d.mainid
+    WHERE d.id = v_outstkid;
+    UPDATE mm_outstk_d d SET d.qtyreturned = ifnull(d.qtyreturned,0) + v_qty, d.modifier = v_user, d.modifydate = now()
+     WHERE d.id = v_outstkid;
+    UPDATE mm_return_d r SET r.oldinstkid = v_instkid, r.instkid = v_newid, r.modifier = v_user, r.modifydate = now()
+     WHERE r.id = v_returndid;
+    SELECT 1 AS result;
+  END IF;
+END $$
+
+-- 租赁费计算（mm_rentmoney 的 计算租赁费）：orderid 为租赁费结算单(mm_rentmoney_m)的id。
+-- 重写结算单明细(mm_rentmoney_d)：结算单所选租赁订单(mm_order_m.id = orderid 列)的订单行的每条入库行(mm_instock.orderdetailid)一条，
+-- 计租期从 入库日期与结算开始日 中较晚者 到 结算结束日（没有时为结算日期），租金 = 数量 × 日租金 × (租赁天数 − 停租天数)；
+-- 损坏、小修、杂费单价取订单行，数量和金额为0（在明细中填写）；结算单各金额为明细合计
+DROP PROCEDURE IF EXISTS p_mm_calc_rentmoney $$
+CREATE PROCEDURE p_mm_calc_rentmoney(IN orderid varchar(50), IN username varchar(200))
+BEGIN
+  DECLARE v_id varchar(50) DEFAULT orderid;
+  DECLARE v_user varchar(200) DEFAULT username;
+  DELETE FROM mm_rentmoney_d WHERE mm_rentmoney_d.mainid = v_id;
+  INSERT INTO mm_rentmoney_d (id, mainid, instkid, orderdetid, matecode, qty, dayprice, startdate, enddate, rentdays, stopdays,
+    rentamount, stopamount, badqty, badprice, badamount, repairprice, repairamount, otherprice, otheramount, allamount, amount,
+    creater, createdate, comcode, projcode, deptfullcode)
+  SELECT uuid(), t.mainid, t.instkid, t.orderdetid, t.matecode, t.qty, t.dayprice, t.startdate, t.enddate, t.rentdays, 0,
+    round(t.qty * t.dayprice * t.rentdays, 2), 0, 0, t.badprice, 0, t.repairprice, 0, t.otherprice, 0,
+    round(t.qty * t.dayprice * t.rentdays, 2), round(t.qty * t.dayprice * t.rentdays, 2),
+    v_user, now(), t.comcode, t.projcode, t.deptfullcode
+  FROM (
+    SELECT m.id AS mainid, i.id AS instkid, od.id AS orderdetid, ifnull(i.matecode, od.matecode) AS matecode,
+      ifnull(ifnull(i.qtyacpt, i.qtyarrived), 0) AS qty, ifnull(od.dayprice, 0) AS dayprice,
+      od.badprice, od.repairprice, od.otherprice,
+      greatest(date(ifnull(i.keepdate, ifnull(i.rowdate, i.createdate))), date(ifnull(m.startdate, ifnull(i.keepdate, ifnull(i.rowdate, i.createdate))))) AS startdate,
+      date(ifnull(m.enddate, m.accountdate)) AS enddate,
+      datediff(date(ifnull(m.enddate, m.accountdate)),
+        greatest(date(ifnull(i.keepdate, ifnull(i.rowdate, i.createdate))), date(ifnull(m.startdate, ifnull(i.keepdate, ifnull(i.rowdate, i.createdate)))))) + 1 AS rentdays,
+      m.comcode, m.projcode, m.deptfullcode
+    FROM mm_rentmoney_m m
+      INNER JOIN mm_order_d od ON od.mainid = m.orderid
+      INNER JOIN mm_instock i ON i.orderdetailid = od.id
+    WHERE m.id = v_id
+  ) t
+  WHERE t.rentdays > 0;
+  UPDATE mm_rentmoney_m m
+    LEFT JOIN (SELECT d.mainid, sum(ifnull(d.rentamount,0)) AS rentamount, sum(ifnull(d.badamount,0)) AS badamount,
+                 sum(ifnull(d.otheramount,0)) AS otheramount, sum(ifnull(d.stopamount,0)) AS stopamount,
+                 sum(ifnull(d.repairamount,0)) AS repairamount, sum(ifnull(d.allamount,0)) AS allamount, count(*) AS n
+               FROM mm_rentmoney_d d WHERE d.mainid = v_id GROUP BY d.mainid) s ON s.mainid = m.id
+  SET m.rentamount = ifnull(s.rentamount,0), m.badlostamount = ifnull(s.badamount,0), m.otheramount = ifnull(s.otheramount,0),
+      m.stopamount = ifnull(s.stopamount,0), m.repairamount = ifnull(s.repairamount,0), m.allamount = ifnull(s.allamount,0),
+      m.amount = ifnull(s.allamount,0), m.modifier = v_user, m.modifydate = now()
+  WHERE m.id = v_id;
+  SELECT count(*) AS result FROM mm_rentmoney_d d WHERE d.mainid = v_id;
+END $$
+DELIMITER ;

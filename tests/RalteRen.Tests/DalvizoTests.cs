@@ -275,10 +275,13 @@ namespace RalteRen.Tests
             Assert.Equal(no, db("mm_equip_rentmoney", "refno", id));
 
             // 计算租金: 10 days x 2 x 100
-            click(f, "toolStripButton9");
             BackgroundWorker w = field<BackgroundWorker>(f, "bgWorker1");
-            for (int i = 0; i < 100 && w.IsBusy; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
-            for (int i = 0; i < 10; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+            run(() =>
+            {
+                field<ToolStripButton>(f, "toolStripButton9").PerformClick();
+                for (int i = 0; i < 100 && w.IsBusy; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
+                for (int i = 0; i < 10; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+            }, null);
             Assert.Equal(10m, Convert.ToDecimal(ServiceFixture.Scalar("select rentqty from mm_equip_rentmoneyd where mainid=@p0", id)));
             Assert.Equal(2000m, Convert.ToDecimal(ServiceFixture.Scalar("select amount from mm_equip_rentmoney where id=@p0", id)));
 

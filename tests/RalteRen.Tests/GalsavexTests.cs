@@ -59,5 +59,52 @@ namespace RalteRen.Tests
             ServiceFixture.Scalar("delete from hr_emp_salary_m where name = @p0", name);
             f.Close();
         }
+
+        [Fact]
+        public void job132_calculate_salary()
+        {
+            string name = "测试工资计算" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            // 个人月工资 8000（个人工资项目），项目经理岗位饭补 500（岗位工资项目）
+            ServiceFixture.Scalar("insert into hr_emp_salaryitem_set (id,empid,itemid,amount) values (@p0,'emp_admin','si_a02',8000)", name);
+            ServiceFixture.Scalar("insert into hr_salary_pos_item (id,posid,itemid,itemcode,itemname,defaultvalue) values (@p0,'项目经理','si_a03','a03','饭补',500)", name);
+            try
+            {
+                Form f = open("GALSAVEX.hr_emp_salary_calc");
+                framegrid g = field<framegrid>(f, "grid_m");
+                click(f, "toolStripButton1");
+                g.gridview.SetFocusedRowCellValue("name", name);
+                g.gridview.SetFocusedRowCellValue("years", 2024);
+                g.gridview.SetFocusedRowCellValue("monthe", 5);
+                g.gridview.SetFocusedRowCellValue("dept", "项目经理部");
+                g.gridview.SetFocusedRowCellValue("worklog", "wl_demo_01");
+                click(f, "toolStripButton3");
+                string id = ServiceFixture.Scalar("select id from hr_emp_salary_m where name = @p0", name).ToString();
+                focus(g, id);
+                // 计算在后台进行，完成时隐藏提示并显示"计算完成！"
+                Label busy = field<Label>(f, "label1");
+                run(() =>
+                {
+                    field<ToolStripButton>(f, "toolStripButton8").PerformClick();
+                    DateTime until = DateTime.Now.AddSeconds(60);
+                    while (busy.Visible && DateTime.Now < until) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                }, null);
+                Assert.False(busy.Visible, "calculation did not finish");
+                // 应发 = 8000 + 500 = 8500；个税 = (8500-5000)×10% - 210 = 140；实发 = 8360
+                Assert.Equal(8500m, Convert.ToDecimal(ServiceFixture.Scalar("select a50 from hr_emp_salary_list where mainid = @p0 and empid = 'emp_admin'", id)));
+                Assert.Equal(140m, Convert.ToDecimal(ServiceFixture.Scalar("select b25 from hr_emp_salary_list where mainid = @p0 and empid = 'emp_admin'", id)));
+                Assert.Equal(22m, Convert.ToDecimal(ServiceFixture.Scalar("select w01 from hr_emp_salary_list where mainid = @p0 and empid = 'emp_admin'", id)));
+                Assert.Equal(8360m, Convert.ToDecimal(ServiceFixture.Scalar("select realpay from hr_emp_salary_m where id = @p0", id)));
+                Assert.Equal(500m, Convert.ToDecimal(ServiceFixture.Scalar("select d.amount from hr_emp_salary_d d inner join hr_emp_salary_list l on l.id = d.listid where l.mainid = @p0 and d.itemcode = 'a03'", id)));
+                f.Close();
+            }
+            finally
+            {
+                ServiceFixture.Scalar("delete from hr_emp_salary_d where listid in (select l.id from hr_emp_salary_list l inner join hr_emp_salary_m m on m.id = l.mainid where m.name = @p0)", name);
+                ServiceFixture.Scalar("delete from hr_emp_salary_list where mainid in (select id from hr_emp_salary_m where name = @p0)", name);
+                ServiceFixture.Scalar("delete from hr_emp_salary_m where name = @p0", name);
+                ServiceFixture.Scalar("delete from hr_emp_salaryitem_set where id = @p0", name);
+                ServiceFixture.Scalar("delete from hr_salary_pos_item where id = @p0", name);
+            }
+        }
     }
 }

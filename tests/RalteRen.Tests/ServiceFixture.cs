@@ -25,8 +25,6 @@ namespace RalteRen.Tests
 
         public ServiceFixture()
         {
-            // as the client's Program.Main: Mono's WinForms context makes WCF calls hang
-            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
             if (!Listening())
             {
                 string dir = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../bin"));

@@ -107,5 +107,69 @@ namespace RalteRen.Tests
             Assert.Equal("10", db("cm_workorder_m", "state", id));
             Assert.Equal(0L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from wf_flow_log where dataid=@p0", id)));
         }
+
+        [Fact]
+        public void Job09_contract_lines_from_bid_budget()
+        {
+            string no = "TB-" + Guid.NewGuid().ToString("N").Substring(0, 8), bud = Guid.NewGuid().ToString(), id = Guid.NewGuid().ToString();
+            ServiceFixture.Scalar("insert into cm_proj_main (id,sheetno,budtype,state) values (@p0,@p1,'投标预算','50')", bud, no);
+            ServiceFixture.Scalar("insert into cm_proj_list (id,mainid,linenum,itemcode,itemname,unit,qty,price,amount) values " +
+                "(@p0,@p2,1,'010101','挖土方','m3',100,12.5,1250),(@p1,@p2,2,'010102','回填土','m3',40,8,320)", Guid.NewGuid().ToString(), Guid.NewGuid().ToString(), bud);
+            ServiceFixture.Scalar("insert into cm_contract (id,contracttype,contractname,parentid,state) values (@p0,'承包合同','清单生成测试',@p1,'0')", id, no);
+            Form f = open("TELDEVIK.cm_contract.cm_contract_edit");
+            Assert.True(focus(grid(f), id));
+            click(f, "toolStripButton19");
+            close(f);
+            Assert.Equal(2L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from cm_contract_cont where mainid=@p0", id)));
+            Assert.Equal(1570m, Convert.ToDecimal(ServiceFixture.Scalar("select sum(amount) from cm_contract_cont where mainid=@p0", id)));
+            Assert.Equal("挖土方", Convert.ToString(ServiceFixture.Scalar("select itemname from cm_contract_cont where mainid=@p0 and itemcode='010101'", id)));
+        }
+
+        [Fact]
+        public void Job04_budget_materials_get_codes()
+        {
+            string name = "测试钢筋" + Guid.NewGuid().ToString("N").Substring(0, 6), id = Guid.NewGuid().ToString();
+            ServiceFixture.Scalar("insert into cm_proj_allmate (id,matename,spec,texture,unit,qty) values (@p0,@p1,'Φ12','HRB400','t',3)", id, name);
+            Form f = open("TELDEVIK.cm_budget.cm_proj_allmate");
+            click(f, "toolStripButton4");
+            close(f);
+            string code = db("cm_proj_allmate", "matecode", id);
+            Assert.False(string.IsNullOrEmpty(code));
+            Assert.Equal(name, Convert.ToString(ServiceFixture.Scalar("select matename from mm_matecode where matecode=@p0", code)));
+        }
+
+        [Fact]
+        public void Job36_wbs_cost_rollup()
+        {
+            string proj = RalteRen.baseclass.globalvar.cct.projcode, p = Guid.NewGuid().ToString(), c = Guid.NewGuid().ToString();
+            string pc = "WT" + Guid.NewGuid().ToString("N").Substring(0, 6), cc = pc + ".1";
+            ServiceFixture.Scalar("insert into sys_wbs (id,parentid,wbscode,wbsname,projcode,sortno) values (@p0,'0',@p2,'汇总测试',@p4,900),(@p1,@p0,@p3,'汇总测试子项',@p4,901)", p, c, pc, cc, proj);
+            ServiceFixture.Scalar("insert into cm_wbs_cost (id,wbscode,costkind,amount,projcode) values (uuid(),@p0,'材料',100,@p2),(uuid(),@p0,'人工',30,@p2),(uuid(),@p1,'机械',5,@p2)", cc, pc, proj);
+            Form f = open("TELDEVIK.cm_cost.cm_costdist_set");
+            click(f, "toolStripButton1");
+            close(f);
+            Assert.Equal(135m, Convert.ToDecimal(db("sys_wbs", "allcost", p)));
+            Assert.Equal(100m, Convert.ToDecimal(db("sys_wbs", "matecost", p)));
+            Assert.Equal(5m, Convert.ToDecimal(db("sys_wbs", "eqpcost", p)));
+            Assert.Equal(130m, Convert.ToDecimal(db("sys_wbs", "allcost", c)));
+            Assert.Equal(30m, Convert.ToDecimal(db("sys_wbs", "laborcost", c)));
+        }
+
+        [Fact]
+        public void Job34_monthly_cost_collection()
+        {
+            string proj = RalteRen.baseclass.globalvar.cct.projcode, id = Guid.NewGuid().ToString(), o = Guid.NewGuid().ToString();
+            ServiceFixture.Scalar("delete from mm_outstk_m where projcode=@p0 and issudate >= '2031-03-01' and issudate < '2031-04-01'", proj);
+            ServiceFixture.Scalar("insert into cm_costclt_m (id,cltyear,cltmonth,state,projcode,comcode,title) values (@p0,2031,3,'0',@p1,@p2,'归集测试')", id, proj, RalteRen.baseclass.globalvar.cct.comcode ?? "");
+            ServiceFixture.Scalar("insert into mm_outstk_m (id,costcode,state,issudate,projcode) values (@p0,'0102','70','2031-03-10',@p1)", o, proj);
+            ServiceFixture.Scalar("insert into mm_outstk_d (id,mainid,outamount) values (uuid(),@p0,200),(uuid(),@p0,45.5)", o);
+            Form f = open("TELDEVIK.cm_cost.cm_cost_collect");
+            Assert.True(focus(grid(f), id));
+            click(f, "toolStripButton7");
+            close(f);
+            Assert.Equal(1L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from cm_costclt_d where mainid=@p0", id)));
+            Assert.Equal(245.5m, Convert.ToDecimal(ServiceFixture.Scalar("select actcost from cm_costclt_d where mainid=@p0 and costcode='0102'", id)));
+            Assert.Equal("材料出库", Convert.ToString(ServiceFixture.Scalar("select source from cm_costclt_d where mainid=@p0", id)));
+        }
     }
 }
