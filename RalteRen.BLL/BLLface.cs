@@ -36,6 +36,23 @@ namespace RalteRen.BLL
             { "hr_calcsalary", galsavex_bll.hr_calcsalary },
         };
 
+        /// <summary>失败：cur_sql_errorcode = -1，cur_sql_msg 为原因</summary>
+        internal static CurContext fail(CurContext cct, string msg)
+        {
+            cct.cur_sql_errorcode = -1;
+            cct.cur_sql_msg = msg;
+            return cct;
+        }
+
+        /// <summary>成功：返回影响的行数</summary>
+        internal static CurContext ok(CurContext cct, int rows)
+        {
+            cct.cur_sql_errorcode = 0;
+            cct.cur_sql_rows = rows;
+            cct.returnvalues = rows.ToString();
+            return cct;
+        }
+
         public static CurContext bll_router(CurContext cct)
         {
             Func<CurContext, CurContext> func;

@@ -23,17 +23,17 @@ namespace RalteRen.BLL
             string[] vals = (cct.cur_paravalues ?? "").Split('@');
             string mainid = vals[0].Trim();
             string sheetid = vals.Length > 1 ? vals[1].Trim() : "";
-            if (mainid == "") return fail(cct, "需要租赁费结算单！");
+            if (mainid == "") return BLLface.fail(cct, "需要租赁费结算单！");
             Dictionary<string, object> paras = new Dictionary<string, object>();
             paras["@mainid"] = mainid;
             DataTable dtm = dbface.get_datatable("select id, sheetid, accountdate, projcode, comcode from mm_equip_rentmoney where id = @mainid", paras);
-            if (dtm == null || dtm.Rows.Count == 0) return fail(cct, "租赁费结算单不存在，请先保存！");
+            if (dtm == null || dtm.Rows.Count == 0) return BLLface.fail(cct, "租赁费结算单不存在，请先保存！");
             DataRow m = dtm.Rows[0];
             if (sheetid == "") sheetid = m["sheetid"].ToString();
-            if (sheetid == "") return fail(cct, "请先选择租赁单！");
+            if (sheetid == "") return BLLface.fail(cct, "请先选择租赁单！");
             paras["@sheetid"] = sheetid;
             DataTable dtr = dbface.get_datatable("select id, rentstart, rentend from mm_equip_rent where id = @sheetid", paras);
-            if (dtr == null || dtr.Rows.Count == 0) return fail(cct, "租赁单不存在！");
+            if (dtr == null || dtr.Rows.Count == 0) return BLLface.fail(cct, "租赁单不存在！");
             DataRow r = dtr.Rows[0];
 
             DateTime accountdate = m["accountdate"] == DBNull.Value ? DateTime.Today : Convert.ToDateTime(m["accountdate"]).Date;
@@ -42,9 +42,9 @@ namespace RalteRen.BLL
                 periodend = Convert.ToDateTime(r["rentend"]).Date;
 
             if (dbface.executesql("delete from mm_equip_rentmoneyd where mainid = @mainid", paras) < 0)
-                return fail(cct, "清除原明细失败！");
+                return BLLface.fail(cct, "清除原明细失败！");
             DataTable dtd = dbface.get_datatable("select * from mm_equip_rentd where mainid = @sheetid order by createdate", paras);
-            if (dtd == null) return fail(cct, "读取租赁单明细失败！");
+            if (dtd == null) return BLLface.fail(cct, "读取租赁单明细失败！");
 
             int rows = 0;
             foreach (DataRow d in dtd.Rows)
@@ -92,7 +92,7 @@ namespace RalteRen.BLL
                 int n = dbface.executesql("insert into mm_equip_rentmoneyd (id,mainid,rentid,equipname,spec,unit,qty,rentprice,rentunit,rentqty," +
                     "startdate,enddate,amount,remark,creater,createdate,projcode,comcode) values (@id,@mainid,@rentid,@equipname,@spec,@unit,@qty," +
                     "@rentprice,@rentunit,@rentqty,@startdate,@enddate,@amount,@remark,@creater,now(),@projcode,@comcode)", p);
-                if (n < 0) return fail(cct, "写入租赁费明细失败！");
+                if (n < 0) return BLLface.fail(cct, "写入租赁费明细失败！");
                 rows++;
             }
             dbface.executesql("update mm_equip_rentmoney set amount = (select ifnull(sum(amount),0) from mm_equip_rentmoneyd where mainid = @mainid) " +
@@ -110,14 +110,14 @@ namespace RalteRen.BLL
         public static CurContext createeqpaccount(CurContext cct)
         {
             string id = (cct.cur_paravalues ?? "").Split('@')[0].Trim();
-            if (id == "") return fail(cct, "需要租赁单！");
+            if (id == "") return BLLface.fail(cct, "需要租赁单！");
             Dictionary<string, object> paras = new Dictionary<string, object>();
             paras["@id"] = id;
             DataTable dtr = dbface.get_datatable("select * from mm_equip_rent where id = @id", paras);
-            if (dtr == null || dtr.Rows.Count == 0) return fail(cct, "租赁单不存在，请先保存！");
+            if (dtr == null || dtr.Rows.Count == 0) return BLLface.fail(cct, "租赁单不存在，请先保存！");
             DataRow r = dtr.Rows[0];
             DataTable dtd = dbface.get_datatable("select * from mm_equip_rentd where mainid = @id order by createdate", paras);
-            if (dtd == null) return fail(cct, "读取租赁单明细失败！");
+            if (dtd == null) return BLLface.fail(cct, "读取租赁单明细失败！");
             int rows = 0;
             for (int i = 0; i < dtd.Rows.Count; i++)
             {
@@ -143,7 +143,7 @@ namespace RalteRen.BLL
                 int n = dbface.executesql("insert into mm_equip_m (id,equipsn,matecode,equipname,spec,unit,qty,supplier,insitedate,outsitedate," +
                     "state,sourcefrom,creater,createdate,projcode,comcode) values (@id,@equipsn,@matecode,@equipname,@spec,@unit,@qty,@supplier," +
                     "@insitedate,@outsitedate,'在用',@sourcefrom,@creater,now(),@projcode,@comcode)", p);
-                if (n < 0) return fail(cct, "生成设备台账失败！");
+                if (n < 0) return BLLface.fail(cct, "生成设备台账失败！");
                 dbface.executesql("update mm_equip_rentd set equipid = @id where id = @rentdid", p);
                 rows++;
             }
@@ -153,11 +153,5 @@ namespace RalteRen.BLL
             return cct;
         }
 
-        private static CurContext fail(CurContext cct, string msg)
-        {
-            cct.cur_sql_errorcode = -1;
-            cct.cur_sql_msg = msg;
-            return cct;
-        }
     }
 }

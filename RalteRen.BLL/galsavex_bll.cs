@@ -26,11 +26,11 @@ namespace RalteRen.BLL
         public static CurContext hr_calcsalary(CurContext cct)
         {
             string id = (cct.cur_paravalues ?? "").Split('@')[0].Trim();
-            if (id == "") return fail(cct, "需要工资表！");
+            if (id == "") return BLLface.fail(cct, "需要工资表！");
             Dictionary<string, object> paras = new Dictionary<string, object>();
             paras["@mainid"] = id;
             DataTable dtm = dbface.get_datatable("select * from hr_emp_salary_m where id = @mainid", paras);
-            if (dtm == null || dtm.Rows.Count == 0) return fail(cct, "工资表不存在，请先保存！");
+            if (dtm == null || dtm.Rows.Count == 0) return BLLface.fail(cct, "工资表不存在，请先保存！");
             DataRow m = dtm.Rows[0];
             int year = m["years"] == DBNull.Value ? DateTime.Today.Year : Convert.ToInt32(m["years"]);
             int month = m["monthe"] == DBNull.Value ? DateTime.Today.Month : Convert.ToInt32(m["monthe"]);
@@ -57,12 +57,12 @@ namespace RalteRen.BLL
                 "where isover = '1' and year(pregetdate) = @year and month(pregetdate) = @month group by empid", paras);
             DataTable dtcols = dbface.get_datatable("select * from hr_emp_salary_list where 1 = 0", null);
             if (dte == null || dti == null || dtempset == null || dtwork == null || dtpos == null || dtpre == null || dtcols == null)
-                return fail(cct, "读取人员或工资项目失败！");
+                return BLLface.fail(cct, "读取人员或工资项目失败！");
 
             // 重新计算：先清除原明细
             if (dbface.executesql("delete from hr_emp_salary_d where listid in (select id from hr_emp_salary_list where mainid = @mainid)", paras) < 0
                 || dbface.executesql("delete from hr_emp_salary_list where mainid = @mainid", paras) < 0)
-                return fail(cct, "清除原工资明细失败！");
+                return BLLface.fail(cct, "清除原工资明细失败！");
 
             int rows = 0;
             foreach (DataRow e in dte.Rows)
@@ -131,7 +131,7 @@ namespace RalteRen.BLL
                     p["@" + col] = kv.Value;
                 }
                 if (dbface.executesql("insert into hr_emp_salary_list (" + cols + ",createdate) values (" + vals + ",now())", p) < 0)
-                    return fail(cct, "写入工资明细失败！");
+                    return BLLface.fail(cct, "写入工资明细失败！");
 
                 // 工资项目计算明细：每项一行
                 foreach (DataRow it in done)
@@ -155,7 +155,7 @@ namespace RalteRen.BLL
                     if (dbface.executesql("insert into hr_emp_salary_d (id,listid,year,monthe,itemcode,itemname,amount,express,dept,deptcode,empno,empname," +
                         "creater,createdate,projcode,comcode) values (@id,@listid,@year,@monthe,@itemcode,@itemname,@amount,@express,@dept,@deptcode,@empno,@empname," +
                         "@creater,now(),@projcode,@comcode)", d) < 0)
-                        return fail(cct, "写入工资项目明细失败！");
+                        return BLLface.fail(cct, "写入工资项目明细失败！");
                 }
                 rows++;
             }
@@ -288,11 +288,5 @@ namespace RalteRen.BLL
             while (pos < s.Length && char.IsWhiteSpace(s[pos])) pos++;
         }
 
-        private static CurContext fail(CurContext cct, string msg)
-        {
-            cct.cur_sql_errorcode = -1;
-            cct.cur_sql_msg = msg;
-            return cct;
-        }
     }
 }

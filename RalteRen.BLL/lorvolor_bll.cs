@@ -11,20 +11,6 @@ namespace RalteRen.BLL
     /// </summary>
     public static class lorvolor_bll
     {
-        private static CurContext fail(CurContext cct, string msg)
-        {
-            cct.cur_sql_errorcode = -1;
-            cct.cur_sql_msg = msg;
-            return cct;
-        }
-
-        private static CurContext ok(CurContext cct, int rows)
-        {
-            cct.cur_sql_errorcode = 0;
-            cct.cur_sql_rows = rows;
-            cct.returnvalues = rows.ToString();
-            return cct;
-        }
 
         /// <summary>
         /// 作业的前后置关系变化后重算计划日期：cur_paravalues = 作业id。
@@ -35,7 +21,7 @@ namespace RalteRen.BLL
         public static CurContext update_taskdate(CurContext cct)
         {
             string taskid = (cct.cur_paravalues ?? "").Trim();
-            if (taskid == "") return fail(cct, "需要作业id！");
+            if (taskid == "") return BLLface.fail(cct, "需要作业id！");
             Dictionary<string, object> paras = new Dictionary<string, object>();
             paras["@taskid"] = taskid;
             int n1 = dbface.executesql(
@@ -43,15 +29,15 @@ namespace RalteRen.BLL
                 " from pp_task2task l inner join pp_task p on p.id = l.beforeid " +
                 " where l.mainid = @taskid and l.pre_type = 'SF' and p.planend is not null group by l.mainid) x on x.mainid = t.id " +
                 "set t.planstart = x.st, t.planend = date_add(x.st, interval cast(greatest(ifnull(t.workhours,1),1) - 1 as signed) day)", paras);
-            if (n1 < 0) return fail(cct, "重算作业日期失败！");
+            if (n1 < 0) return BLLface.fail(cct, "重算作业日期失败！");
             int n2 = dbface.executesql(
                 "update pp_task s inner join pp_task2task l on l.beforeid = s.id and l.mainid = @taskid and l.pre_type = 'FS' " +
                 " inner join pp_task t on t.id = l.mainid " +
                 "set s.planstart = date_add(t.planend, interval cast(1 + ifnull(l.latedays,0) as signed) day), " +
                 " s.planend = date_add(date_add(t.planend, interval cast(1 + ifnull(l.latedays,0) as signed) day), interval cast(greatest(ifnull(s.workhours,1),1) - 1 as signed) day) " +
                 "where t.planend is not null and (s.planstart is null or s.planstart < date_add(t.planend, interval cast(1 + ifnull(l.latedays,0) as signed) day))", paras);
-            if (n2 < 0) return fail(cct, "重算后置作业日期失败！");
-            return ok(cct, n1 + n2);
+            if (n2 < 0) return BLLface.fail(cct, "重算后置作业日期失败！");
+            return BLLface.ok(cct, n1 + n2);
         }
 
         /// <summary>
@@ -102,8 +88,8 @@ namespace RalteRen.BLL
             Dictionary<string, object> paras = new Dictionary<string, object>();
             paras["@projcode"] = cct.projcode ?? "";
             int n = f_setinnercode("sys_wbs", "projcode = @projcode", paras);
-            if (n < 0) return fail(cct, "生成WBS内码失败！");
-            return ok(cct, n);
+            if (n < 0) return BLLface.fail(cct, "生成WBS内码失败！");
+            return BLLface.ok(cct, n);
         }
 
         /// <summary>
@@ -112,8 +98,8 @@ namespace RalteRen.BLL
         public static CurContext getfiletypeinnercode(CurContext cct)
         {
             int n = f_setinnercode("dm_filetype", "1=1", new Dictionary<string, object>());
-            if (n < 0) return fail(cct, "生成文件类别内码失败！");
-            return ok(cct, n);
+            if (n < 0) return BLLface.fail(cct, "生成文件类别内码失败！");
+            return BLLface.ok(cct, n);
         }
 
         /// <summary>
@@ -122,13 +108,13 @@ namespace RalteRen.BLL
         public static CurContext copy_wbs(CurContext cct)
         {
             string[] vals = (cct.cur_paravalues ?? "").Split('@');
-            if (vals.Length < 2 || vals[0] == "" || vals[1] == "") return fail(cct, "需要源节点和目标节点！");
+            if (vals.Length < 2 || vals[0] == "" || vals[1] == "") return BLLface.fail(cct, "需要源节点和目标节点！");
             Dictionary<string, object> paras = new Dictionary<string, object>();
             paras["@sid"] = vals[0];
             paras["@tid"] = vals[1];
             DataTable dt = dbface.get_datatable("select id, parentid from sys_wbs where projcode = (select projcode from sys_wbs where id = @sid) order by sortno, id", paras);
             DataTable target = dbface.get_datatable("select projcode from sys_wbs where id = @tid", paras);
-            if (dt == null || target == null || target.Rows.Count == 0) return fail(cct, "目标节点不存在！");
+            if (dt == null || target == null || target.Rows.Count == 0) return BLLface.fail(cct, "目标节点不存在！");
             string projcode = target.Rows[0]["projcode"] == DBNull.Value ? "" : target.Rows[0]["projcode"].ToString();
             // 源节点及下级(先复制上级)
             List<string> order = new List<string>();
@@ -156,9 +142,9 @@ namespace RalteRen.BLL
                 p["@oldid"] = oldid;
                 if (dbface.executesql("insert into sys_wbs (id,parentid,projcode,creater,createdate," + cols + ") " +
                     "select @newid,@parent,@projcode,@user,now()," + cols + " from sys_wbs where id = @oldid", p) < 0)
-                    return fail(cct, "复制WBS失败！");
+                    return BLLface.fail(cct, "复制WBS失败！");
             }
-            return ok(cct, order.Count);
+            return BLLface.ok(cct, order.Count);
         }
     }
 }

@@ -11,20 +11,6 @@ namespace RalteRen.BLL
     /// </summary>
     public static class teldevik_bll
     {
-        private static CurContext fail(CurContext cct, string msg)
-        {
-            cct.cur_sql_errorcode = -1;
-            cct.cur_sql_msg = msg;
-            return cct;
-        }
-
-        private static CurContext ok(CurContext cct, int rows)
-        {
-            cct.cur_sql_errorcode = 0;
-            cct.cur_sql_rows = rows;
-            cct.returnvalues = rows.ToString();
-            return cct;
-        }
 
         /// <summary>
         /// 依据投标预算创建合同清单：cur_paravalues = 合同id@投标预算编号(cm_contract.parentid，即 cm_proj_main.sheetno)。
@@ -34,13 +20,13 @@ namespace RalteRen.BLL
         public static CurContext cm_create_cont_list(CurContext cct)
         {
             string[] vals = (cct.cur_paravalues ?? "").Split('@');
-            if (vals.Length < 2 || vals[0] == "" || vals[1] == "") return fail(cct, "需要合同和投标预算编号！");
+            if (vals.Length < 2 || vals[0] == "" || vals[1] == "") return BLLface.fail(cct, "需要合同和投标预算编号！");
             Dictionary<string, object> paras = new Dictionary<string, object>();
             paras["@contractid"] = vals[0];
             paras["@budno"] = vals[1];
             paras["@username"] = cct.username ?? "";
             DataTable dtc = dbface.get_datatable("select contracttype from cm_contract where id = @contractid", paras);
-            if (dtc == null || dtc.Rows.Count < 1) return fail(cct, "合同不存在！");
+            if (dtc == null || dtc.Rows.Count < 1) return BLLface.fail(cct, "合同不存在！");
             string contracttype = dtc.Rows[0]["contracttype"].ToString();
             string sql;
             if (contracttype == "采购合同")
@@ -62,8 +48,8 @@ namespace RalteRen.BLL
                     " and not exists (select 1 from cm_contract_cont o where o.mainid = c.id and o.projqtyid = l.id) " +
                     "order by l.linenum";
             int n = dbface.executesql(sql, paras);
-            if (n < 0) return fail(cct, "依据投标预算创建合同清单失败！");
-            return ok(cct, n);
+            if (n < 0) return BLLface.fail(cct, "依据投标预算创建合同清单失败！");
+            return BLLface.ok(cct, n);
         }
 
         /// <summary>
@@ -74,7 +60,7 @@ namespace RalteRen.BLL
         {
             DataTable dt = dbface.get_datatable("select distinct ifnull(matename,'') matename, ifnull(spec,'') spec, ifnull(texture,'') texture, ifnull(unit,'') unit " +
                 "from cm_proj_allmate where ifnull(matecode,'') = '' and ifnull(matename,'') <> ''", null);
-            if (dt == null) return fail(cct, "查询预算人材机失败！");
+            if (dt == null) return BLLface.fail(cct, "查询预算人材机失败！");
             int n = 0;
             foreach (DataRow r in dt.Rows)
             {
@@ -85,15 +71,15 @@ namespace RalteRen.BLL
                 paras["@unit"] = r["unit"].ToString();
                 paras["@username"] = cct.username ?? "";
                 DataTable code = dbface.get_datatable("call p_get_matecode(@matename, @spec, @texture, @unit, @username)", paras);
-                if (code == null || code.Rows.Count < 1) return fail(cct, "生成物资编码失败：" + r["matename"]);
+                if (code == null || code.Rows.Count < 1) return BLLface.fail(cct, "生成物资编码失败：" + r["matename"]);
                 paras["@matecode"] = code.Rows[0][0].ToString();
                 int k = dbface.executesql("update cm_proj_allmate set matecode = @matecode " +
                     "where ifnull(matecode,'') = '' and ifnull(matename,'') = @matename and ifnull(spec,'') = @spec " +
                     " and ifnull(texture,'') = @texture and ifnull(unit,'') = @unit", paras);
-                if (k < 0) return fail(cct, "写回物资编码失败：" + r["matename"]);
+                if (k < 0) return BLLface.fail(cct, "写回物资编码失败：" + r["matename"]);
                 n += k;
             }
-            return ok(cct, n);
+            return BLLface.ok(cct, n);
         }
 
         /// <summary>
@@ -108,7 +94,7 @@ namespace RalteRen.BLL
             DataTable wbs = dbface.get_datatable("select id, parentid, wbscode from sys_wbs where projcode = @projcode", paras);
             DataTable cost = dbface.get_datatable("select wbscode, costkind, sum(ifnull(amount,0)) amount from cm_wbs_cost " +
                 "where ifnull(projcode, @projcode) = @projcode group by wbscode, costkind", paras);
-            if (wbs == null || cost == null) return fail(cct, "查询WBS成本失败！");
+            if (wbs == null || cost == null) return BLLface.fail(cct, "查询WBS成本失败！");
 
             // 本节点自身的成本：0 人工、1 材料、2 机械、3 其他
             Dictionary<string, decimal[]> sums = new Dictionary<string, decimal[]>();
@@ -153,10 +139,10 @@ namespace RalteRen.BLL
                 p["@allcost"] = t.Value[0] + t.Value[1] + t.Value[2] + t.Value[3];
                 int k = dbface.executesql("update sys_wbs set laborcost = @laborcost, matecost = @matecost, eqpcost = @eqpcost, " +
                     "othecost = @othecost, allcost = @allcost where id = @id", p);
-                if (k < 0) return fail(cct, "更新WBS成本失败！");
+                if (k < 0) return BLLface.fail(cct, "更新WBS成本失败！");
                 n++;
             }
-            return ok(cct, n);
+            return BLLface.ok(cct, n);
         }
 
         private static decimal[] f_total(string id, Dictionary<string, decimal[]> sums, Dictionary<string, List<string>> children,

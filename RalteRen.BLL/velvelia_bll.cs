@@ -73,7 +73,7 @@ namespace RalteRen.BLL
             paras["@mainid"] = mainid;
             paras["@username"] = cct.username ?? "";
             if (dbface.executesql("delete from mm_stkcheck_d where mainid = @mainid", paras) < 0)
-                return fail(cct, "清除原盘点明细失败！");
+                return BLLface.fail(cct, "清除原盘点明细失败！");
             string lot = "case when ifnull(m.checklot,'0') = '1' then i.lotno end";
             string heat = "case when ifnull(m.checkheatno,'0') = '1' then i.heatno end";
             string qa = "case when ifnull(m.checkqano,'0') = '1' then i.qano end";
@@ -102,7 +102,7 @@ namespace RalteRen.BLL
                 " group by m.id,i.matecode," + lot + "," + heat + "," + qa + "," + price + "," + func + ") g " +
                 "where g.accountqty <> 0";
             int n = dbface.executesql(sql, paras);
-            if (n < 0) return fail(cct, "生成盘点表失败！");
+            if (n < 0) return BLLface.fail(cct, "生成盘点表失败！");
             cct.cur_sql_errorcode = 0;
             cct.cur_sql_rows = n;
             cct.returnvalues = n.ToString();
@@ -119,7 +119,7 @@ namespace RalteRen.BLL
             paras["@mainid"] = (cct.cur_paravalues ?? "").Trim();
             paras["@username"] = cct.username ?? "";
             if (dbface.executesql("delete from mm_stkcheck_rpt where mainid = @mainid", paras) < 0)
-                return fail(cct, "清除原盘点报告失败！");
+                return BLLface.fail(cct, "清除原盘点报告失败！");
             string sql =
                 "insert into mm_stkcheck_rpt (id,mainid,checkdetailid,mateholder,matecode,warehouse,matename,spec,types,texture,qaclass,standard," +
                 " funcno,deliverno,lotno,heatno,qano,matekind,instkqty,accountqty,realqty,qtydiff,price,factrate,matestate,rowid,rowdate," +
@@ -129,7 +129,7 @@ namespace RalteRen.BLL
                 " ifnull(d.realqty,0) - ifnull(d.accountqty,0),d.price,d.factrate,d.matestate,d.rowno,now(),@username,now(),d.projcode,d.comcode,'0' " +
                 "from mm_stkcheck_d d where d.mainid = @mainid order by d.rowno";
             int n = dbface.executesql(sql, paras);
-            if (n < 0) return fail(cct, "生成盘点报告失败！");
+            if (n < 0) return BLLface.fail(cct, "生成盘点报告失败！");
             cct.cur_sql_errorcode = 0;
             cct.cur_sql_rows = n;
             cct.returnvalues = n.ToString();
@@ -145,9 +145,9 @@ namespace RalteRen.BLL
         public static CurContext mm_outstk_in2out(CurContext cct)
         {
             string mainid = (cct.cur_paravalues ?? "").Trim();
-            if (cct.cur_databyte == null) return fail(cct, "没有要保存的明细！");
+            if (cct.cur_databyte == null) return BLLface.fail(cct, "没有要保存的明细！");
             DataSet ds = ZipTools.DecompressionDataSet(cct.cur_databyte);
-            if (ds == null || ds.Tables.Count == 0) return fail(cct, "没有要保存的明细！");
+            if (ds == null || ds.Tables.Count == 0) return BLLface.fail(cct, "没有要保存的明细！");
             DataTable dt = ds.Tables[0];
             List<string[]> deleted = new List<string[]>();
             foreach (DataRow r in dt.Rows)
@@ -170,7 +170,7 @@ namespace RalteRen.BLL
                     r["outamount"] = Math.Round(Convert.ToDecimal(r["qtyreleased"]) * Convert.ToDecimal(r["outprice"]), 2, MidpointRounding.AwayFromZero);
             }
             int n = dbface.updatedata(dt, "mm_outstk_d");
-            if (n < 0) return fail(cct, "保存明细失败！");
+            if (n < 0) return BLLface.fail(cct, "保存明细失败！");
 
             foreach (string[] d in deleted)
             {
@@ -180,7 +180,7 @@ namespace RalteRen.BLL
                 p["@instkid"] = d[1];
                 dbface.executesql("delete from mm_instock where id = @instkid and outstkid = @id", p);
             }
-            if (in2out_instock(mainid, cct.username ?? "", "0") < 0) return fail(cct, "生成入库行失败！");
+            if (in2out_instock(mainid, cct.username ?? "", "0") < 0) return BLLface.fail(cct, "生成入库行失败！");
             cct.cur_sql_errorcode = n;
             cct.cur_sql_rows = n;
             cct.returnvalues = n.ToString();
@@ -200,18 +200,18 @@ namespace RalteRen.BLL
             paras["@username"] = cct.username ?? "";
             DataTable dtm = dbface.get_datatable("select m.state, (select count(*) from mm_outstk_d d where d.mainid = m.id) as n " +
                 "from mm_outstk_m m where m.id = @mainid", paras);
-            if (dtm == null || dtm.Rows.Count == 0) return fail(cct, "出库单不存在，请先保存！");
+            if (dtm == null || dtm.Rows.Count == 0) return BLLface.fail(cct, "出库单不存在，请先保存！");
             string state = Convert.ToString(dtm.Rows[0]["state"]);
-            if (state != "" && state != "0" && state != "10") return fail(cct, "出库单已审核！");
-            if (Convert.ToInt64(dtm.Rows[0]["n"]) < 1) return fail(cct, "请填写材料明细！");
+            if (state != "" && state != "0" && state != "10") return BLLface.fail(cct, "出库单已审核！");
+            if (Convert.ToInt64(dtm.Rows[0]["n"]) < 1) return BLLface.fail(cct, "请填写材料明细！");
 
-            if (in2out_instock(mainid, cct.username ?? "", "20") < 0) return fail(cct, "生成入库行失败！");
+            if (in2out_instock(mainid, cct.username ?? "", "20") < 0) return BLLface.fail(cct, "生成入库行失败！");
             int n = dbface.executesql("update mm_outstk_d set keeper = @username, keepcnfmdate = now(), issqty = qtyreleased, state = '70', " +
                 "modifier = @username, modifydate = now() where mainid = @mainid", paras);
-            if (n < 0) return fail(cct, "审核明细失败！");
+            if (n < 0) return BLLface.fail(cct, "审核明细失败！");
             if (dbface.executesql("update mm_outstk_m set state = '70', keeper = @username, keepcnfmdate = now(), " +
                 "approval = @username, approvaldate = now() where id = @mainid", paras) < 0)
-                return fail(cct, "审核出库单失败！");
+                return BLLface.fail(cct, "审核出库单失败！");
             cct.cur_sql_errorcode = 0;
             cct.cur_sql_rows = n;
             cct.returnvalues = n.ToString();
@@ -246,11 +246,5 @@ namespace RalteRen.BLL
             return dbface.executesql(sql, paras);
         }
 
-        private static CurContext fail(CurContext cct, string msg)
-        {
-            cct.cur_sql_errorcode = -1;
-            cct.cur_sql_msg = msg;
-            return cct;
-        }
     }
 }
