@@ -729,6 +729,8 @@ CREATE TABLE IF NOT EXISTS cm_wbs_cost (
   distrate decimal(18,4),
   wbscode varchar(200),
   deptfullcode varchar(200),
+  wbsid varchar(50),
+  costname varchar(200),
   PRIMARY KEY (id)
 ) DEFAULT CHARSET=utf8mb4;
 

@@ -66,6 +66,8 @@ namespace RalteRen.form
         protected override void OnLoad(EventArgs e)
         {
             f_setgridauth(this);
+            //设计器只放了空的上下文：未由主窗口设置时取登录用户的上下文
+            if (Curcontext == null || string.IsNullOrEmpty(Curcontext.userid)) Curcontext = RalteRen.baseclass.globalvar.cct.clone();
             base.OnLoad(e);
             //窗口在Load中指定的主表格由基类装入数据
             if (maingrid != null && maingrid.U_DT == null) maingrid.retrieve();

@@ -106,5 +106,135 @@ namespace RalteRen.Tests
                 ServiceFixture.Scalar("delete from hr_salary_pos_item where id = @p0", name);
             }
         }
+            /// <summary>Answers the verdict dialog (TelreTor.base_check_window): pass, with a comment.</summary>
+        static void pass(Form dlg)
+        {
+            field<RadioButton>(dlg, "rb_pass").Checked = true;
+            field<TextBox>(dlg, "tb_option").Text = "同意";
+            field<Button>(dlg, "bt_ok").PerformClick();
+        }
+
+        [Fact]
+        public void job131_certificate_add_save_delete()
+        {
+            string no = "ZS" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Form f = open("GALSAVEX.hr_cert_list");
+            framegrid g = field<framegrid>(f, "grid_m");
+            try
+            {
+                click(f, "toolStripButton1");
+                g.gridview.SetFocusedRowCellValue("certno", no);
+                g.gridview.SetFocusedRowCellValue("certname", "安全员证");
+                g.gridview.SetFocusedRowCellValue("empname", "张工");
+                g.gridview.SetFocusedRowCellValue("idno", "110101199001010011");
+                click(f, "toolStripButton3");
+                Assert.Equal("安全员证", ServiceFixture.Scalar("select certname from hr_emp_cert where certno = @p0", no));
+                focus(g, "certno", no);
+                click(f, "toolStripButton2");
+                click(f, "toolStripButton3");
+                Assert.Equal(0L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from hr_emp_cert where certno = @p0", no)));
+            }
+            finally
+            {
+                f.Close();
+                ServiceFixture.Scalar("delete from hr_emp_cert where certno = @p0", no);
+            }
+        }
+
+        [Fact]
+        public void job133_134_salary_check_and_approval()
+        {
+            string id = "t133_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            ServiceFixture.Scalar("insert into hr_emp_salary_m (id,sheetno,name,years,monthe,state) values (@p0,@p0,'测试工资审核',2024,5,'30')", id);
+            try
+            {
+                Form f = open("GALSAVEX.hr_emp_salary_calc_check");
+                Assert.True(focus(field<framegrid>(f, "grid_m"), id));
+                click(f, "toolStripButton4", pass);
+                Assert.Equal("50", db("hr_emp_salary_m", "state", id));
+                Assert.Equal("同意", db("hr_emp_salary_m", "checkop", id));
+                f.Close();
+
+                f = open("GALSAVEX.hr_emp_salary_calc_approval");
+                Assert.True(focus(field<framegrid>(f, "grid_m"), id));
+                click(f, "toolStripButton4", pass);
+                Assert.Equal("70", db("hr_emp_salary_m", "state", id));
+                Assert.Equal("同意", db("hr_emp_salary_m", "approvalop", id));
+                f.Close();
+            }
+            finally
+            {
+                ServiceFixture.Scalar("delete from hr_emp_salary_m where id = @p0", id);
+            }
+        }
+
+        [Fact]
+        public void job135_salary_query_unapprove()
+        {
+            string id = "t135_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            ServiceFixture.Scalar("insert into hr_emp_salary_m (id,sheetno,name,years,monthe,state) values (@p0,@p0,'测试工资反审核',2024,5,'70')", id);
+            try
+            {
+                Form f = open("GALSAVEX.hr_emp_salary_calc_query");
+                Assert.True(focus(field<framegrid>(f, "grid_m"), id));
+                click(f, "toolStripButton4");
+                Assert.Equal("10", db("hr_emp_salary_m", "state", id));
+                f.Close();
+            }
+            finally
+            {
+                ServiceFixture.Scalar("delete from hr_emp_salary_m where id = @p0", id);
+            }
+        }
+
+        [Fact]
+        public void job138_post_salary_item_select_save_delete()
+        {
+            Form f = open("GALSAVEX.hr_salary_pos_item");
+            framegrid post = field<framegrid>(f, "framegrid1");
+            framegrid item = field<framegrid>(f, "framegrid2");
+            framegrid set = field<framegrid>(f, "framegrid3");
+            try
+            {
+                focus(post, "name", "班组长");
+                focus(item, "id", "si_a03");
+                click(f, "toolStripButton2");
+                click(f, "toolStripButton4");
+                Assert.Equal("a03", ServiceFixture.Scalar("select itemcode from hr_salary_pos_item where posid = '班组长' and itemid = 'si_a03'"));
+                focus(set, "itemid", "si_a03");
+                click(f, "toolStripButton3");
+                click(f, "toolStripButton4");
+                Assert.Equal(0L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from hr_salary_pos_item where posid = '班组长' and itemid = 'si_a03'")));
+            }
+            finally
+            {
+                f.Close();
+                ServiceFixture.Scalar("delete from hr_salary_pos_item where posid = '班组长' and itemid = 'si_a03'");
+            }
+        }
+
+        [Fact]
+        public void job136_personal_salary_item_delete_save()
+        {
+            // "选择" cannot be done: the screen never loads its item list (framegrid2); the row is put in as data
+            string id = "t136_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            ServiceFixture.Scalar("insert into hr_emp_salaryitem_set (id,empid,itemid,amount) values (@p0,'emp_admin','si_a03',300)", id);
+            Form f = open("GALSAVEX.hr_emp_salaryitem_set");
+            try
+            {
+                focus(field<framegrid>(f, "framegrid1"), "id", "emp_admin");
+                framegrid set = field<framegrid>(f, "framegrid3");
+                Assert.True(focus(set, id));
+                Assert.Equal("饭补", set.gridview.GetFocusedRowCellValue("itemname")?.ToString());
+                click(f, "toolStripButton3");
+                click(f, "toolStripButton4");
+                Assert.Equal(0L, count("hr_emp_salaryitem_set", id));
+            }
+            finally
+            {
+                f.Close();
+                ServiceFixture.Scalar("delete from hr_emp_salaryitem_set where id = @p0", id);
+            }
+        }
     }
 }

@@ -58,6 +58,54 @@ namespace RalteRen.Tests
             delete(cls, mtable, id);
         }
 
+        static string uid() { return Guid.NewGuid().ToString(); }
+
+        [Fact]
+        public void Job86_project_file_query()
+        {
+            string id = uid();
+            ServiceFixture.Scalar("insert into dm_file_list (id,filecode,filename) values (@p0,'WJ-086','施工组织设计.pdf')", id);
+            try
+            {
+                Form f = open("WELNEVIA.pm_file_query");
+                framegrid g = field<framegrid>(f, "grid_m");
+                Assert.True(focus(g, id));
+                click(f, "toolStripButton1");
+                Assert.True(focus(g, id));
+                Assert.Equal("施工组织设计.pdf", g.gridview.GetFocusedRowCellValue("filename").ToString());
+                f.Close();
+            }
+            finally
+            {
+                ServiceFixture.Scalar("delete from dm_file_list where id=@p0", id);
+            }
+        }
+
+        [Fact]
+        public void Job87_work_plan_add_and_submit()
+        {
+            const string table = "pm_work_plan";
+            Form f = open("WELNEVIA.pm_work_plan");
+            framegrid g = field<framegrid>(f, "grid_m");
+            click(f, "toolStripButton1");
+            string id = focusedid(g);
+            g.gridview.SetFocusedRowCellValue("sheetno", "FA-087");
+            g.gridview.SetFocusedRowCellValue("sheetname", "深基坑支护施工方案");
+            click(f, "toolStripButton3");
+            Assert.Equal("深基坑支护施工方案", db(table, "sheetname", id));
+            Assert.Equal("0", db(table, "state", id));
+
+            // 提交: the flow pm_work_plan_check starts and the plan goes to 30 (the reload with
+            // '0','10' keeps listing it: the grid's sql has no {0} to take the states)
+            Assert.True(focus(g, id));
+            click(f, "toolStripButton4");
+            f.Close();
+            Assert.Equal("30", db(table, "state", id));
+            Assert.Equal("pm_work_plan_check", ServiceFixture.Scalar("select flowcode from wf_flow_log where dataid=@p0", id));
+            ServiceFixture.Scalar("delete from wf_flow_log where dataid=@p0", id);
+            ServiceFixture.Scalar("delete from pm_work_plan where id=@p0", id);
+        }
+
         [Fact]
         public void Job88_concrete_mix_designs()
         {
@@ -66,10 +114,152 @@ namespace RalteRen.Tests
         }
 
         [Fact]
+        public void Job89_concrete_plan_lines_and_submit()
+        {
+            string mix = uid(), mixno = "PHB-" + DateTime.Now.ToString("HHmmssfff");
+            ServiceFixture.Scalar("insert into pm_concrete_mix (id,sheetno,concretegrade) values (@p0,@p1,'C35')", mix, mixno);
+            Form f = open("LORVOLOR.concrete.pm_con_plan_edit");
+            framegrid gm = field<framegrid>(f, "grid_m"), gd = field<framegrid>(f, "grid_d");
+            string id = null;
+            click(f, "toolStripButton1", dlg =>
+            {
+                id = focusedid(gm);
+                fill(dlg, "title", "五月砼需求计划", "applyer", "张工");
+            });
+            click(f, "toolStripButton3");
+            Assert.Equal("五月砼需求计划", db("pm_con_plan_m", "title", id));
+            Assert.Equal("0", db("pm_con_plan_m", "state", id));
+
+            // a line with its mix picked from pm_conmix_select
+            Assert.True(focus(gm, id));
+            click(f, "toolStripButton4");
+            string did = focusedid(gd);
+            gd.gridview.SetFocusedRowCellValue("usearea", "地下室底板");
+            gd.gridview.SetFocusedRowCellValue("useqty", 320m);
+            run(() => f.GetType().GetMethod("ibe_mixno_ButtonClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(f, new object[] { null, null }), dlg => pick(dlg, "framegrid1", "sheetno", mixno));
+            click(f, "toolStripButton6");
+            Assert.Equal(id, db("pm_con_plan_d", "mainid", did));
+            Assert.Equal(mixno, db("pm_con_plan_d", "mixno", did));
+            Assert.Equal("C35", db("pm_con_plan_d", "congrade", did));
+
+            // 提交: the flow pm_con_plan_check starts and the plan goes to 30
+            Assert.True(focus(gm, id));
+            click(f, "toolStripButton9");
+            f.Close();
+            Assert.Equal("30", db("pm_con_plan_m", "state", id));
+            Assert.Equal("pm_con_plan_check", ServiceFixture.Scalar("select flowcode from wf_flow_log where dataid=@p0", id));
+            ServiceFixture.Scalar("delete from wf_flow_log where dataid=@p0", id);
+            ServiceFixture.Scalar("delete from pm_con_plan_d where mainid=@p0", id);
+            ServiceFixture.Scalar("delete from pm_con_plan_m where id=@p0", id);
+            ServiceFixture.Scalar("delete from pm_concrete_mix where id=@p0", mix);
+        }
+
+        [Fact]
         public void Job90_concrete_pour_orders()
         {
             popupjob("LORVOLOR.concrete.pm_con_workorder", "pm_concrete_workorder", "toolStripButton4",
                 "useposition", "3#楼二层梁板", "weather", "晴");
+        }
+
+        /// <summary>Change sheet added (in the pop-up of toolStripButton7 or in grid_m), saved, one drawing line added and saved.</summary>
+        static void changejob(string cls, string mtable, string dtable, bool popup, bool lines = true)
+        {
+            Form f = open(cls);
+            framegrid gm = field<framegrid>(f, "grid_m"), gd = field<framegrid>(f, "grid_d");
+            string id = null;
+            if (popup)
+                click(f, "toolStripButton7", dlg =>
+                {
+                    id = focusedid(gm);
+                    fill(dlg, "title", "地下室外墙防水变更", "reasons", "地下水位高于设计");
+                });
+            else
+            {
+                click(f, "toolStripButton1");
+                id = focusedid(gm);
+                gm.gridview.SetFocusedRowCellValue("title", "地下室外墙防水变更");
+            }
+            click(f, "toolStripButton3");
+            Assert.Equal("地下室外墙防水变更", db(mtable, "title", id));
+            Assert.Equal("0", db(mtable, "state", id));
+
+            if (lines)
+            {
+                Assert.True(focus(gm, id));
+                click(f, "toolStripButton4");
+                string did = focusedid(gd);
+                gd.gridview.SetFocusedRowCellValue("docno", "JS-01");
+                gd.gridview.SetFocusedRowCellValue("docname", "外墙防水节点详图");
+                click(f, "toolStripButton6");
+                Assert.Equal(id, db(dtable, "mainid", did));
+                Assert.Equal("外墙防水节点详图", db(dtable, "docname", did));
+            }
+            f.Close();
+            ServiceFixture.Scalar("delete from " + dtable + " where mainid=@p0", id);
+            delete(cls, mtable, id);
+        }
+
+        [Fact]
+        public void Job91_change_requests()
+        {
+            changejob("LORVOLOR.pm_cr", "pm_cr", "pm_cr_doc", true);
+        }
+
+        [Fact]
+        public void Job92_design_changes()
+        {
+            changejob("LORVOLOR.pm_den", "pm_den", "pm_den_doc", false);
+        }
+
+        [Fact]
+        public void Job93_document_categories_and_files()
+        {
+            const string cls = "LORVOLOR.pm_doc_manager";
+            string code = "T93" + DateTime.Now.ToString("HHmmssfff");
+            Form f = open(cls);
+            frametreelist tree = field<frametreelist>(f, "frametreelist1");
+            framegrid g = field<framegrid>(f, "framegrid1");
+            click(f, "toolStripButton1");
+            System.Data.DataRow r = tree.f_getfocusedrow();
+            string tid = r["id"].ToString();
+            r["typecode"] = code;
+            r["filetype"] = "施工图纸";
+            click(f, "toolStripButton3");
+            Assert.Equal("施工图纸", db("dm_filetype", "filetype", tid));
+
+            // files of the category: the new row takes its typecode
+            tree.FocusedNode = null;
+            tree.FocusedNode = tree.FindNodeByKeyID(tid);
+            click(f, "toolStripButton6");
+            string fid = focusedid(g);
+            g.gridview.SetFocusedRowCellValue("filecode", "WJ-093");
+            g.gridview.SetFocusedRowCellValue("filename", "基础平面布置图");
+            click(f, "toolStripButton5");
+            Assert.Equal(code, db("dm_file_list", "filetype", fid));
+            Assert.Equal("基础平面布置图", db("dm_file_list", "filename", fid));
+            f.Close();
+
+            // reopen: the file is listed under its category; delete both
+            f = open(cls);
+            tree = field<frametreelist>(f, "frametreelist1");
+            g = field<framegrid>(f, "framegrid1");
+            tree.FocusedNode = tree.FindNodeByKeyID(tid);
+            Assert.True(focus(g, fid));
+            click(f, "toolStripButton7");
+            click(f, "toolStripButton5");
+            Assert.Equal(0, count("dm_file_list", fid));
+            click(f, "toolStripButton4");
+            click(f, "toolStripButton3");
+            f.Close();
+            Assert.Equal(0, count("dm_filetype", tid));
+        }
+
+        [Fact]
+        public void Job94_field_change_requests()
+        {
+            // drawings left out: grid_d links on U_fkcolumn "id" (pm_fcr.Designer.cs), not mainid
+            changejob("LORVOLOR.pm_fcr", "pm_fcr", "pm_fcr_doc", true, false);
         }
 
         [Fact]
@@ -107,6 +297,182 @@ namespace RalteRen.Tests
             Assert.Equal("关闭", db(table, "close_state", id));
             f.Close();
             delete(cls, table, id);
+        }
+
+        [Fact]
+        public void Job98_task_plan_by_wbs()
+        {
+            string wbs = uid();
+            ServiceFixture.Scalar("insert into sys_wbs (id,parentid,wbscode,wbsname,sortno,projcode) values (@p0,'0','W098','作业计划测试WBS',1,@p1)",
+                wbs, RalteRen.baseclass.globalvar.cct.projcode);
+            string id = null;
+            try
+            {
+                Form f = open("LORVOLOR.pm_task");
+                frametreelist tree = field<frametreelist>(f, "frametreelist1");
+                framegrid gm = field<framegrid>(f, "grid_m"), gq = field<framegrid>(f, "grid_d_prj");
+                tree.FocusedNode = tree.FindNodeByKeyID(wbs);
+                Assert.NotNull(tree.FocusedNode);
+                click(f, "toolStripButton16");
+                id = focusedid(gm);
+                gm.gridview.SetFocusedRowCellValue("taskname", "基础垫层浇筑");
+                click(f, "toolStripButton5");
+                Assert.Equal("基础垫层浇筑", db("pp_task", "taskname", id));
+                Assert.Equal(wbs, db("pp_task", "wbsid", id));
+                Assert.Equal("0", db("pp_task", "state", id));
+                Assert.False(string.IsNullOrEmpty(db("pp_task", "taskcode", id)));
+
+                // 发布 marks the task 50, written with the next save
+                Assert.True(focus(gm, id));
+                click(f, "toolStripButton3");
+                click(f, "toolStripButton5");
+                Assert.Equal("50", db("pp_task", "state", id));
+
+                // a quantity line of the task
+                Assert.True(focus(gm, id));
+                click(f, "toolStripButton6");
+                string qid = focusedid(gq);
+                gq.gridview.SetFocusedRowCellValue("itemname", "C15垫层混凝土");
+                gq.gridview.SetFocusedRowCellValue("target_qty", 36m);
+                click(f, "toolStripButton8");
+                f.Close();
+                Assert.Equal(id, db("pp_task_projqty", "mainid", qid));
+                Assert.Equal("C15垫层混凝土", db("pp_task_projqty", "itemname", qid));
+            }
+            finally
+            {
+                if (id != null) droptask(id);
+                ServiceFixture.Scalar("delete from sys_wbs where id=@p0", wbs);
+            }
+        }
+
+        /// <summary>A released task (pp_task, state 发布 as the completion screens list them) with one quantity line.</summary>
+        static string releasedtask(out string qid)
+        {
+            string id = uid();
+            qid = uid();
+            ServiceFixture.Scalar("insert into pp_task (id,taskcode,taskname,state) values (@p0,'T-099','二层梁板钢筋绑扎','发布')", id);
+            ServiceFixture.Scalar("insert into pp_task_projqty (id,mainid,itemname,unit_price,target_qty) values (@p0,@p1,'钢筋制安',3.333,12.5)", qid, id);
+            return id;
+        }
+
+        static void droptask(string id)
+        {
+            ServiceFixture.Scalar("delete from pp_task_projqty where mainid=@p0", id);
+            ServiceFixture.Scalar("delete from pp_task where id=@p0", id);
+        }
+
+        [Fact]
+        public void Job99_task_completion()
+        {
+            string qid, id = releasedtask(out qid);
+            try
+            {
+                Form f = open("LORVOLOR.pm_task_over");
+                framegrid gm = field<framegrid>(f, "grid_m"), gd = field<framegrid>(f, "grid_d_prj");
+                Assert.True(focus(gm, id));
+                Application.DoEvents();
+                Assert.True(focus(gd, qid));
+                // 完工: empty done quantities take the target, the task goes to 90
+                click(f, "toolStripButton1");
+                f.Close();
+                Assert.Equal("90", db("pp_task", "state", id));
+                Assert.NotNull(db("pp_task", "realend", id));
+                Assert.Equal(12.5m, Convert.ToDecimal(ServiceFixture.Scalar("select finish_qty from pp_task_projqty where id=@p0", qid)));
+                Assert.Equal(41.66m, Convert.ToDecimal(ServiceFixture.Scalar("select finish_cost from pp_task_projqty where id=@p0", qid)));
+            }
+            finally
+            {
+                droptask(id);
+            }
+        }
+
+        [Fact]
+        public void Job100_completed_task_query()
+        {
+            // the screen's sql (pm_task_over_query designer) lists state 发布, as pm_task_over does
+            string qid, id = releasedtask(out qid);
+            try
+            {
+                Form f = open("LORVOLOR.pm_task_over_query");
+                framegrid gm = field<framegrid>(f, "grid_m"), gd = field<framegrid>(f, "grid_d_prj");
+                Assert.True(focus(gm, id));
+                Application.DoEvents();
+                Assert.True(focus(gd, qid));
+                Assert.Equal("钢筋制安", gd.gridview.GetFocusedRowCellValue("itemname").ToString());
+                f.Close();
+            }
+            finally
+            {
+                droptask(id);
+            }
+        }
+
+        [Fact]
+        public void Job101_wbs_tree()
+        {
+            const string cls = "LORVOLOR.pm_wbs_set";
+            Form f = open(cls);
+            frametreelist tree = field<frametreelist>(f, "frametreelist1");
+            tree.FocusedNode = null;
+            click(f, "toolStripButton1");
+            System.Data.DataRow r = tree.f_getfocusedrow();
+            string id = r["id"].ToString();
+            r["wbscode"] = "W101";
+            r["wbsname"] = "测试单位工程";
+            click(f, "toolStripButton2");
+            r = tree.f_getfocusedrow();
+            string cid = r["id"].ToString();
+            r["wbscode"] = "W101.01";
+            r["wbsname"] = "基础工程";
+            click(f, "toolStripButton3");
+            Assert.Equal("测试单位工程", db("sys_wbs", "wbsname", id));
+            Assert.Equal(id, db("sys_wbs", "parentid", cid));
+
+            // 生成内码
+            click(f, "toolStripButton10");
+            f.Close();
+            Assert.False(string.IsNullOrEmpty(db("sys_wbs", "innercode", cid)));
+
+            // reopen: the node and its child are listed; delete the node with its child
+            f = open(cls);
+            tree = field<frametreelist>(f, "frametreelist1");
+            Assert.NotNull(tree.FindNodeByKeyID(cid));
+            tree.FocusedNode = tree.FindNodeByKeyID(id);
+            click(f, "toolStripButton4");
+            click(f, "toolStripButton3");
+            f.Close();
+            Assert.Equal(0, count("sys_wbs", id));
+            Assert.Equal(0, count("sys_wbs", cid));
+        }
+
+        [Fact]
+        public void Job102_start_work_application_and_submit()
+        {
+            const string table = "pm_work_start";
+            string wbs = uid();
+            Form f = open("LORVOLOR.pm_work_open");
+            framegrid g = field<framegrid>(f, "grid_m");
+            string id = null;
+            // the WBS fields as pm_wbs_select hands them back
+            click(f, "toolStripButton1", dlg =>
+            {
+                id = focusedid(g);
+                fill(dlg, "sheetno", "KG-102", "sheetname", "1#楼主体开工", "wbsid", wbs, "wbscode", "01.02", "wbsname", "1#楼主体");
+            });
+            click(f, "toolStripButton3");
+            Assert.Equal("1#楼主体开工", db(table, "sheetname", id));
+            Assert.Equal(wbs, db(table, "wbsid", id));
+            Assert.Equal("0", db(table, "state", id));
+
+            // 提交: the flow pm_work_open starts and the application goes to 30
+            Assert.True(focus(g, id));
+            click(f, "toolStripButton4");
+            f.Close();
+            Assert.Equal("30", db(table, "state", id));
+            Assert.Equal("pm_work_open", ServiceFixture.Scalar("select flowcode from wf_flow_log where dataid=@p0", id));
+            ServiceFixture.Scalar("delete from wf_flow_log where dataid=@p0", id);
+            ServiceFixture.Scalar("delete from pm_work_start where id=@p0", id);
         }
 
         [Fact]

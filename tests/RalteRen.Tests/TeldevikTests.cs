@@ -171,5 +171,491 @@ namespace RalteRen.Tests
             Assert.Equal(245.5m, Convert.ToDecimal(ServiceFixture.Scalar("select actcost from cm_costclt_d where mainid=@p0 and costcode='0102'", id)));
             Assert.Equal("材料出库", Convert.ToString(ServiceFixture.Scalar("select source from cm_costclt_d where mainid=@p0", id)));
         }
+        static string uid() { return Guid.NewGuid().ToString(); }
+
+        /// <summary>Removes a test document, its lines and its workflow rows.</summary>
+        static void remove(string table, string id, string linetable = null)
+        {
+            if (linetable != null) ServiceFixture.Scalar("delete from " + linetable + " where mainid=@p0", id);
+            ServiceFixture.Scalar("delete from wf_flow_log where dataid=@p0", id);
+            ServiceFixture.Scalar("delete from " + table + " where id=@p0", id);
+        }
+
+        /// <summary>Answers the verdict dialog (TelreTor.base_check_window): pass, with a comment.</summary>
+        static void pass(Form dlg)
+        {
+            field<RadioButton>(dlg, "rb_pass").Checked = true;
+            field<TextBox>(dlg, "tb_option").Text = "同意";
+            field<Button>(dlg, "bt_ok").PerformClick();
+        }
+
+        /// <summary>A review screen lists a document in its state; the verdict moves it on.</summary>
+        static void review(string cls, string table, string id, string button, string to, string who, string openparm = null)
+        {
+            Form f = openparm == null ? open(cls) : open(cls, openparm);
+            Assert.True(focus(grid(f), id));
+            click(f, button, pass);
+            close(f);
+            Assert.Equal(to, db(table, "state", id));
+            Assert.Equal("同意", db(table, who + "op", id));
+        }
+
+        /// <summary>A query screen un-approves a document: state 10, its workflow log cleared.</summary>
+        static void unapprove(string cls, string table, string id, string button = "toolStripButton8")
+        {
+            ServiceFixture.Scalar("insert into wf_flow_log (id,dataid,action) values (@p0,@p1,'批准')", uid(), id);
+            Form f = open(cls);
+            Assert.True(focus(grid(f), id));
+            click(f, button);
+            close(f);
+            Assert.Equal("10", db(table, "state", id));
+            Assert.Equal(0L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from wf_flow_log where dataid=@p0", id)));
+        }
+
+        [Fact]
+        public void Job01_bid_budget_header_lines_and_check()
+        {
+            Form f = open("TELDEVIK.cm_budget.cm_bid_budget_edit");
+            string id = null;
+            click(f, "toolStripButton1", dlg =>
+            {
+                id = focusedid(grid(f));
+                fill(dlg, "sheetname", "投标预算测试", "projname", "投标项目", "projqty", 500m);
+            });
+            click(f, "toolStripButton3");
+            Assert.Equal("投标预算", db("cm_proj_main", "budtype", id));
+            Assert.Equal("0", db("cm_proj_main", "state", id));
+            Assert.False(string.IsNullOrEmpty(db("cm_proj_main", "sheetno", id)));
+
+            Assert.True(focus(grid(f), id));
+            framegrid d = grid(f, "grid_d");
+            click(f, "toolStripButton4");
+            d.gridview.SetFocusedRowCellValue("itemcode", "010101");
+            d.gridview.SetFocusedRowCellValue("itemname", "挖土方");
+            d.gridview.SetFocusedRowCellValue("qty", 10m);
+            click(f, "toolStripButton6");
+            Assert.Equal("挖土方", Convert.ToString(ServiceFixture.Scalar("select itemname from cm_proj_list where mainid=@p0", id)));
+
+            // the L/M/M tab (framegrid1, cm_proj_allmate) has no U_fkcolumn in the designer: its rows get no mainid
+            Assert.True(focus(grid(f), id));
+            click(f, "toolStripButton8");
+            close(f);
+            Assert.Equal("50", db("cm_proj_main", "state", id));
+            remove("cm_proj_main", id, "cm_proj_list");
+        }
+
+        [Fact]
+        public void Job03_budget_materials_header_and_check()
+        {
+            Form f = open("TELDEVIK.cm_budget.cm_budget_mate");
+            string id = null;
+            click(f, "toolStripButton1", dlg =>
+            {
+                id = focusedid(grid(f));
+                fill(dlg, "sheetname", "施工预算材料测试", "projname", "材料项目");
+            });
+            click(f, "toolStripButton3");
+            Assert.Equal("0", db("cm_proj_main", "state", id));
+
+            // lines (grid_d, cm_proj_allmate) have no U_fkcolumn in the designer: they get no mainid, so they are not tested
+            Assert.True(focus(grid(f), id));
+            click(f, "toolStripButton8");
+            close(f);
+            Assert.Equal("50", db("cm_proj_main", "state", id));
+            remove("cm_proj_main", id, "cm_proj_allmate");
+        }
+
+        static string signoff(string state)
+        {
+            string id = uid();
+            ServiceFixture.Scalar("insert into cm_proj_sign (id,state,sheetno,sheetname) values (@p0,@p1,@p2,'签证审核测试')", id, state, "QZ-" + id.Substring(0, 8));
+            return id;
+        }
+
+        [Fact]
+        public void Job06_quantity_signoff_check()
+        {
+            string id = signoff("30");
+            review("TELDEVIK.cm_budget.cm_proj_sign_check", "cm_proj_sign", id, "toolStripButton8", "50", "check");
+            remove("cm_proj_sign", id, "cm_proj_sign_d");
+        }
+
+        [Fact]
+        public void Job07_quantity_signoff_approval()
+        {
+            string id = signoff("50");
+            review("TELDEVIK.cm_budget.cm_proj_sign_approval", "cm_proj_sign", id, "toolStripButton8", "70", "approval");
+            remove("cm_proj_sign", id, "cm_proj_sign_d");
+        }
+
+        [Fact]
+        public void Job08_quantity_signoff_unapprove()
+        {
+            string id = signoff("70");
+            unapprove("TELDEVIK.cm_budget.cm_proj_sign_query", "cm_proj_sign", id);
+            remove("cm_proj_sign", id, "cm_proj_sign_d");
+        }
+        [Fact]
+        public void Job10_purchase_contract_through_popup_and_check()
+        {
+            Form f = open("TELDEVIK.cm_contract.cm_contract_mate_edit");
+            string id = null;
+            click(f, "toolStripButton1", dlg =>
+            {
+                id = focusedid(grid(f));
+                field<TextBox>(dlg, "textBox3").Text = "钢材采购合同";   // contractname
+                fill(dlg, "selfname", "华联钢铁", "ownername", "华建建设");
+            });
+            click(f, "toolStripButton3");
+            Assert.Equal("钢材采购合同", db("cm_contract", "contractname", id));
+            Assert.Equal("采购合同", db("cm_contract", "contracttype", id));
+            Assert.Equal("0", db("cm_contract", "state", id));
+            Assert.True(focus(grid(f), id));
+            click(f, "toolStripButton17");
+            close(f);
+            Assert.Equal("50", db("cm_contract", "state", id));
+            remove("cm_contract", id);
+        }
+
+        [Fact]
+        public void Job11_labour_subcontract_through_popup_and_check()
+        {
+            string id = addinpopup("TELDEVIK.cm_contract.cm_labor_contract_edit", "contractname", "木工劳务分包", "ownername", "华建建设", "selfname", "宏达劳务",
+                "amount", 120000m, "signdate", new DateTime(2024, 3, 5));
+            Assert.Equal("劳务分包", db("cm_contract", "contracttype", id));
+            Assert.Equal(120000m, Convert.ToDecimal(ServiceFixture.Scalar("select amount from cm_contract where id=@p0", id)));
+            Form f = open("TELDEVIK.cm_contract.cm_labor_contract_edit");
+            Assert.True(focus(grid(f), id));
+            click(f, "toolStripButton17");
+            close(f);
+            Assert.Equal("50", db("cm_contract", "state", id));
+            remove("cm_contract", id);
+        }
+
+        static long flows(string flowcode, string id)
+        {
+            return Convert.ToInt64(ServiceFixture.Scalar("select count(*) from wf_flow_log where flowcode=@p0 and dataid=@p1", flowcode, id));
+        }
+
+        [Fact]
+        public void Job13_contract_change_record_and_submit()
+        {
+            Form f = open("TELDEVIK.cm_contract.cm_contract_alter");
+            string id = null;
+            click(f, "toolStripButton1", dlg =>
+            {
+                id = focusedid(grid(f));
+                fill(dlg, "applyno", "BG-" + uid().Substring(0, 8), "changesubject", "增加地下室", "contractname", "主体合同", "changereason", "业主要求");
+            });
+            click(f, "toolStripButton3");
+            Assert.Equal("增加地下室", db("cm_contract_alter", "changesubject", id));
+            Assert.Equal("0", db("cm_contract_alter", "state", id));
+            Assert.True(focus(grid(f), id));
+            click(f, "toolStripButton4");
+            close(f);
+            Assert.Equal("30", db("cm_contract_alter", "state", id));
+            Assert.Equal(1L, flows("cm_contract_alter", id));
+            remove("cm_contract_alter", id);
+        }
+
+        [Fact]
+        public void Job14_contract_claim_record_and_submit()
+        {
+            Form f = open("TELDEVIK.cm_contract.cm_contract_claim");
+            string id = null;
+            click(f, "toolStripButton1", dlg =>
+            {
+                id = focusedid(grid(f));
+                fill(dlg, "sheetno", "SP-" + uid().Substring(0, 8), "subject", "停工索赔", "contractname", "主体合同", "claimamt", 3000m);
+            });
+            click(f, "toolStripButton3");
+            Assert.Equal("停工索赔", db("cm_contract_claim", "subject", id));
+            Assert.Equal("0", db("cm_contract_claim", "apply_state", id));
+            Assert.True(focus(grid(f), id));
+            click(f, "toolStripButton4");
+            close(f);
+            Assert.Equal("30", db("cm_contract_claim", "apply_state", id));
+            Assert.Equal(1L, flows("cm_contract_claim", id));
+            remove("cm_contract_claim", id);
+        }
+
+        [Fact]
+        public void Job15_contract_fine_record_and_check()
+        {
+            Form f = open("TELDEVIK.cm_contract.cm_contract_fine");
+            string id = null, no = "FK-" + uid().Substring(0, 8);
+            click(f, "toolStripButton1", dlg =>
+            {
+                id = focusedid(grid(f));
+                field<TextBox>(dlg, "textBox3").Text = no;   // sheetno
+                fill(dlg, "contractname", "主体合同", "contractno", "HT-FK1");
+            });
+            click(f, "toolStripButton3");
+            Assert.Equal(no, db("cm_contract_fine", "sheetno", id));
+            Assert.Equal("主体合同", db("cm_contract_fine", "contractname", id));
+            Assert.Equal("0", db("cm_contract_fine", "state", id));
+            Assert.True(focus(grid(f), id));
+            click(f, "toolStripButton4");
+            close(f);
+            Assert.Equal("50", db("cm_contract_fine", "state", id));
+            remove("cm_contract_fine", id);
+        }
+
+        [Fact]
+        public void Job16_work_order_lines_total_and_submit()
+        {
+            Form f = open("TELDEVIK.cm_contract.cm_workorder");
+            string id = null;
+            click(f, "toolStripButton1", dlg =>
+            {
+                id = focusedid(grid(f));
+                fill(dlg, "workname", "基坑排水", "matenote", "水泵两台");
+            });
+            click(f, "toolStripButton3");
+            Assert.Equal("基坑排水", db("cm_workorder_m", "workname", id));
+            Assert.Equal("0", db("cm_workorder_m", "state", id));
+            Assert.False(string.IsNullOrEmpty(db("cm_workorder_m", "sheetno", id)));
+
+            Assert.True(focus(grid(f), id));
+            framegrid d = grid(f, "grid_d");
+            click(f, "toolStripButton4");
+            d.gridview.SetFocusedRowCellValue("itemname", "抽水台班");
+            d.gridview.SetFocusedRowCellValue("amount", 600m);
+            click(f, "toolStripButton4");
+            d.gridview.SetFocusedRowCellValue("itemname", "人工");
+            d.gridview.SetFocusedRowCellValue("amount", 150m);
+            click(f, "toolStripButton6");
+            Assert.Equal(2L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from cm_workorder_d where mainid=@p0", id)));
+            Assert.Equal(750m, Convert.ToDecimal(db("cm_workorder_m", "budamount", id)));
+
+            Assert.True(focus(grid(f), id));
+            click(f, "toolStripButton10");
+            close(f);
+            Assert.Equal("30", db("cm_workorder_m", "state", id));
+            Assert.Equal(1L, flows("cm_workorder_m", id));
+            remove("cm_workorder_m", id, "cm_workorder_d");
+        }
+
+        static string workorder(string state)
+        {
+            string id = uid();
+            ServiceFixture.Scalar("insert into cm_workorder_m (id,state,sheetno,workname) values (@p0,@p1,@p2,'审核测试')", id, state, "WO-" + id.Substring(0, 8));
+            return id;
+        }
+
+        [Fact]
+        public void Job17_work_order_check()
+        {
+            string id = workorder("30");
+            review("TELDEVIK.cm_contract.cm_workorder_check", "cm_workorder_m", id, "toolStripButton8", "50", "check");
+            remove("cm_workorder_m", id, "cm_workorder_d");
+        }
+
+        [Fact]
+        public void Job18_work_order_approval()
+        {
+            string id = workorder("50");
+            review("TELDEVIK.cm_contract.cm_workorder_approval", "cm_workorder_m", id, "toolStripButton8", "70", "approval");
+            remove("cm_workorder_m", id, "cm_workorder_d");
+        }
+        static string sheet(string table, string state)
+        {
+            string id = uid();
+            ServiceFixture.Scalar("insert into " + table + " (id,state,sheetno) values (@p0,@p1,@p2)", id, state, "T-" + id.Substring(0, 8));
+            return id;
+        }
+
+        /// <summary>A sheet with one line (the review buttons need lines).</summary>
+        static string sheet(string table, string state, string linetable)
+        {
+            string id = sheet(table, state);
+            ServiceFixture.Scalar("insert into " + linetable + " (id,mainid,itemname,amount) values (@p0,@p1,'测试明细',100)", uid(), id);
+            return id;
+        }
+
+        [Fact]
+        public void Job21_progress_settlement_check()
+        {
+            string id = sheet("cm_contract_applym", "30", "cm_contract_apply");
+            review("TELDEVIK.cm_contract.cm_contract_pay_apply_check", "cm_contract_applym", id, "toolStripButton8", "50", "check", "审核");
+            remove("cm_contract_applym", id, "cm_contract_apply");
+        }
+
+        [Fact]
+        public void Job22_progress_settlement_approval()
+        {
+            string id = sheet("cm_contract_applym", "50", "cm_contract_apply");
+            review("TELDEVIK.cm_contract.cm_contract_pay_apply_check", "cm_contract_applym", id, "toolStripButton8", "70", "approval", "批准");
+            remove("cm_contract_applym", id, "cm_contract_apply");
+        }
+
+        [Fact]
+        public void Job23_progress_settlement_unapprove()
+        {
+            string id = sheet("cm_contract_applym", "70");
+            unapprove("TELDEVIK.cm_contract.cm_contract_pay_apply_query", "cm_contract_applym", id);
+            remove("cm_contract_applym", id, "cm_contract_apply");
+        }
+
+        [Fact]
+        public void Job25_labour_sheet_check()
+        {
+            string id = sheet("cm_proj_sub_cnfmain", "30", "cm_proj_sub_cnfdetail");
+            review("TELDEVIK.cm_contract.cm_proj_sub_worker_list_check", "cm_proj_sub_cnfmain", id, "toolStripButton7", "50", "check", "审核");
+            remove("cm_proj_sub_cnfmain", id, "cm_proj_sub_cnfdetail");
+        }
+
+        [Fact]
+        public void Job26_labour_sheet_approval()
+        {
+            string id = sheet("cm_proj_sub_cnfmain", "50", "cm_proj_sub_cnfdetail");
+            review("TELDEVIK.cm_contract.cm_proj_sub_worker_list_check", "cm_proj_sub_cnfmain", id, "toolStripButton7", "70", "approval", "批准");
+            remove("cm_proj_sub_cnfmain", id, "cm_proj_sub_cnfdetail");
+        }
+
+        [Fact]
+        public void Job27_labour_sheet_unapprove()
+        {
+            string id = sheet("cm_proj_sub_cnfmain", "70");
+            unapprove("TELDEVIK.cm_contract.cm_proj_sub_worker_list_query", "cm_proj_sub_cnfmain", id, "toolStripButton7");
+            remove("cm_proj_sub_cnfmain", id, "cm_proj_sub_cnfdetail");
+        }
+
+        [Fact]
+        public void Job29_contract_payment_check()
+        {
+            string id = sheet("cm_contract_pay", "30");
+            review("TELDEVIK.cm_contract.cm_sub_contract_pay_check", "cm_contract_pay", id, "toolStripButton4", "50", "check");
+            remove("cm_contract_pay", id);
+        }
+
+        [Fact]
+        public void Job30_contract_payment_approval()
+        {
+            string id = sheet("cm_contract_pay", "50");
+            review("TELDEVIK.cm_contract.cm_sub_contract_pay_approval", "cm_contract_pay", id, "toolStripButton4", "70", "approval");
+            remove("cm_contract_pay", id);
+        }
+
+        [Fact]
+        public void Job31_contract_payment_unapprove()
+        {
+            string id = sheet("cm_contract_pay", "70");
+            unapprove("TELDEVIK.cm_contract.cm_sub_contract_pay_query", "cm_contract_pay", id, "toolStripButton4");
+            remove("cm_contract_pay", id);
+        }
+        [Fact]
+        public void Job24_labour_sheet_lines_total_and_submit()
+        {
+            Form f = open("TELDEVIK.cm_contract.cm_proj_sub_worker_list");
+            framegrid m = grid(f);
+            click(f, "toolStripButton1");
+            string id = focusedid(m);
+            m.gridview.SetFocusedRowCellValue("sheetno", "WB-" + id.Substring(0, 8));
+            m.gridview.SetFocusedRowCellValue("sheetname", "六月外包人工");
+            m.gridview.SetFocusedRowCellValue("contactid", "sup_01");
+            m.gridview.SetFocusedRowCellValue("contactname", "华建劳务");
+            click(f, "toolStripButton3");
+            Assert.Equal("0", db("cm_proj_sub_cnfmain", "state", id));
+
+            Assert.True(focus(m, id));
+            framegrid d = grid(f, "grid_d");
+            click(f, "toolStripButton4");
+            d.gridview.SetFocusedRowCellValue("itemname", "木工");
+            d.gridview.SetFocusedRowCellValue("amount", 120.50m);
+            click(f, "toolStripButton4");
+            d.gridview.SetFocusedRowCellValue("itemname", "钢筋工");
+            d.gridview.SetFocusedRowCellValue("amount", 79.50m);
+            click(f, "toolStripButton6");
+            Assert.Equal(2L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from cm_proj_sub_cnfdetail where mainid=@p0", id)));
+            Assert.Equal(200m, Convert.ToDecimal(db("cm_proj_sub_cnfmain", "amount", id)));
+
+            Assert.True(focus(m, id));
+            click(f, "toolStripButton9");
+            close(f);
+            Assert.Equal("30", db("cm_proj_sub_cnfmain", "state", id));
+            Assert.Equal(1L, flows("cm_proj_sub_cnfmain", id));
+            remove("cm_proj_sub_cnfmain", id, "cm_proj_sub_cnfdetail");
+        }
+        [Fact]
+        public void Job28_contract_payment_request_and_submit()
+        {
+            Form f = open("TELDEVIK.cm_contract.cm_sub_contract_pay");
+            string id = null, no = "ZF-" + uid().Substring(0, 8);
+            click(f, "toolStripButton1", dlg =>
+            {
+                id = focusedid(grid(f));
+                field<TextBox>(dlg, "textBox3").Text = no;   // sheetno
+                fill(dlg, "sheetname", "六月进度付款", "contractname", "主体结构分包", "suppliername", "宏达劳务");
+            });
+            click(f, "toolStripButton3");
+            Assert.Equal("六月进度付款", db("cm_contract_pay", "sheetname", id));
+            Assert.Equal("0", db("cm_contract_pay", "state", id));
+            Assert.True(focus(grid(f), id));
+            click(f, "toolStripButton8");
+            close(f);
+            Assert.Equal("30", db("cm_contract_pay", "state", id));
+            Assert.Equal(1L, flows("cm_contract_pay", id));
+            remove("cm_contract_pay", id);
+        }
+        /// <summary>Cost plan and cash plan share cm_costplan_m/_d: a plan, two lines, check.</summary>
+        static void plan(string cls, string title)
+        {
+            Form f = open(cls);
+            framegrid m = grid(f);
+            click(f, "toolStripButton1");
+            string id = focusedid(m);
+            m.gridview.SetFocusedRowCellValue("planno", "JH-" + id.Substring(0, 8));
+            m.gridview.SetFocusedRowCellValue("tilte", title);
+            m.gridview.SetFocusedRowCellValue("planyear", 2024);
+            m.gridview.SetFocusedRowCellValue("planmonth", 6);
+            click(f, "toolStripButton3");
+            Assert.Equal(title, db("cm_costplan_m", "tilte", id));
+            Assert.Equal("0", db("cm_costplan_m", "state", id));
+
+            Assert.True(focus(m, id));
+            framegrid d = grid(f, "grid_d");
+            click(f, "toolStripButton4");
+            d.gridview.SetFocusedRowCellValue("itemname", "混凝土");
+            d.gridview.SetFocusedRowCellValue("amount", 3000m);
+            click(f, "toolStripButton4");
+            d.gridview.SetFocusedRowCellValue("itemname", "模板");
+            d.gridview.SetFocusedRowCellValue("amount", 500m);
+            click(f, "toolStripButton6");
+            Assert.Equal(3500m, Convert.ToDecimal(ServiceFixture.Scalar("select sum(amount) from cm_costplan_d where mainid=@p0", id)));
+
+            Assert.True(focus(m, id));
+            click(f, "toolStripButton8");
+            close(f);
+            Assert.Equal("50", db("cm_costplan_m", "state", id));
+            remove("cm_costplan_m", id, "cm_costplan_d");
+        }
+
+        [Fact]
+        public void Job32_cost_plan_lines_and_check()
+        {
+            plan("TELDEVIK.cm_cost.cm_costplan", "六月成本计划");
+        }
+
+        [Fact]
+        public void Job33_cash_plan_lines_and_check()
+        {
+            plan("TELDEVIK.cm_cost.cm_cash_plan", "六月资金计划");
+        }
+        [Fact]
+        public void Job37_income_expense_by_project()
+        {
+            string proj = "PT" + uid().Substring(0, 6);
+            ServiceFixture.Scalar("insert into cm_contract_applym (id,state,projcode,allamount) values (@p0,'70',@p1,1000)", uid(), proj);
+            Form f = open("TELDEVIK.cm_cost.cm_getpay_allproj");
+            object pivot = field<object>(f, "pivotGridControl1");
+            var dt = (System.Data.DataTable)pivot.GetType().GetProperty("DataSource").GetValue(pivot);
+            close(f);
+            System.Data.DataRow[] rows = dt.Select("projcode='" + proj + "'");
+            Assert.Single(rows);
+            Assert.Equal("收入", rows[0]["type"].ToString());
+            Assert.Equal(1000m, Convert.ToDecimal(rows[0]["amount"]));
+            ServiceFixture.Scalar("delete from cm_contract_applym where projcode=@p0", proj);
+        }
     }
 }

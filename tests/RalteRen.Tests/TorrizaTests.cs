@@ -61,5 +61,164 @@ namespace RalteRen.Tests
                 ServiceFixture.Scalar("delete from cm_contract_pay where id = @p0", pay);
             }
         }
+            [Fact]
+        public void job38_partner_statement_totals_and_documents()
+        {
+            string cid = "t038c_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string mid = "t038m_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string did = "t038d_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            ServiceFixture.Scalar("insert into fm_inmoney_m (id,sheetno,contactid,aboutcontact,allamount,state,projcode,comcode) values (@p0,@p0,@p1,'测试往来单位',3200,'50','P1','C1')", mid, cid);
+            ServiceFixture.Scalar("insert into fm_inmoney_d (id,mainid,sheettype,sheetno,amount,projcode,comcode) values (@p0,@p1,'收款',@p1,3200,'P1','C1')", did, mid);
+            try
+            {
+                Form f = open("TORRIZA.fm_contact_account_check");
+                framegrid m = field<framegrid>(f, "grid_m");
+                framegrid d = field<framegrid>(f, "grid_d");
+                focus(m, "contactid", cid);
+                Assert.Equal(3200m, Convert.ToDecimal(m.gridview.GetFocusedRowCellValue("getamount")));
+                Assert.True(focus(d, did), "the partner's document is not listed");
+                Assert.Equal(3200m, Convert.ToDecimal(d.gridview.GetFocusedRowCellValue("amount")));
+                f.Close();
+            }
+            finally
+            {
+                ServiceFixture.Scalar("delete from fm_inmoney_d where id = @p0", did);
+                ServiceFixture.Scalar("delete from fm_inmoney_m where id = @p0", mid);
+            }
+        }
+
+        [Fact]
+        public void job40_loan_repayment_add_save_delete()
+        {
+            string mid = "t040_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            ServiceFixture.Scalar("insert into fm_empgetmoney_m (id,sheetno,empname,amount,state) values (@p0,@p0,'张工',2000,'70')", mid);
+            try
+            {
+                Form f = open("TORRIZA.fm_emp_returnmoney_list");
+                framegrid m = field<framegrid>(f, "grid_m");
+                framegrid d = field<framegrid>(f, "framegrid2");
+                focus(m, "id", mid);
+                click(f, "toolStripButton2");
+                d.gridview.SetFocusedRowCellValue("empname", "张工");
+                d.gridview.SetFocusedRowCellValue("amount", 600m);
+                click(f, "toolStripButton4");
+                Assert.Equal(600m, Convert.ToDecimal(ServiceFixture.Scalar("select amount from fm_empreturn_d where mainid = @p0", mid)));
+                click(f, "toolStripButton3");
+                click(f, "toolStripButton4");
+                Assert.Equal(0L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from fm_empreturn_d where mainid = @p0", mid)));
+                // 退回只改表格，不保存
+                click(f, "toolStripButton1");
+                Assert.Equal("10", m.gridview.GetFocusedRowCellValue("state")?.ToString());
+                Assert.Equal("70", db("fm_empgetmoney_m", "state", mid));
+                f.Close();
+            }
+            finally
+            {
+                ServiceFixture.Scalar("delete from fm_empreturn_d where mainid = @p0", mid);
+                ServiceFixture.Scalar("delete from fm_empgetmoney_m where id = @p0", mid);
+            }
+        }
+
+        [Fact]
+        public void job41_salary_advance_confirm_unapprove_return()
+        {
+            string id = "t041_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            ServiceFixture.Scalar("insert into hr_emp_salary_preget (id,sheetno,empid,empname,amount,state,isover) values (@p0,@p0,'emp_admin','张工',800,'70','0')", id);
+            try
+            {
+                Form f = open("TORRIZA.fm_emp_salary_preget");
+                framegrid g1 = field<framegrid>(f, "framegrid1");
+                framegrid g2 = field<framegrid>(f, "framegrid2");
+                focus(g1, "id", id);
+                click(f, "toolStripButton4");
+                Assert.Equal("1", db("hr_emp_salary_preget", "isover", id));
+                Assert.NotNull(db("hr_emp_salary_preget", "accountdate", id));
+                var tab = field<DevExpress.XtraTab.XtraTabControl>(f, "frametabcontrol1");
+                run(() => tab.SelectedTabPage = field<DevExpress.XtraTab.XtraTabPage>(f, "xtraTabPage2"), null);
+                focus(g2, "id", id);
+                click(f, "toolStripButton5");
+                Assert.Equal("0", db("hr_emp_salary_preget", "isover", id));
+                run(() => tab.SelectedTabPage = field<DevExpress.XtraTab.XtraTabPage>(f, "xtraTabPage1"), null);
+                focus(g1, "id", id);
+                click(f, "toolStripButton1");
+                Assert.Equal("70", db("hr_emp_salary_preget", "state", id));
+                g1.gridview.SetFocusedRowCellValue("returnreason", "金额有误");
+                click(f, "toolStripButton1");
+                Assert.Equal("10", db("hr_emp_salary_preget", "state", id));
+                f.Close();
+            }
+            finally
+            {
+                ServiceFixture.Scalar("delete from hr_emp_salary_preget where id = @p0", id);
+            }
+        }
+
+        [Fact]
+        public void job42_receipt_add_lines_save_check()
+        {
+            string no = "SK" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Form f = open("TORRIZA.fm_inmoney_list");
+            framegrid m = field<framegrid>(f, "grid_m");
+            framegrid d = field<framegrid>(f, "grid_d");
+            try
+            {
+                click(f, "toolStripButton1");
+                m.gridview.SetFocusedRowCellValue("sheetno", no);
+                m.gridview.SetFocusedRowCellValue("aboutcontact", "测试往来单位");
+                m.gridview.SetFocusedRowCellValue("allamount", 5000m);
+                click(f, "toolStripButton3");
+                string id = ServiceFixture.Scalar("select id from fm_inmoney_m where sheetno = @p0", no)?.ToString();
+                Assert.Equal("0", db("fm_inmoney_m", "state", id));
+                click(f, "toolStripButton5");
+                d.gridview.SetFocusedRowCellValue("sheetno", "HT-01");
+                d.gridview.SetFocusedRowCellValue("amount", 5000m);
+                click(f, "toolStripButton7");
+                Assert.Equal(5000m, Convert.ToDecimal(ServiceFixture.Scalar("select amount from fm_inmoney_d where mainid = @p0", id)));
+                // 审核只改表格，保存后才写入
+                click(f, "toolStripButton4");
+                click(f, "toolStripButton3");
+                Assert.Equal("50", db("fm_inmoney_m", "state", id));
+                f.Close();
+            }
+            finally
+            {
+                ServiceFixture.Scalar("delete from fm_inmoney_d where mainid in (select id from fm_inmoney_m where sheetno = @p0)", no);
+                ServiceFixture.Scalar("delete from fm_inmoney_m where sheetno = @p0", no);
+            }
+        }
+
+        [Fact]
+        public void job43_other_payment_add_lines_check()
+        {
+            string no = "QT" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Form f = open("TORRIZA.fm_otheroutmoney_list");
+            framegrid m = field<framegrid>(f, "grid_m");
+            framegrid d = field<framegrid>(f, "grid_d");
+            try
+            {
+                click(f, "toolStripButton1");
+                m.gridview.SetFocusedRowCellValue("sheetno", no);
+                m.gridview.SetFocusedRowCellValue("aboutcontact", "测试往来单位");
+                m.gridview.SetFocusedRowCellValue("amount", 300m);
+                click(f, "toolStripButton3");
+                string id = ServiceFixture.Scalar("select id from fm_othermoney_m where sheetno = @p0", no)?.ToString();
+                Assert.Equal("0", db("fm_othermoney_m", "state", id));
+                click(f, "toolStripButton5");
+                d.gridview.SetFocusedRowCellValue("itemname", "办公用品");
+                d.gridview.SetFocusedRowCellValue("qty", 3m);
+                d.gridview.SetFocusedRowCellValue("price", 100m);
+                d.gridview.SetFocusedRowCellValue("amount", 300m);
+                click(f, "toolStripButton7");
+                Assert.Equal(300m, Convert.ToDecimal(ServiceFixture.Scalar("select amount from fm_othermoney_d where mainid = @p0", id)));
+                click(f, "toolStripButton4");
+                Assert.Equal("70", db("fm_othermoney_m", "state", id));
+                f.Close();
+            }
+            finally
+            {
+                ServiceFixture.Scalar("delete from fm_othermoney_d where mainid in (select id from fm_othermoney_m where sheetno = @p0)", no);
+                ServiceFixture.Scalar("delete from fm_othermoney_m where sheetno = @p0", no);
+            }
+        }
     }
 }

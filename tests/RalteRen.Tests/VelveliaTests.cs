@@ -7,8 +7,9 @@ using static RalteRen.Tests.ScreenDriver;
 namespace RalteRen.Tests
 {
     /// <summary>
-    /// 物资管理 (006_VELVELIA): the purchase-order job (74) through its screen: header added in the
-    /// header dialog, a line added without a code gets one from p_get_matecode on save; then deleted.
+    /// 物资管理 (006_VELVELIA): the material jobs through their screens (master data, receipt acceptance,
+    /// requirement/purchase plans, reviews, orders, quotations, issues, stocktake, rental); rows checked
+    /// in MariaDB and removed at the end.
     /// </summary>
     [Collection("service")]
     public class VelveliaTests
@@ -207,6 +208,463 @@ namespace RalteRen.Tests
                 sql("delete from mm_rentmoney_m where id=@p0", mid);
                 sql("delete from mm_instock where id=@p0", iid);
                 sql("delete from mm_order_d where id=@p0", odid);
+            }
+        }
+            /// <summary>Adds a row on a one-grid screen, types the values, saves; reopens, checks, deletes and saves.</summary>
+        static string gridjob(string cls, string g, string table, string add, string del, string save, params string[] colvalues)
+        {
+            Form f = open(cls);
+            framegrid gr = grid(f, g);
+            click(f, add);
+            string id = focusedid(gr);
+            for (int i = 0; i < colvalues.Length; i += 2) gr.gridview.SetFocusedRowCellValue(colvalues[i], colvalues[i + 1]);
+            click(f, save);
+            close(f);
+            for (int i = 0; i < colvalues.Length; i += 2) Assert.Equal(colvalues[i + 1], db(table, colvalues[i], id));
+            return id;
+        }
+
+        static void gridjobdelete(string cls, string g, string table, string id, string del, string save)
+        {
+            Form f = open(cls);
+            Assert.True(focus(grid(f, g), id));
+            click(f, del);
+            click(f, save);
+            close(f);
+            Assert.Equal(0, count(table, id));
+        }
+
+        [Fact]
+        public void Job52_material_top_categories()
+        {
+            const string cls = "VELVELIA.BASESET.mm_base_bigtype_set";
+            string id = gridjob(cls, "framegrid1", "mm_matetype", "toolStripButton1", "toolStripButton2", "toolStripButton3",
+                "typecode", "T52", "typename", "测试大类52");
+            try
+            {
+                Assert.Equal("0", db("mm_matetype", "parentid", id));
+                gridjobdelete(cls, "framegrid1", "mm_matetype", id, "toolStripButton2", "toolStripButton3");
+            }
+            finally { sql("delete from mm_matetype where id=@p0", id); }
+        }
+
+        [Fact]
+        public void Job53_material_code_import_sets_class_code()
+        {
+            string tid = newid();
+            sql("insert into mm_matetype (id,typecode,typename,parentid) values (@p0,'T53','测试大类53','0')", tid);
+            string id = null;
+            try
+            {
+                Form f = open("VELVELIA.BASESET.mm_base_mate_imp");
+                framegrid g = grid(f, "framegrid1");
+                Assert.Equal(0, g.gridview.RowCount);
+                click(f, "toolStripButton1");
+                id = focusedid(g);
+                g.gridview.SetFocusedRowCellValue("matecode", "TM53");
+                g.gridview.SetFocusedRowCellValue("matename", "导入角钢");
+                g.gridview.SetFocusedRowCellValue("bigtype", "测试大类53");
+                click(f, "toolStripButton3");
+                close(f);
+                Assert.Equal("导入角钢", db("mm_matecode", "matename", id));
+                Assert.Equal("T53", db("mm_matecode", "typecode3", id));
+            }
+            finally
+            {
+                if (id != null) sql("delete from mm_matecode where id=@p0", id);
+                sql("delete from mm_matetype where id=@p0", tid);
+            }
+        }
+
+        [Fact]
+        public void Job54_warehouse_setup()
+        {
+            const string cls = "VELVELIA.BASESET.mm_base_stockinfo";
+            string id = gridjob(cls, "framegrid1", "mm_stockinfo", "toolStripButton1", "toolStripButton2", "toolStripButton3",
+                "warecode", "WH54", "warename", "测试仓库54");
+            try { gridjobdelete(cls, "framegrid1", "mm_stockinfo", id, "toolStripButton2", "toolStripButton3"); }
+            finally { sql("delete from mm_stockinfo where id=@p0", id); }
+        }
+
+        [Fact]
+        public void Job55_partner_with_opening_balance()
+        {
+            const string cls = "VELVELIA.BASESET.mm_base_supplier_info";
+            string id = gridjob(cls, "grid_m", "mm_contact_info", "toolStripButton2", "toolStripButton3", "toolStripButton4",
+                "contactcode", "GYS55", "contactname", "测试供应商55");
+            string aid = null;
+            try
+            {
+                Form f = open(cls);
+                Assert.True(focus(grid(f), id));
+                click(f, "toolStripButton1", dlg =>
+                {
+                    framegrid g = grid(dlg);
+                    field<ToolStripButton>(dlg, "toolStripButton2").PerformClick();
+                    aid = focusedid(g);
+                    g.gridview.SetFocusedRowCellValue("item", "期初应付");
+                    g.gridview.SetFocusedRowCellValue("amount", 1500m);
+                    // the save's message box shows inside the dialog: a nested run closes it
+                    run(() => field<ToolStripButton>(dlg, "toolStripButton4").PerformClick(), null);
+                });
+                close(f);
+                Assert.Equal(id, db("mm_contact_account_init", "mainid", aid));
+                Assert.Equal(1500m, Convert.ToDecimal(db("mm_contact_account_init", "amount", aid)));
+                gridjobdelete(cls, "grid_m", "mm_contact_info", id, "toolStripButton3", "toolStripButton4");
+            }
+            finally
+            {
+                if (aid != null) sql("delete from mm_contact_account_init where id=@p0", aid);
+                sql("delete from mm_contact_info where id=@p0", id);
+            }
+        }
+        [Fact]
+        public void Job60_receipt_quantity_acceptance()
+        {
+            string iid = newid();
+            sql("insert into mm_instock (id,matecode,matename,qtyarrived,flag,state) values (@p0,'TM60','验收螺纹钢',10,'0','0')", iid);
+            try
+            {
+                Form f = open("VELVELIA.INSTK.mm_instk_qty_check");
+                framegrid g = grid(f, "framegrid1");
+                Assert.True(focus(g, iid));
+                run(() => g.gridview.SetFocusedRowCellValue("flag", "1"), null);
+                Assert.Equal(10m, Convert.ToDecimal(g.gridview.GetFocusedRowCellValue("qtyacpt")));
+                click(f, "toolStripButton1");
+                close(f);
+                Assert.Equal("20", db("mm_instock", "state", iid));
+                Assert.Equal("1", db("mm_instock", "iscnf", iid));
+                Assert.Equal(10m, Convert.ToDecimal(db("mm_instock", "qtyacpt", iid)));
+                Assert.NotNull(db("mm_instock", "keepcnfmdate", iid));
+            }
+            finally { sql("delete from mm_instock where id=@p0", iid); }
+        }
+        [Fact]
+        public void Job62_requirement_plan_create_and_submit()
+        {
+            const string cls = "VELVELIA.MRP.mm_mrp_edit_list";
+            Form f = open(cls);
+            framegrid gm = grid(f), gd = grid(f, "grid_d");
+            click(f, "toolStripButton1");
+            string id = focusedid(gm), did = null, code = null;
+            try
+            {
+                gm.gridview.SetFocusedRowCellValue("planno", "XQ-T-62");
+                gm.gridview.SetFocusedRowCellValue("plantitle", "需求计划62");
+                click(f, "toolStripButton3");
+                Assert.Equal("0", db("mm_mrp_m", "state", id));
+
+                click(f, "toolStripButton4");
+                did = focusedid(gd);
+                gd.gridview.SetFocusedRowCellValue("matecode", "");
+                gd.gridview.SetFocusedRowCellValue("matename", "需求角钢62");
+                gd.gridview.SetFocusedRowCellValue("spec", "L50");
+                gd.gridview.SetFocusedRowCellValue("texture", "Q235");
+                gd.gridview.SetFocusedRowCellValue("unit", "吨");
+                gd.gridview.SetFocusedRowCellValue("qty", 2m);
+                click(f, "toolStripButton6");
+                code = db("mm_mrp_d", "matecode", did);
+                Assert.False(string.IsNullOrEmpty(code));
+                Assert.Equal(id, db("mm_mrp_d", "mainid", did));
+
+                Assert.True(focus(gm, id));
+                click(f, "toolStripButton10");
+                Assert.Equal("30", db("mm_mrp_m", "state", id));
+                Assert.Equal(1L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from wf_flow_log where dataid=@p0 and flowcode='mm_mrp_m'", id)));
+                Assert.False(focus(gm, id));
+                close(f);
+            }
+            finally
+            {
+                sql("delete from wf_flow_log where dataid=@p0", id);
+                sql("delete from mm_mrp_d where mainid=@p0", id);
+                sql("delete from mm_mrp_m where id=@p0", id);
+                if (code != null) sql("delete from mm_matecode where matecode=@p0 and matename='需求角钢62'", code);
+            }
+        }
+        /// <summary>Answers the review/approval window (TelreTor.base_check_window).</summary>
+        static void verdict(Form dlg, bool pass)
+        {
+            field<RadioButton>(dlg, pass ? "rb_pass" : "rb_nopass").Checked = true;
+            field<TextBox>(dlg, "tb_option").Text = pass ? "同意" : "不同意";
+            field<Button>(dlg, "bt_ok").PerformClick();
+        }
+
+        /// <summary>A sheet (number 'T-CHK', the extra value in the second column when one is named) in the state the screen lists is passed (or sent back) through the verdict button.</summary>
+        static void checkjob(string cls, string openparm, string table, string cols, string from, bool pass, string to, string g = "grid_m", string extra = null)
+        {
+            string id = newid();
+            sql("insert into " + table + " (id,state," + cols + ") values (@p0,@p1,'T-CHK'" + (cols.Contains(",") ? ",@p2" : "") + ")", id, from, extra);
+            try
+            {
+                Form f = open(cls, openparm);
+                Assert.True(focus(grid(f, g), id));
+                click(f, "tb_check", dlg => verdict(dlg, pass));
+                Assert.False(focus(grid(f, g), id));
+                close(f);
+                Assert.Equal(to, db(table, "state", id));
+            }
+            finally { sql("delete from " + table + " where id=@p0", id); }
+        }
+
+        [Fact]
+        public void Job68_purchase_plan_review()
+        {
+            checkjob("VELVELIA.PURCH.mm_purch_check", "审核", "mm_purch_m", "purchno", "30", true, "50", "grid_main");
+        }
+
+        [Fact]
+        public void Job69_purchase_plan_approval()
+        {
+            checkjob("VELVELIA.PURCH.mm_purch_check", "批准", "mm_purch_m", "purchno", "50", true, "70", "grid_main");
+            checkjob("VELVELIA.PURCH.mm_purch_check", "批准", "mm_purch_m", "purchno", "50", false, "10", "grid_main");
+        }
+
+        [Fact]
+        public void Job75_purchase_order_review()
+        {
+            checkjob("VELVELIA.ORDER.mm_order_edit_check", "审核", "mm_order_m", "orderno,ordertype", "30", true, "50", extra: "采购订单");
+        }
+
+        [Fact]
+        public void Job76_purchase_order_approval()
+        {
+            checkjob("VELVELIA.ORDER.mm_order_edit_check", "批准", "mm_order_m", "orderno,ordertype", "50", true, "70", extra: "采购订单");
+            checkjob("VELVELIA.ORDER.mm_order_edit_check", "批准", "mm_order_m", "orderno,ordertype", "50", false, "10", extra: "采购订单");
+        }
+        [Fact]
+        public void Job77_purchase_order_return_to_draft()
+        {
+            string id = newid();
+            sql("insert into mm_order_m (id,orderno,ordertype,state) values (@p0,'PO-T-77','采购订单','50')", id);
+            try
+            {
+                Form f = open("VELVELIA.ORDER.mm_order_edit_over");
+                Assert.True(focus(grid(f), id));
+                click(f, "toolStripButton5");
+                close(f);
+                Assert.Equal("0", db("mm_order_m", "state", id));
+            }
+            finally { sql("delete from mm_order_m where id=@p0", id); }
+        }
+
+        [Fact]
+        public void Job81_issue_note_verification()
+        {
+            string mid = newid(), did = newid();
+            sql("insert into mm_outstk_m (id,outstkno,state) values (@p0,'CK-T-81','30')", mid);
+            sql("insert into mm_outstk_d (id,mainid,matecode,matename,issqty,outprice) values (@p0,@p1,'TM81','出库钢筋',3,1.235)", did, mid);
+            try
+            {
+                Form f = open("VELVELIA.OUTSTK.mm_outstk_check");
+                Assert.True(focus(grid(f), mid));
+                Assert.Equal(1, grid(f, "grid_d").gridview.RowCount);
+                click(f, "toolStripButton4");
+                close(f);
+                Assert.Equal("50", db("mm_outstk_m", "state", mid));
+                Assert.Equal("50", db("mm_outstk_d", "state", did));
+                Assert.Equal(3m, Convert.ToDecimal(db("mm_outstk_d", "qtyreleased", did)));
+                Assert.Equal(3.71m, Convert.ToDecimal(db("mm_outstk_d", "outamount", did)));
+                Assert.NotNull(db("mm_outstk_d", "keepcnfmdate", did));
+            }
+            finally
+            {
+                sql("delete from mm_outstk_d where id=@p0", did);
+                sql("delete from mm_outstk_m where id=@p0", mid);
+            }
+        }
+        /// <summary>Runs a user action that asks "确定…?" (Yes/No): answers Yes (Mono's box names its button "Yes"), closes the other message boxes.</summary>
+        static void yes(Action act)
+        {
+            Timer t = new Timer { Interval = 20 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form o in System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+                {
+                    if (!o.Modal || !o.Visible || !o.GetType().FullName.Contains("MessageBox")) continue;
+                    Button b = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<Button>(o.Controls), x => x.DialogResult == DialogResult.Yes || x.Text.Replace("&", "") == "Yes" || x.Text.Contains("是"));
+                    if (b != null) b.PerformClick(); else o.Close();
+                }
+            };
+            t.Start();
+            try { act(); Application.DoEvents(); }
+            finally { t.Stop(); t.Dispose(); }
+        }
+
+        [Fact]
+        public void Job84_rental_order_create_and_submit()
+        {
+            const string cls = "VELVELIA.RENT.mm_rentorder_edit";
+            Form f = open(cls);
+            framegrid gm = grid(f), gd = grid(f, "grid_d");
+            string id = null, did = null, code = null;
+            try
+            {
+                click(f, "toolStripButton5", dlg =>
+                {
+                    id = focusedid(gm);
+                    fill(dlg, "orderno", "ZL-T-84", "ordertitle", "脚手架租赁");
+                });
+                click(f, "toolStripButton7");
+                Assert.Equal("租赁订单", db("mm_order_m", "ordertype", id));
+                Assert.Equal("0", db("mm_order_m", "state", id));
+
+                Assert.True(focus(gm, id));
+                click(f, "toolStripButton1");
+                did = focusedid(gd);
+                gd.gridview.SetFocusedRowCellValue("matecode", "");
+                gd.gridview.SetFocusedRowCellValue("matename", "租赁钢管84");
+                gd.gridview.SetFocusedRowCellValue("spec", "Φ48");
+                gd.gridview.SetFocusedRowCellValue("texture", "Q235");
+                gd.gridview.SetFocusedRowCellValue("unit", "米");
+                gd.gridview.SetFocusedRowCellValue("qty", 100m);
+                click(f, "toolStripButton3");
+                code = db("mm_order_d", "matecode", did);
+                Assert.False(string.IsNullOrEmpty(code));
+                Assert.Equal(id, db("mm_order_d", "mainid", did));
+
+                Assert.True(focus(gm, id));
+                yes(() => field<ToolStripButton>(f, "toolStripButton8").PerformClick());
+                Assert.Equal("30", db("mm_order_m", "state", id));
+                Assert.Equal(1L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from wf_flow_log where dataid=@p0 and flowcode='mm_order_m'", id)));
+                close(f);
+            }
+            finally
+            {
+                if (id != null)
+                {
+                    sql("delete from wf_flow_log where dataid=@p0", id);
+                    sql("delete from mm_order_d where mainid=@p0", id);
+                    sql("delete from mm_order_m where id=@p0", id);
+                }
+                if (code != null) sql("delete from mm_matecode where matecode=@p0 and matename='租赁钢管84'", code);
+            }
+        }
+        /// <summary>An overview screen lists a sheet in one of its states with its line; the workflow log opens for it.</summary>
+        static void overviewjob(string cls, string g, string mtable, string nocol, string state, string dtable, string logbutton)
+        {
+            string mid = newid(), did = newid();
+            sql("insert into " + mtable + " (id," + nocol + ",state) values (@p0,'T-ALL',@p1)", mid, state);
+            try
+            {
+                sql("insert into " + dtable + " (id,mainid,matecode,matename) values (@p0,@p1,'TMALL','总览钢材')", did, mid);
+                Form f = open(cls);
+                Assert.True(focus(grid(f, g), mid));
+                Assert.True(focus(grid(f, "grid_d"), did));
+                click(f, logbutton, dlg => Assert.Equal("TelreTor.base_wf_log_list", dlg.GetType().FullName));
+                close(f);
+            }
+            finally
+            {
+                sql("delete from " + dtable + " where id=@p0", did);
+                sql("delete from " + mtable + " where id=@p0", mid);
+            }
+        }
+
+        [Fact]
+        public void Job65_requirement_plan_overview()
+        {
+            overviewjob("VELVELIA.MRP.mm_mrp_all", "grid_m", "mm_mrp_m", "planno", "50", "mm_mrp_d", "toolStripButton3");
+        }
+
+        [Fact]
+        public void Job70_purchase_plan_query()
+        {
+            overviewjob("VELVELIA.PURCH.mm_purch_edit_over", "grid_main", "mm_purch_m", "purchno", "70", "mm_purch_d", "toolStripButton4");
+        }
+        [Fact]
+        public void Job72_quotation_comparison_and_close()
+        {
+            quotationjob("VELVELIA.PURCH.mm_price_collect", f => click(f, "toolStripButton1"));
+        }
+
+        [Fact]
+        public void Job73_quotation_query_and_comparison()
+        {
+            quotationjob("VELVELIA.PURCH.mm_price_query", null);
+        }
+
+        /// <summary>An inquiry in state 50 with one supplier and one quoted line: listed, the supplier's lines shown, the comparison built; then the screen's own step.</summary>
+        static string quotationjob(string cls, Action<Form> more)
+        {
+            string aid = newid(), sid = newid(), cid = newid(), nid = newid(), did = newid();
+            sql("insert into mm_price_ask (id,askno,state) values (@p0,'XJ-T-73','50')", aid);
+            sql("insert into mm_contact_info (id,contactcode,contactname) values (@p0,'GYS73','报价商73')", cid);
+            sql("insert into mm_price_send (id,mainid,contactid) values (@p0,@p1,@p2)", sid, aid, cid);
+            sql("insert into mm_price_need (id,mainid,matecode,matename,qty) values (@p0,@p1,'TM73','询价槽钢',5)", nid, aid);
+            sql("insert into mm_price_detail (id,mainid,contactid,matecode,qty,price) values (@p0,@p1,@p2,'TM73',5,12)", did, aid, cid);
+            try
+            {
+                Form f = open(cls);
+                Assert.True(focus(grid(f), aid));
+                framegrid gs = grid(f, "grid_sup");
+                Assert.Equal(1, gs.gridview.RowCount);
+                gs.gridview.FocusedRowHandle = -1;
+                gs.gridview.FocusedRowHandle = 0;
+                Assert.True(focus(grid(f, "grid_d"), did));
+                click(f, "toolStripButton4");
+                System.Data.DataTable dt = (System.Data.DataTable)field<DevExpress.XtraPivotGrid.PivotGridControl>(f, "pivotGridControl1").DataSource;
+                Assert.Equal(1, dt.Rows.Count);
+                Assert.Equal(60m, Convert.ToDecimal(dt.Rows[0]["amount"]));
+                Assert.Equal("报价商73", dt.Rows[0]["contactname"].ToString());
+                if (more != null)
+                {
+                    more(f);
+                    Assert.Equal("90", db("mm_price_ask", "state", aid));
+                }
+                close(f);
+            }
+            finally
+            {
+                sql("delete from mm_price_detail where id=@p0", did);
+                sql("delete from mm_price_need where id=@p0", nid);
+                sql("delete from mm_price_send where id=@p0", sid);
+                sql("delete from mm_contact_info where id=@p0", cid);
+                sql("delete from mm_price_ask where id=@p0", aid);
+            }
+            return aid;
+        }
+        [Fact]
+        public void Job78_free_issue_from_stock_and_submit()
+        {
+            issuejob("VELVELIA.OUTSTK.mm_outstk_free", "随机出库");
+        }
+
+        [Fact]
+        public void Job79_other_issue_from_stock_and_submit()
+        {
+            issuejob("VELVELIA.OUTSTK.mm_outstk_other", "调拨出库");
+        }
+
+        /// <summary>An issue note of the screen's type (department, WBS and cost code filled): 4 of 10 picked from the stock list, issued, submitted (is_outstknotneedcheck=0: state 30).</summary>
+        static void issuejob(string cls, string outtype)
+        {
+            string mid = newid(), iid = newid();
+            sql("insert into mm_outstk_m (id,outstkno,outtype,state,deptcode,wbscode,costcode) values (@p0,'CK-T-78',@p1,'0','D78','W78','C78')", mid, outtype);
+            sql("insert into mm_instock (id,matecode,matename,qtyacpt,price,state,warehouse) values (@p0,'TM79','其他出库扁钢',10,5,'20','W79')", iid);
+            try
+            {
+                Form f = open(cls);
+                Assert.True(focus(grid(f), mid));
+                framegrid gs = grid(f, "grid_stk");
+                Assert.True(focus(gs, iid));
+                gs.gridview.SetFocusedRowCellValue("iqty", 4m);
+                click(f, "toolStripButton1");
+                string did = Convert.ToString(ServiceFixture.Scalar("select id from mm_outstk_d where mainid=@p0 and instkid=@p1", mid, iid));
+                Assert.Equal(4m, Convert.ToDecimal(db("mm_outstk_d", "issqty", did)));
+                Assert.Equal(5m, Convert.ToDecimal(db("mm_outstk_d", "outprice", did)));
+
+                Assert.True(focus(grid(f), mid));
+                click(f, "toolStripButton5");
+                close(f);
+                Assert.Equal("30", db("mm_outstk_m", "state", mid));
+                Assert.NotNull(db("mm_outstk_m", "issudate", mid));
+            }
+            finally
+            {
+                sql("delete from mm_outstk_d where mainid=@p0", mid);
+                sql("delete from mm_outstk_m where id=@p0", mid);
+                sql("delete from mm_instock where id=@p0", iid);
             }
         }
     }
