@@ -368,7 +368,7 @@ namespace RalteRen.controls
             return handle;
         }
 
-        private static void f_setcol(DataRow row, string col, object value)
+        internal static void f_setcol(DataRow row, string col, object value)
         {
             if (string.IsNullOrEmpty(col) || value == null) return;
             if (!row.Table.Columns.Contains(col)) return;
@@ -420,6 +420,23 @@ namespace RalteRen.controls
         }
 
         /// <summary>
+        /// 保存表的变化（表格和树共用）：修改的行记下修改人和时间，经服务保存，成功返回 1
+        /// </summary>
+        internal static int f_savechanges(DataTable dt, string tablename, string updatesql)
+        {
+            foreach (DataRow r in dt.Rows)
+            {
+                if (r.RowState != DataRowState.Modified) continue;
+                f_setcol(r, "modifier", globalvar.cct.username);
+                f_setcol(r, "modifydate", DateTime.Now);
+            }
+            CurContext rc = dbclient.updatedata(dt, tablename, updatesql ?? "");
+            if (rc == null || rc.cur_sql_errorcode < 0) return -1;
+            dt.AcceptChanges();
+            return 1;
+        }
+
+        /// <summary>
         /// 保存新增、修改、删除的行，成功返回 1，没有变化也返回 1，失败返回 -1
         /// </summary>
         public int f_update()
@@ -438,15 +455,7 @@ namespace RalteRen.controls
                 MessageBox.Show("没有设置保存的表名！", "提示");
                 return -1;
             }
-            foreach (DataRow r in U_DT.Rows)
-            {
-                if (r.RowState != DataRowState.Modified) continue;
-                f_setcol(r, "modifier", globalvar.cct.username);
-                f_setcol(r, "modifydate", DateTime.Now);
-            }
-            CurContext rc = dbclient.updatedata(U_DT, U_tablename, U_updatesql ?? "");
-            if (rc == null || rc.cur_sql_errorcode < 0) return -1;
-            U_DT.AcceptChanges();
+            if (f_savechanges(U_DT, U_tablename, U_updatesql) < 0) return -1;
             if (U_toolbar != null) U_toolbar.f_setstate(frametoolbar.CurrState.Browse);
             if (ib_showupdatemsg) MessageBox.Show("保存成功！", "提示");
             return 1;

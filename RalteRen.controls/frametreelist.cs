@@ -171,8 +171,8 @@ namespace RalteRen.controls
             if (U_DT == null) return;
             DataRow row = U_DT.NewRow();
             string id = pubfunc.f_getguid();
-            f_setcol(row, keycol, id);
-            f_setcol(row, parentcol, parentid);
+            framegrid.f_setcol(row, keycol, id);
+            framegrid.f_setcol(row, parentcol, parentid);
             if (!string.IsNullOrEmpty(U_sortcolname) && U_DT.Columns.Contains(U_sortcolname))
             {
                 int max = 0;
@@ -183,30 +183,17 @@ namespace RalteRen.controls
                     int v;
                     if (int.TryParse(r[U_sortcolname].ToString(), out v) && v > max) max = v;
                 }
-                f_setcol(row, U_sortcolname, max + 1);
+                framegrid.f_setcol(row, U_sortcolname, max + 1);
             }
-            f_setcol(row, "creater", globalvar.cct.username);
-            f_setcol(row, "createdate", DateTime.Now);
-            f_setcol(row, "projcode", globalvar.cct.projcode);
-            f_setcol(row, "comcode", globalvar.cct.comcode);
+            framegrid.f_setcol(row, "creater", globalvar.cct.username);
+            framegrid.f_setcol(row, "createdate", DateTime.Now);
+            framegrid.f_setcol(row, "projcode", globalvar.cct.projcode);
+            framegrid.f_setcol(row, "comcode", globalvar.cct.comcode);
             U_DT.Rows.Add(row);
             this.RefreshDataSource();
             TreeListNode node = this.FindNodeByKeyID(id);
             if (node != null) this.FocusedNode = node;
             if (ToolBar != null) ToolBar.f_setstate(frametoolbar.CurrState.Edit);
-        }
-
-        private static void f_setcol(DataRow row, string col, object value)
-        {
-            if (string.IsNullOrEmpty(col) || value == null || !row.Table.Columns.Contains(col)) return;
-            DataColumn c = row.Table.Columns[col];
-            try
-            {
-                row[col] = c.DataType == typeof(string) ? value.ToString() : Convert.ChangeType(value, c.DataType);
-            }
-            catch (Exception)
-            {
-            }
         }
 
         /// <summary>
@@ -245,15 +232,7 @@ namespace RalteRen.controls
                 MessageBox.Show("没有设置保存的表名！", "提示");
                 return -1;
             }
-            foreach (DataRow r in U_DT.Rows)
-            {
-                if (r.RowState != DataRowState.Modified) continue;
-                f_setcol(r, "modifier", globalvar.cct.username);
-                f_setcol(r, "modifydate", DateTime.Now);
-            }
-            CurContext rc = dbclient.updatedata(U_DT, U_TableName, U_updatesql ?? "");
-            if (rc == null || rc.cur_sql_errorcode < 0) return -1;
-            U_DT.AcceptChanges();
+            if (framegrid.f_savechanges(U_DT, U_TableName, U_updatesql) < 0) return -1;
             if (ToolBar != null) ToolBar.f_setstate(frametoolbar.CurrState.Browse);
             MessageBox.Show("保存成功！", "提示");
             return 1;
