@@ -76,7 +76,7 @@ namespace DALVIZO
             this.grid_m.f_update();
             this.grid_m.retrieve("50");
 
-            dbclient.executesql("eqp_bad_apply_01",id);
+            if (frm.result  == "1") dbclient.executesql("eqp_bad_apply_01",id);
 
         }
 

@@ -313,7 +313,7 @@ namespace DALVIZO
             this.grid_m.U_tablename = "mm_equip_car";
             this.grid_m.U_text = "车辆运输单主信息";
             this.grid_m.U_toolbar = this.frametoolbar1;
-            this.grid_m.U_updatesql = " state,id,sheetno,contactid,contactname,detpcode,whenhappen,remark,amount,invoiceno,payamount,creater,createdate,modifier,modifydate,comcode,projcode";
+            this.grid_m.U_updatesql = " state,id,sheetno,sheetname,whensbmted,contactid,contactname,detpcode,whenhappen,remark,amount,invoiceno,payamount,creater,createdate,modifier,modifydate,comcode,projcode";
             this.grid_m.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView1});
             // 

@@ -550,7 +550,7 @@ namespace DALVIZO
             this.grid_m.U_text = "车辆运输单主信息";
             this.grid_m.U_toolbar = this.frametoolbar1;
             this.grid_m.U_updatesql = " state,id,sheetno,contactid,contactname,detpcode,whenhappen,remark,amount,invoiceno,pa" +
-    "yamount,creater,createdate,modifier,modifydate,comcode,projcode";
+    "yamount,approval,approvaldate,approvalop,approvalresult,creater,createdate,modifier,modifydate,comcode,projcode";
             this.grid_m.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView1});
             // 

@@ -16,6 +16,7 @@ namespace DALVIZO
         private void repositoryItemButtonEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             TelreTor.mm_supplier_select f = new TelreTor.mm_supplier_select();
+            f.ShowDialog();
 
             grid_m.gridview.SetFocusedRowCellValue("contactid", f.supplier_id);
             grid_m.gridview.SetFocusedRowCellValue("contactname", f.suppliername);

@@ -697,7 +697,7 @@ namespace DALVIZO
             this.grid_d.U_tablename = "mm_equip_rentmoneyd";
             this.grid_d.U_text = "租赁费明细";
             this.grid_d.U_toolbar = this.frametoolbar2;
-            this.grid_d.U_updatesql = " id,mainid,rentid,equipname,spec,unit,qty,rentprice,rentunit,rentqty,startdate,enden" +
+            this.grid_d.U_updatesql = " id,mainid,rentid,equipname,spec,unit,qty,rentprice,rentunit,rentqty,startdate,en" +
                 "ddate,amount,wbscode,subprjunit,remark,creater,createdate,modifier,modifydate,co" +
                 "mcode,projcode";
             this.grid_d.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {

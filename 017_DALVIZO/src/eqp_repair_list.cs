@@ -666,7 +666,7 @@ namespace DALVIZO
             this.grid_m.U_tablename = "mm_equip_repair";
             this.grid_m.U_text = "设备维修主信息";
             this.grid_m.U_toolbar = this.frametoolbar2;
-            this.grid_m.U_updatesql = " id,mainid,repairtype,costcode,reason,repairaddress,repairdate,repairer,contactid,resu" +
+            this.grid_m.U_updatesql = " id,mainid,state,repairtype,costcode,reason,repairaddress,repairdate,repairer,contactid,resu" +
                 "lt,checker,checkdate,amount,invoiceno,creater,createdate,modifier,modifydate,com" +
                 "code,projcode";
             this.grid_m.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
@@ -950,7 +950,7 @@ namespace DALVIZO
             this.grid_d.U_tablename = "mm_equip_repair_d";
             this.grid_d.U_text = "维修明细";
             this.grid_d.U_toolbar = this.frametoolbar2;
-            this.grid_d.U_updatesql = " id,mainid,matecode,matename,spec,texture,unit,qty,price,amount,invoiceno,creater,c" +
+            this.grid_d.U_updatesql = " id,mainid,equipid,equipsn,equipname,equipspec,matecode,matename,spec,texture,unit,qty,price,amount,invoiceno,creater,c" +
                 "reatedate,modifier,modifydate,projcode,comcode,repairitem";
             this.grid_d.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView3});

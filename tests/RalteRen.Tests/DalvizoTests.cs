@@ -39,6 +39,13 @@ namespace RalteRen.Tests
             field<Button>(dlg, "bt_ok").PerformClick();
         }
 
+        /// <summary>Answers the verdict dialog: not passed.</summary>
+        static void reject(Form dlg)
+        {
+            field<RadioButton>(dlg, "rb_nopass").Checked = true;
+            field<Button>(dlg, "bt_ok").PerformClick();
+        }
+
         /// <summary>A review screen lists a document in its state; the verdict moves it on.</summary>
         static void review(string cls, string table, string id, string from, string to, string who)
         {
@@ -48,8 +55,9 @@ namespace RalteRen.Tests
             click(f, "toolStripButton4", pass);
             f.Close();
             Assert.Equal(to, db(table, "state", id));
-            // mm_equip_car's U_updatesql (designer) saves no reviewer columns
-            if (who != null) Assert.Equal("同意", db(table, who + "op", id));
+            Assert.Equal(RalteRen.baseclass.globalvar.cct.username, db(table, who == "check" ? "checker" : who, id));
+            Assert.Equal("同意", db(table, who + "op", id));
+            Assert.Equal("1", db(table, who + "result", id));
         }
 
         /// <summary>A query screen un-approves a document: state 10.</summary>
@@ -113,8 +121,17 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job114_scrap_note_approval_marks_equipment()
+        public void Job114_scrap_note_approval_marks_equipment_only_on_pass()
         {
+            string kept = equipment("EQ-K" + tag()), no = header("mm_equip_bad_m", "50");
+            exec("insert into mm_equip_bad_d (id,mainid,equipid,qty) values (@p0,@p1,@p2,1)", uid(), no, kept);
+            Form f = open("DALVIZO.eqp_bad_apply_approval");
+            Assert.True(focus(gm(f), no));
+            click(f, "toolStripButton4", reject);
+            f.Close();
+            Assert.Equal("10", db("mm_equip_bad_m", "state", no));
+            Assert.Equal("在用", db("mm_equip_m", "state", kept));
+
             string eid = equipment("EQ-A" + tag()), id = header("mm_equip_bad_m", "50");
             exec("insert into mm_equip_bad_d (id,mainid,equipid,qty) values (@p0,@p1,@p2,1)", uid(), id, eid);
             review("DALVIZO.eqp_bad_apply_approval", "mm_equip_bad_m", id, "50", "70", "approval");
@@ -134,6 +151,7 @@ namespace RalteRen.Tests
             click(f, "toolStripButton1");
             string id = gm(f).gridview.GetFocusedDataRow()["id"].ToString();
             gm(f).gridview.SetFocusedRowCellValue("sheetno", "YS-" + tag());
+            gm(f).gridview.SetFocusedRowCellValue("sheetname", "挖掘机进场运输");
             gm(f).gridview.SetFocusedRowCellValue("contactname", "顺达运输");
             click(f, "toolStripButton3");
             click(f, "toolStripButton5");
@@ -150,25 +168,38 @@ namespace RalteRen.Tests
             Assert.False(focus(gm(f), id));
             f.Close();
             Assert.Equal("30", db("mm_equip_car", "state", id));
+            Assert.Equal("挖掘机进场运输", db("mm_equip_car", "sheetname", id));
+            Assert.NotNull(db("mm_equip_car", "whensbmted", id));
             Assert.Equal("mm_equip_car", ServiceFixture.Scalar("select flowcode from wf_flow_log where dataid=@p0", id));
         }
 
         [Fact]
         public void Job117_transport_sheet_check()
         {
-            review("DALVIZO.eqp_car_trans_check", "mm_equip_car", header("mm_equip_car", "30"), "30", "50", null);
+            review("DALVIZO.eqp_car_trans_check", "mm_equip_car", header("mm_equip_car", "30"), "30", "50", "check");
         }
 
         [Fact]
         public void Job118_transport_sheet_approval()
         {
-            review("DALVIZO.eqp_car_trans_approval", "mm_equip_car", header("mm_equip_car", "50"), "50", "70", null);
+            review("DALVIZO.eqp_car_trans_approval", "mm_equip_car", header("mm_equip_car", "50"), "50", "70", "approval");
         }
 
         [Fact]
-        public void Job119_transport_sheet_unapprove()
+        public void Job119_transport_sheet_unapprove_and_supplier()
         {
-            unapprove("DALVIZO.eqp_car_trans_query", "mm_equip_car", header("mm_equip_car", "70"));
+            string id = header("mm_equip_car", "70"), cid = uid(), code = "GYS" + tag();
+            exec("insert into mm_contact_info (id,contactcode,contactname) values (@p0,@p1,'顺达运输')", cid, code);
+            Form f = open("DALVIZO.eqp_car_trans_query");
+            Assert.True(focus(gm(f), id));
+            click(f, "toolStripButton4");
+            run(() => gm(f).gridview.PerformCellButtonClick(gm(f).gridview.FocusedRowHandle, gm(f).gridview.Columns["contactname"]),
+                dlg => pick(dlg, "framegrid1", "contactcode", code));
+            click(f, "toolStripButton3");
+            f.Close();
+            Assert.Equal("10", db("mm_equip_car", "state", id));
+            Assert.Equal(cid, db("mm_equip_car", "contactid", id));
+            Assert.Equal("顺达运输", db("mm_equip_car", "contactname", id));
         }
 
         [Fact]
@@ -304,16 +335,25 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job129_rent_fee_unapprove()
+        public void Job129_rent_fee_unapprove_and_line_end_date()
         {
-            unapprove("DALVIZO.eqp_rentmoney_query", "mm_equip_rentmoney", header("mm_equip_rentmoney", "70"));
+            string id = header("mm_equip_rentmoney", "70"), line = uid();
+            exec("insert into mm_equip_rentmoneyd (id,mainid,equipname,qty,rentprice,rentunit,rentqty,startdate,enddate,amount,createdate) values (@p0,@p1,'吊车',2,100,'天',10,'2024-03-01','2024-03-10',2000,now())", line, id);
+            Form f = open("DALVIZO.eqp_rentmoney_query");
+            Assert.True(focus(gm(f), id));
+            click(f, "toolStripButton4");
+            Assert.True(focus(gd(f), line));
+            gd(f).gridview.SetFocusedRowCellValue("enddate", new DateTime(2024, 3, 20));
+            click(f, "toolStripButton7");
+            f.Close();
+            Assert.Equal("10", db("mm_equip_rentmoney", "state", id));
+            Assert.Equal(new DateTime(2024, 3, 20), Convert.ToDateTime(ServiceFixture.Scalar("select enddate from mm_equip_rentmoneyd where id=@p0", line)));
         }
 
         [Fact]
         public void Job130_repair_record_with_lines()
         {
-            string sn = "EQ-R" + tag();
-            equipment(sn);
+            string sn = "EQ-R" + tag(), eid = equipment(sn);
             Form f = open("DALVIZO.eqp_repair_list");
             click(f, "toolStripButton1");
             string id = gm(f).gridview.GetFocusedDataRow()["id"].ToString();
@@ -327,11 +367,12 @@ namespace RalteRen.Tests
             gd(f).gridview.SetFocusedRowCellValue("price", 800m);
             gd(f).gridview.SetFocusedRowCellValue("amount", 800m);
             click(f, "toolStripButton8", dlg => pick(dlg, "grid_m", "equipsn", sn));
-            Assert.Equal(sn, gd(f).gridview.GetFocusedDataRow()["equipsn"].ToString());
             click(f, "toolStripButton7");
+            click(f, "toolStripButton4");
             f.Close();
-            Assert.Equal("更换液压泵", ServiceFixture.Scalar("select repairitem from mm_equip_repair_d where mainid=@p0", id));
+            Assert.Equal("50", db("mm_equip_repair", "state", id));
             Assert.Equal(800m, Convert.ToDecimal(ServiceFixture.Scalar("select amount from mm_equip_repair where id=@p0", id)));
+            Assert.Equal(eid + sn + "挖掘机PC200", ServiceFixture.Scalar("select concat(equipid,equipsn,equipname,equipspec) from mm_equip_repair_d where mainid=@p0 and repairitem='更换液压泵'", id));
         }
     }
 }
