@@ -276,6 +276,7 @@ CREATE TABLE IF NOT EXISTS cm_contract_pay (
   paypre decimal(18,4),
   payqa decimal(18,4),
   paysum decimal(18,4),
+  refno varchar(200),
   sheetname varchar(200),
   sheetno varchar(200),
   state varchar(10) DEFAULT '0',
@@ -831,6 +832,218 @@ INSERT INTO sys_table_info (id,tablecode,tablename,tablesql,updatecolumns,pkcolu
 ('ti_cm_contract_cont_select','cm_contract_cont_select','cm_contract_cont','select * from cm_contract_cont where (1=1) and 1=0 and ''{0}''<>''''',NULL,'id',NULL,'分包合同明细：空表结构（参数1）'),
 ('ti_cm_getpay_sum_allproj','cm_getpay_sum_allproj','cm_contract_pay','select projcode, ''承包合同进度款'' as gettype, ''收入'' as type, sum(ifnull(cnfamount, allamount)) as amount from cm_contract_applym where (1=1) and state = ''70'' group by projcode union all select projcode, ''合同支付'' as gettype, ''支出'' as type, sum(payamount) as amount from cm_contract_pay where state = ''70'' group by projcode',NULL,'id',NULL,'各项目收支统计：projcode,gettype,type,amount')
 ON DUPLICATE KEY UPDATE tablename=VALUES(tablename), tablesql=VALUES(tablesql), fkcolumn=VALUES(fkcolumn), remark=VALUES(remark);
+
+-- 报表 (rep_report_show openparm)：合同各单据的表头和明细；{0} 为单据 id（界面传 reportwhere = id，
+-- 没有 rep_temparg 行，rep_report_show 不问参数）；cm_contract_alter 加反引号：客户端和服务端拒绝含“alter ”的查询
+DELETE FROM rep_template WHERE temp_id='rt_cm_workorder';
+INSERT INTO rep_template (temp_id,temp_name,temp_sql,remark) VALUES ('rt_cm_workorder','工作指令单','select m.sheetno, m.workname, m.contractno, m.suppliername, m.fromdept, m.remark as mremark, d.itemname, d.spec, d.unit, d.qty, d.price, d.amount from cm_workorder_m m left join cm_workorder_d d on d.mainid = m.id where (1=1) and (''{0}'' = '''' or m.id = ''{0}'') order by d.createdate','工作指令单：表头和明细');
+DELETE FROM rep_temparg WHERE temp_id='rt_cm_workorder';
+DELETE FROM rep_express WHERE rep_id='rep_cm_workorder';
+DELETE FROM rep_report WHERE rep_id='rep_cm_workorder';
+INSERT INTO rep_report (rep_id,rep_code,rep_name,temp_id,title_row_start,title_row_count,detail_row_start,detail_row_count,footer_row_start,footer_row_count,rep_col_start,rep_col_end,pagerows,reporttype,remark,creater,createdate) VALUES
+('rep_cm_workorder','r_cm_workorder_report','工作指令单','rt_cm_workorder',1,4,5,1,6,3,1,7,0,'list','工作指令单','admin',now());
+INSERT INTO rep_express (id,rep_id,row_no,col_no,express) VALUES
+('re_cm_workorder_0101','rep_cm_workorder',1,1,'工作指令单'),
+('re_cm_workorder_0201','rep_cm_workorder',2,1,'指令单号：[sheetno]'),
+('re_cm_workorder_0204','rep_cm_workorder',2,4,'工作名称：[workname]'),
+('re_cm_workorder_0301','rep_cm_workorder',3,1,'合同编号：[contractno]'),
+('re_cm_workorder_0304','rep_cm_workorder',3,4,'施工单位：[suppliername]'),
+('re_cm_workorder_0306','rep_cm_workorder',3,6,'下达部门：[fromdept]'),
+('re_cm_workorder_0401','rep_cm_workorder',4,1,'序号'),
+('re_cm_workorder_0402','rep_cm_workorder',4,2,'项目名称'),
+('re_cm_workorder_0403','rep_cm_workorder',4,3,'规格'),
+('re_cm_workorder_0404','rep_cm_workorder',4,4,'单位'),
+('re_cm_workorder_0405','rep_cm_workorder',4,5,'数量'),
+('re_cm_workorder_0406','rep_cm_workorder',4,6,'单价'),
+('re_cm_workorder_0407','rep_cm_workorder',4,7,'金额'),
+('re_cm_workorder_0501','rep_cm_workorder',5,1,'[rowno]'),
+('re_cm_workorder_0502','rep_cm_workorder',5,2,'[itemname]'),
+('re_cm_workorder_0503','rep_cm_workorder',5,3,'[spec]'),
+('re_cm_workorder_0504','rep_cm_workorder',5,4,'[unit]'),
+('re_cm_workorder_0505','rep_cm_workorder',5,5,'[qty]'),
+('re_cm_workorder_0506','rep_cm_workorder',5,6,'[price]'),
+('re_cm_workorder_0507','rep_cm_workorder',5,7,'[amount]'),
+('re_cm_workorder_0601','rep_cm_workorder',6,1,'合计'),
+('re_cm_workorder_0607','rep_cm_workorder',6,7,'[sum(amount)]'),
+('re_cm_workorder_0701','rep_cm_workorder',7,1,'备注：[mremark]'),
+('re_cm_workorder_0801','rep_cm_workorder',8,1,'制单：'),
+('re_cm_workorder_0804','rep_cm_workorder',8,4,'审核：'),
+('re_cm_workorder_0806','rep_cm_workorder',8,6,'批准：');
+DELETE FROM rep_template WHERE temp_id='rt_cm_alter';
+INSERT INTO rep_template (temp_id,temp_name,temp_sql,remark) VALUES ('rt_cm_alter','合同变更申请单','select a.applyno, a.changesubject, a.contractno, a.contractname, a.alterdate, a.changeby, a.support, a.changereason, a.remark from `cm_contract_alter` a where (1=1) and (''{0}'' = '''' or a.id = ''{0}'')','合同变更申请单：表头');
+DELETE FROM rep_temparg WHERE temp_id='rt_cm_alter';
+DELETE FROM rep_express WHERE rep_id='rep_cm_alter';
+DELETE FROM rep_report WHERE rep_id='rep_cm_alter';
+INSERT INTO rep_report (rep_id,rep_code,rep_name,temp_id,title_row_start,title_row_count,detail_row_start,detail_row_count,footer_row_start,footer_row_count,rep_col_start,rep_col_end,pagerows,reporttype,remark,creater,createdate) VALUES
+('rep_cm_alter','r_cm_contract_alter_apply','合同变更申请单','rt_cm_alter',1,8,0,0,0,0,1,7,0,'list','合同变更申请单','admin',now());
+INSERT INTO rep_express (id,rep_id,row_no,col_no,express) VALUES
+('re_cm_alter_0101','rep_cm_alter',1,1,'合同变更申请单'),
+('re_cm_alter_0201','rep_cm_alter',2,1,'申请编号：[applyno]'),
+('re_cm_alter_0204','rep_cm_alter',2,4,'变更主题：[changesubject]'),
+('re_cm_alter_0301','rep_cm_alter',3,1,'合同编号：[contractno]'),
+('re_cm_alter_0304','rep_cm_alter',3,4,'合同名称：[contractname]'),
+('re_cm_alter_0401','rep_cm_alter',4,1,'变更日期：[alterdate]'),
+('re_cm_alter_0404','rep_cm_alter',4,4,'提出单位：[changeby]'),
+('re_cm_alter_0501','rep_cm_alter',5,1,'变更依据：[support]'),
+('re_cm_alter_0601','rep_cm_alter',6,1,'变更原因：[changereason]'),
+('re_cm_alter_0701','rep_cm_alter',7,1,'备注：[remark]'),
+('re_cm_alter_0801','rep_cm_alter',8,1,'制单：'),
+('re_cm_alter_0804','rep_cm_alter',8,4,'审核：'),
+('re_cm_alter_0806','rep_cm_alter',8,6,'批准：');
+DELETE FROM rep_template WHERE temp_id='rt_cm_claim';
+INSERT INTO rep_template (temp_id,temp_name,temp_sql,remark) VALUES ('rt_cm_claim','合同索赔单','select c.sheetno, c.subject, c.contractno, c.contractname, c.claim_type, c.claimamt, c.claimdays, c.checkno, c.checkamt, c.checkdays, c.claim_content, c.claim_desc, c.note from cm_contract_claim c where (1=1) and (''{0}'' = '''' or c.id = ''{0}'')','合同索赔单：表头');
+DELETE FROM rep_temparg WHERE temp_id='rt_cm_claim';
+DELETE FROM rep_express WHERE rep_id='rep_cm_claim';
+DELETE FROM rep_report WHERE rep_id='rep_cm_claim';
+INSERT INTO rep_report (rep_id,rep_code,rep_name,temp_id,title_row_start,title_row_count,detail_row_start,detail_row_count,footer_row_start,footer_row_count,rep_col_start,rep_col_end,pagerows,reporttype,remark,creater,createdate) VALUES
+('rep_cm_claim','r_cm_contract_claim_report','合同索赔单','rt_cm_claim',1,9,0,0,0,0,1,7,0,'list','合同索赔单','admin',now());
+INSERT INTO rep_express (id,rep_id,row_no,col_no,express) VALUES
+('re_cm_claim_0101','rep_cm_claim',1,1,'合同索赔单'),
+('re_cm_claim_0201','rep_cm_claim',2,1,'索赔单号：[sheetno]'),
+('re_cm_claim_0204','rep_cm_claim',2,4,'索赔事项：[subject]'),
+('re_cm_claim_0301','rep_cm_claim',3,1,'合同编号：[contractno]'),
+('re_cm_claim_0304','rep_cm_claim',3,4,'合同名称：[contractname]'),
+('re_cm_claim_0401','rep_cm_claim',4,1,'索赔类型：[claim_type]'),
+('re_cm_claim_0404','rep_cm_claim',4,4,'索赔金额：[claimamt]'),
+('re_cm_claim_0406','rep_cm_claim',4,6,'索赔工期：[claimdays]'),
+('re_cm_claim_0501','rep_cm_claim',5,1,'审核编号：[checkno]'),
+('re_cm_claim_0504','rep_cm_claim',5,4,'审定金额：[checkamt]'),
+('re_cm_claim_0506','rep_cm_claim',5,6,'审定工期：[checkdays]'),
+('re_cm_claim_0601','rep_cm_claim',6,1,'索赔内容：[claim_content]'),
+('re_cm_claim_0701','rep_cm_claim',7,1,'索赔说明：[claim_desc]'),
+('re_cm_claim_0801','rep_cm_claim',8,1,'备注：[note]'),
+('re_cm_claim_0901','rep_cm_claim',9,1,'制单：'),
+('re_cm_claim_0904','rep_cm_claim',9,4,'审核：'),
+('re_cm_claim_0906','rep_cm_claim',9,6,'批准：');
+DELETE FROM rep_template WHERE temp_id='rt_cm_fine';
+INSERT INTO rep_template (temp_id,temp_name,temp_sql,remark) VALUES ('rt_cm_fine','合同罚款单','select f.sheetno, ifnull(f.contractno, c.contractno) as contractno, ifnull(f.contractname, c.contractname) as contractname, ifnull(f.ownername, c.ownername) as ownername, ifnull(f.selfname, c.selfname) as selfname, f.finedate, f.fineman, f.amount, f.execman, f.reason, f.finewheres from cm_contract_fine f left join cm_contract c on c.id = f.mainid where (1=1) and (''{0}'' = '''' or f.id = ''{0}'')','合同罚款单：表头');
+DELETE FROM rep_temparg WHERE temp_id='rt_cm_fine';
+DELETE FROM rep_express WHERE rep_id='rep_cm_fine';
+DELETE FROM rep_report WHERE rep_id='rep_cm_fine';
+INSERT INTO rep_report (rep_id,rep_code,rep_name,temp_id,title_row_start,title_row_count,detail_row_start,detail_row_count,footer_row_start,footer_row_count,rep_col_start,rep_col_end,pagerows,reporttype,remark,creater,createdate) VALUES
+('rep_cm_fine','r_cm_contract_fine_report','合同罚款单','rt_cm_fine',1,8,0,0,0,0,1,7,0,'list','合同罚款单','admin',now());
+INSERT INTO rep_express (id,rep_id,row_no,col_no,express) VALUES
+('re_cm_fine_0101','rep_cm_fine',1,1,'合同罚款单'),
+('re_cm_fine_0201','rep_cm_fine',2,1,'罚款单号：[sheetno]'),
+('re_cm_fine_0204','rep_cm_fine',2,4,'罚款日期：[finedate]'),
+('re_cm_fine_0301','rep_cm_fine',3,1,'合同编号：[contractno]'),
+('re_cm_fine_0304','rep_cm_fine',3,4,'合同名称：[contractname]'),
+('re_cm_fine_0401','rep_cm_fine',4,1,'甲方：[ownername]'),
+('re_cm_fine_0404','rep_cm_fine',4,4,'乙方：[selfname]'),
+('re_cm_fine_0501','rep_cm_fine',5,1,'罚款人：[fineman]'),
+('re_cm_fine_0504','rep_cm_fine',5,4,'罚款金额：[amount]'),
+('re_cm_fine_0506','rep_cm_fine',5,6,'执行人：[execman]'),
+('re_cm_fine_0601','rep_cm_fine',6,1,'罚款原因：[reason]'),
+('re_cm_fine_0701','rep_cm_fine',7,1,'罚款依据：[finewheres]'),
+('re_cm_fine_0801','rep_cm_fine',8,1,'制单：'),
+('re_cm_fine_0804','rep_cm_fine',8,4,'审核：'),
+('re_cm_fine_0806','rep_cm_fine',8,6,'批准：');
+DELETE FROM rep_template WHERE temp_id='rt_cm_payapply';
+INSERT INTO rep_template (temp_id,temp_name,temp_sql,remark) VALUES ('rt_cm_payapply','合同进度结算单','select m.sheetno, m.applyfor, m.contractno, m.contractname, m.proposer, m.applydate, m.remark as mremark, d.itemcode, d.itemname, d.spec, d.unit, d.applyqty, d.price, d.applyamount from cm_contract_applym m left join cm_contract_apply d on d.mainid = m.id where (1=1) and (''{0}'' = '''' or m.id = ''{0}'') order by d.createdate','合同进度结算单：表头和明细');
+DELETE FROM rep_temparg WHERE temp_id='rt_cm_payapply';
+DELETE FROM rep_express WHERE rep_id='rep_cm_payapply';
+DELETE FROM rep_report WHERE rep_id='rep_cm_payapply';
+INSERT INTO rep_report (rep_id,rep_code,rep_name,temp_id,title_row_start,title_row_count,detail_row_start,detail_row_count,footer_row_start,footer_row_count,rep_col_start,rep_col_end,pagerows,reporttype,remark,creater,createdate) VALUES
+('rep_cm_payapply','r_cm_contract_pay_apply_report','合同进度结算单','rt_cm_payapply',1,4,5,1,6,3,1,8,0,'list','合同进度结算单','admin',now());
+INSERT INTO rep_express (id,rep_id,row_no,col_no,express) VALUES
+('re_cm_payapply_0101','rep_cm_payapply',1,1,'合同进度结算单'),
+('re_cm_payapply_0201','rep_cm_payapply',2,1,'结算单号：[sheetno]'),
+('re_cm_payapply_0204','rep_cm_payapply',2,4,'申请事由：[applyfor]'),
+('re_cm_payapply_0301','rep_cm_payapply',3,1,'合同编号：[contractno]'),
+('re_cm_payapply_0304','rep_cm_payapply',3,4,'合同名称：[contractname]'),
+('re_cm_payapply_0307','rep_cm_payapply',3,7,'申请人：[proposer]'),
+('re_cm_payapply_0401','rep_cm_payapply',4,1,'序号'),
+('re_cm_payapply_0402','rep_cm_payapply',4,2,'清单编号'),
+('re_cm_payapply_0403','rep_cm_payapply',4,3,'项目名称'),
+('re_cm_payapply_0404','rep_cm_payapply',4,4,'规格'),
+('re_cm_payapply_0405','rep_cm_payapply',4,5,'单位'),
+('re_cm_payapply_0406','rep_cm_payapply',4,6,'完成数量'),
+('re_cm_payapply_0407','rep_cm_payapply',4,7,'单价'),
+('re_cm_payapply_0408','rep_cm_payapply',4,8,'申请金额'),
+('re_cm_payapply_0501','rep_cm_payapply',5,1,'[rowno]'),
+('re_cm_payapply_0502','rep_cm_payapply',5,2,'[itemcode]'),
+('re_cm_payapply_0503','rep_cm_payapply',5,3,'[itemname]'),
+('re_cm_payapply_0504','rep_cm_payapply',5,4,'[spec]'),
+('re_cm_payapply_0505','rep_cm_payapply',5,5,'[unit]'),
+('re_cm_payapply_0506','rep_cm_payapply',5,6,'[applyqty]'),
+('re_cm_payapply_0507','rep_cm_payapply',5,7,'[price]'),
+('re_cm_payapply_0508','rep_cm_payapply',5,8,'[applyamount]'),
+('re_cm_payapply_0601','rep_cm_payapply',6,1,'合计'),
+('re_cm_payapply_0608','rep_cm_payapply',6,8,'[sum(applyamount)]'),
+('re_cm_payapply_0701','rep_cm_payapply',7,1,'备注：[mremark]'),
+('re_cm_payapply_0801','rep_cm_payapply',8,1,'制单：'),
+('re_cm_payapply_0804','rep_cm_payapply',8,4,'审核：'),
+('re_cm_payapply_0807','rep_cm_payapply',8,7,'批准：');
+DELETE FROM rep_template WHERE temp_id='rt_cm_pay';
+INSERT INTO rep_template (temp_id,temp_name,temp_sql,remark) VALUES ('rt_cm_pay','合同支付单','select p.sheetno, p.sheetname, p.contractno, p.contractname, p.suppliername, p.refno, p.payitem, p.paycontent, p.paycont, p.paypre, p.payqa, p.payother, p.paysum, p.downpre, p.downqa, p.downother, p.downsum, p.payamount, p.bank, p.accountno, p.othernote from cm_contract_pay p where (1=1) and (''{0}'' = '''' or p.id = ''{0}'')','合同支付单：表头');
+DELETE FROM rep_temparg WHERE temp_id='rt_cm_pay';
+DELETE FROM rep_express WHERE rep_id='rep_cm_pay';
+DELETE FROM rep_report WHERE rep_id='rep_cm_pay';
+INSERT INTO rep_report (rep_id,rep_code,rep_name,temp_id,title_row_start,title_row_count,detail_row_start,detail_row_count,footer_row_start,footer_row_count,rep_col_start,rep_col_end,pagerows,reporttype,remark,creater,createdate) VALUES
+('rep_cm_pay','r_cm_contract_pay_report','合同支付单','rt_cm_pay',1,12,0,0,0,0,1,7,0,'list','合同支付单','admin',now());
+INSERT INTO rep_express (id,rep_id,row_no,col_no,express) VALUES
+('re_cm_pay_0101','rep_cm_pay',1,1,'合同支付单'),
+('re_cm_pay_0201','rep_cm_pay',2,1,'支付单号：[sheetno]'),
+('re_cm_pay_0204','rep_cm_pay',2,4,'支付单名称：[sheetname]'),
+('re_cm_pay_0301','rep_cm_pay',3,1,'合同编号：[contractno]'),
+('re_cm_pay_0304','rep_cm_pay',3,4,'合同名称：[contractname]'),
+('re_cm_pay_0401','rep_cm_pay',4,1,'收款单位：[suppliername]'),
+('re_cm_pay_0404','rep_cm_pay',4,4,'开户行：[bank]'),
+('re_cm_pay_0406','rep_cm_pay',4,6,'账号：[accountno]'),
+('re_cm_pay_0501','rep_cm_pay',5,1,'外包人工单：[refno]'),
+('re_cm_pay_0601','rep_cm_pay',6,1,'支付项目：[payitem]'),
+('re_cm_pay_0604','rep_cm_pay',6,4,'支付内容：[paycontent]'),
+('re_cm_pay_0701','rep_cm_pay',7,1,'本期完成合同额：[paycont]'),
+('re_cm_pay_0704','rep_cm_pay',7,4,'预付款：[paypre]'),
+('re_cm_pay_0706','rep_cm_pay',7,6,'质保金：[payqa]'),
+('re_cm_pay_0801','rep_cm_pay',8,1,'其他应付：[payother]'),
+('re_cm_pay_0804','rep_cm_pay',8,4,'付款合计：[paysum]'),
+('re_cm_pay_0901','rep_cm_pay',9,1,'扣预付款：[downpre]'),
+('re_cm_pay_0904','rep_cm_pay',9,4,'扣质保金：[downqa]'),
+('re_cm_pay_0906','rep_cm_pay',9,6,'其他扣款：[downother]'),
+('re_cm_pay_1001','rep_cm_pay',10,1,'扣款合计：[downsum]'),
+('re_cm_pay_1004','rep_cm_pay',10,4,'本期净支付：[payamount]'),
+('re_cm_pay_1101','rep_cm_pay',11,1,'其他说明：[othernote]'),
+('re_cm_pay_1201','rep_cm_pay',12,1,'制单：'),
+('re_cm_pay_1204','rep_cm_pay',12,4,'审核：'),
+('re_cm_pay_1206','rep_cm_pay',12,6,'批准：');
+DELETE FROM rep_template WHERE temp_id='rt_cm_projworkercnf';
+INSERT INTO rep_template (temp_id,temp_name,temp_sql,remark) VALUES ('rt_cm_projworkercnf','外包人工单','select m.sheetno, m.sheetname, m.contractno, m.contactname, m.accountdate, d.worktype, d.itemcode, d.itemname, d.spec, d.unit, d.qty, d.price, d.amount from cm_proj_sub_cnfmain m left join cm_proj_sub_cnfdetail d on d.mainid = m.id where (1=1) and (''{0}'' = '''' or m.id = ''{0}'') order by d.createdate','外包人工单：表头和明细');
+DELETE FROM rep_temparg WHERE temp_id='rt_cm_projworkercnf';
+DELETE FROM rep_express WHERE rep_id='rep_cm_projworkercnf';
+DELETE FROM rep_report WHERE rep_id='rep_cm_projworkercnf';
+INSERT INTO rep_report (rep_id,rep_code,rep_name,temp_id,title_row_start,title_row_count,detail_row_start,detail_row_count,footer_row_start,footer_row_count,rep_col_start,rep_col_end,pagerows,reporttype,remark,creater,createdate) VALUES
+('rep_cm_projworkercnf','r_cm_projworkercnf_report','外包人工单','rt_cm_projworkercnf',1,4,5,1,6,3,1,9,0,'list','外包人工单','admin',now());
+INSERT INTO rep_express (id,rep_id,row_no,col_no,express) VALUES
+('re_cm_projworkercnf_0101','rep_cm_projworkercnf',1,1,'外包人工单'),
+('re_cm_projworkercnf_0201','rep_cm_projworkercnf',2,1,'人工单号：[sheetno]'),
+('re_cm_projworkercnf_0204','rep_cm_projworkercnf',2,4,'人工单名称：[sheetname]'),
+('re_cm_projworkercnf_0301','rep_cm_projworkercnf',3,1,'合同编号：[contractno]'),
+('re_cm_projworkercnf_0304','rep_cm_projworkercnf',3,4,'外包单位：[contactname]'),
+('re_cm_projworkercnf_0307','rep_cm_projworkercnf',3,7,'结算日期：[accountdate]'),
+('re_cm_projworkercnf_0401','rep_cm_projworkercnf',4,1,'序号'),
+('re_cm_projworkercnf_0402','rep_cm_projworkercnf',4,2,'工种'),
+('re_cm_projworkercnf_0403','rep_cm_projworkercnf',4,3,'清单编号'),
+('re_cm_projworkercnf_0404','rep_cm_projworkercnf',4,4,'项目名称'),
+('re_cm_projworkercnf_0405','rep_cm_projworkercnf',4,5,'规格'),
+('re_cm_projworkercnf_0406','rep_cm_projworkercnf',4,6,'单位'),
+('re_cm_projworkercnf_0407','rep_cm_projworkercnf',4,7,'数量'),
+('re_cm_projworkercnf_0408','rep_cm_projworkercnf',4,8,'单价'),
+('re_cm_projworkercnf_0409','rep_cm_projworkercnf',4,9,'金额'),
+('re_cm_projworkercnf_0501','rep_cm_projworkercnf',5,1,'[rowno]'),
+('re_cm_projworkercnf_0502','rep_cm_projworkercnf',5,2,'[worktype]'),
+('re_cm_projworkercnf_0503','rep_cm_projworkercnf',5,3,'[itemcode]'),
+('re_cm_projworkercnf_0504','rep_cm_projworkercnf',5,4,'[itemname]'),
+('re_cm_projworkercnf_0505','rep_cm_projworkercnf',5,5,'[spec]'),
+('re_cm_projworkercnf_0506','rep_cm_projworkercnf',5,6,'[unit]'),
+('re_cm_projworkercnf_0507','rep_cm_projworkercnf',5,7,'[qty]'),
+('re_cm_projworkercnf_0508','rep_cm_projworkercnf',5,8,'[price]'),
+('re_cm_projworkercnf_0509','rep_cm_projworkercnf',5,9,'[amount]'),
+('re_cm_projworkercnf_0601','rep_cm_projworkercnf',6,1,'合计'),
+('re_cm_projworkercnf_0609','rep_cm_projworkercnf',6,9,'[sum(amount)]'),
+('re_cm_projworkercnf_0801','rep_cm_projworkercnf',8,1,'制单：'),
+('re_cm_projworkercnf_0804','rep_cm_projworkercnf',8,4,'审核：'),
+('re_cm_projworkercnf_0808','rep_cm_projworkercnf',8,8,'批准：');
 
 -- 成本归集 (cm_cost_collect 归集按钮)：dbclient.executeproc("p_cm_costclt", "@year,@month,@comcode,@projcode,@username,@mainid")。
 -- 取本项目(项目代码为空时为本公司)该年月的实际成本：材料出库(mm_outstk_m/_d)、租赁结算(mm_rentmoney_m)、

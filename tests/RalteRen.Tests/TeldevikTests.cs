@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using RalteRen.controls;
 using Xunit;
@@ -65,11 +66,18 @@ namespace RalteRen.Tests
             Assert.Equal("工程分包", db("cm_contract", "contracttype", id));
             Assert.Equal("宏达劳务", db("cm_contract", "selfname", id));
             Assert.Equal(880000m, Convert.ToDecimal(ServiceFixture.Scalar("select amount from cm_contract where id=@p0", id)));
+            Form f = open("TELDEVIK.cm_contract.cm_prjsub_contract_edit");
+            string fine = checkfine(f, id);
+            close(f);
+            Assert.Equal("50", db("cm_contract_fine", "state", fine));
+            remove("cm_contract", id, "cm_contract_fine");
         }
 
         [Fact]
-        public void Job20_progress_settlement_popup_and_detail_total()
+        public void Job20_progress_settlement_lines_from_completed_quantities()
         {
+            string cont = uid(), code = "JS" + cont.Substring(0, 6);
+            ServiceFixture.Scalar("insert into cm_contract_cont (id,mainid,linenum,itemcode,itemname,unit,qty,price) values (@p0,@p1,1,@p2,'砌体','m3',100,50)", cont, uid(), code);
             Form f = open("TELDEVIK.cm_contract.cm_contract_pay_apply");
             string id = null;
             click(f, "toolStripButton1", dlg =>
@@ -81,17 +89,35 @@ namespace RalteRen.Tests
             Assert.Equal("六月进度款", db("cm_contract_applym", "applyfor", id));
             Assert.Equal("0", db("cm_contract_applym", "state", id));
 
+            // 完成工程量: 40 of the line's 100 m3 this time; the lines' save totals the sheet
             Assert.True(focus(grid(f), id));
-            framegrid d = grid(f, "grid_d");
-            click(f, "toolStripButton4");
-            d.gridview.SetFocusedRowCellValue("itemname", "钢筋");
-            d.gridview.SetFocusedRowCellValue("applyamount", 100.50m);
-            click(f, "toolStripButton4");
-            d.gridview.SetFocusedRowCellValue("itemname", "模板");
-            d.gridview.SetFocusedRowCellValue("applyamount", 200.25m);
+            click(f, "toolStripButton9", dlg => completed(dlg, code, 40m));
             click(f, "toolStripButton6");
+            Assert.Equal(2000m, Convert.ToDecimal(db("cm_contract_applym", "allamount", id)));
+            string text = report(f, "toolStripButton10", false);
+            Assert.Contains(db("cm_contract_applym", "sheetno", id), text);
+            Assert.Contains("砌体", text);
             close(f);
-            Assert.Equal(300.75m, Convert.ToDecimal(ServiceFixture.Scalar("select allamount from cm_contract_applym where id=@p0", id)));
+            string line = Convert.ToString(ServiceFixture.Scalar("select id from cm_contract_apply where mainid=@p0", id));
+            Assert.Equal(cont, db("cm_contract_apply", "contentid", line));
+            Assert.Equal(code, db("cm_contract_apply", "itemcode", line));
+            Assert.Equal(40m, Convert.ToDecimal(db("cm_contract_apply", "applyqty", line)));
+            Assert.Equal(2000m, Convert.ToDecimal(db("cm_contract_apply", "applyamount", line)));
+
+            // the picker now offers the remaining 60
+            f = open("TELDEVIK.cm_contract.cm_contract_pay_apply");
+            Assert.True(focus(grid(f), id));
+            decimal remain = -1;
+            click(f, "toolStripButton9", dlg =>
+            {
+                framegrid p = grid(dlg, "framegrid1");
+                focus(p, "itemcode", code);
+                remain = Convert.ToDecimal(p.gridview.GetFocusedRowCellValue("remain"));
+            });
+            close(f);
+            Assert.Equal(60m, remain);
+            remove("cm_contract_applym", id, "cm_contract_apply");
+            ServiceFixture.Scalar("delete from cm_contract_cont where id=@p0", cont);
         }
 
         [Fact]
@@ -310,11 +336,15 @@ namespace RalteRen.Tests
             Assert.Equal("钢材采购合同", db("cm_contract", "contractname", id));
             Assert.Equal("采购合同", db("cm_contract", "contracttype", id));
             Assert.Equal("0", db("cm_contract", "state", id));
+            string fine = lineandfine(f, id);
             Assert.True(focus(grid(f), id));
             click(f, "toolStripButton17");
             close(f);
             Assert.Equal("50", db("cm_contract", "state", id));
-            remove("cm_contract", id);
+            Assert.Equal(1, Convert.ToInt32(ServiceFixture.Scalar("select linenum from cm_contract_cont where mainid=@p0", id)));
+            Assert.Equal("50", db("cm_contract_fine", "state", fine));
+            remove("cm_contract", id, "cm_contract_cont");
+            remove("cm_contract", id, "cm_contract_fine");
         }
 
         [Fact]
@@ -327,9 +357,11 @@ namespace RalteRen.Tests
             Form f = open("TELDEVIK.cm_contract.cm_labor_contract_edit");
             Assert.True(focus(grid(f), id));
             click(f, "toolStripButton17");
+            string fine = checkfine(f, id);
             close(f);
             Assert.Equal("50", db("cm_contract", "state", id));
-            remove("cm_contract", id);
+            Assert.Equal("70", db("cm_contract_fine", "state", fine));
+            remove("cm_contract", id, "cm_contract_fine");
         }
 
         static long flows(string flowcode, string id)
@@ -351,6 +383,9 @@ namespace RalteRen.Tests
             Assert.Equal("增加地下室", db("cm_contract_alter", "changesubject", id));
             Assert.Equal("0", db("cm_contract_alter", "state", id));
             Assert.True(focus(grid(f), id));
+            string text = report(f, "toolStripButton7");
+            Assert.Contains(db("cm_contract_alter", "applyno", id), text);
+            Assert.Contains("业主要求", text);
             click(f, "toolStripButton4");
             close(f);
             Assert.Equal("30", db("cm_contract_alter", "state", id));
@@ -372,6 +407,9 @@ namespace RalteRen.Tests
             Assert.Equal("停工索赔", db("cm_contract_claim", "subject", id));
             Assert.Equal("0", db("cm_contract_claim", "apply_state", id));
             Assert.True(focus(grid(f), id));
+            string text = report(f, "toolStripButton7");
+            Assert.Contains(db("cm_contract_claim", "sheetno", id), text);
+            Assert.Contains("3000", text);
             click(f, "toolStripButton4");
             close(f);
             Assert.Equal("30", db("cm_contract_claim", "apply_state", id));
@@ -395,6 +433,9 @@ namespace RalteRen.Tests
             Assert.Equal("主体合同", db("cm_contract_fine", "contractname", id));
             Assert.Equal("0", db("cm_contract_fine", "state", id));
             Assert.True(focus(grid(f), id));
+            string text = report(f, "toolStripButton7");
+            Assert.Contains(no, text);
+            Assert.Contains("HT-FK1", text);
             click(f, "toolStripButton4");
             close(f);
             Assert.Equal("50", db("cm_contract_fine", "state", id));
@@ -429,7 +470,11 @@ namespace RalteRen.Tests
             Assert.Equal(750m, Convert.ToDecimal(db("cm_workorder_m", "budamount", id)));
 
             Assert.True(focus(grid(f), id));
+            string text = report(f, "toolStripButton9");
+            Assert.Contains(db("cm_workorder_m", "sheetno", id), text);
+            Assert.Contains("抽水台班", text);
             click(f, "toolStripButton10");
+            Assert.False(focus(grid(f), id));   // the list shows states 0 and 10 only
             close(f);
             Assert.Equal("30", db("cm_workorder_m", "state", id));
             Assert.Equal(1L, flows("cm_workorder_m", id));
@@ -446,17 +491,21 @@ namespace RalteRen.Tests
         [Fact]
         public void Job17_work_order_check()
         {
-            string id = workorder("30");
+            string id = workorder("30"), draft = workorder("0");
+            Assert.False(listed("TELDEVIK.cm_contract.cm_workorder_check", draft));
             review("TELDEVIK.cm_contract.cm_workorder_check", "cm_workorder_m", id, "toolStripButton8", "50", "check");
             remove("cm_workorder_m", id, "cm_workorder_d");
+            remove("cm_workorder_m", draft);
         }
 
         [Fact]
         public void Job18_work_order_approval()
         {
-            string id = workorder("50");
+            string id = workorder("50"), draft = workorder("0");
+            Assert.False(listed("TELDEVIK.cm_contract.cm_workorder_approval", draft));
             review("TELDEVIK.cm_contract.cm_workorder_approval", "cm_workorder_m", id, "toolStripButton8", "70", "approval");
             remove("cm_workorder_m", id, "cm_workorder_d");
+            remove("cm_workorder_m", draft);
         }
         static string sheet(string table, string state)
         {
@@ -476,17 +525,21 @@ namespace RalteRen.Tests
         [Fact]
         public void Job21_progress_settlement_check()
         {
-            string id = sheet("cm_contract_applym", "30", "cm_contract_apply");
+            string id = sheet("cm_contract_applym", "30", "cm_contract_apply"), draft = sheet("cm_contract_applym", "0");
+            Assert.False(listed("TELDEVIK.cm_contract.cm_contract_pay_apply_check", draft, "审核"));
             review("TELDEVIK.cm_contract.cm_contract_pay_apply_check", "cm_contract_applym", id, "toolStripButton8", "50", "check", "审核");
             remove("cm_contract_applym", id, "cm_contract_apply");
+            remove("cm_contract_applym", draft);
         }
 
         [Fact]
         public void Job22_progress_settlement_approval()
         {
-            string id = sheet("cm_contract_applym", "50", "cm_contract_apply");
+            string id = sheet("cm_contract_applym", "50", "cm_contract_apply"), draft = sheet("cm_contract_applym", "0");
+            Assert.False(listed("TELDEVIK.cm_contract.cm_contract_pay_apply_check", draft, "批准"));
             review("TELDEVIK.cm_contract.cm_contract_pay_apply_check", "cm_contract_applym", id, "toolStripButton8", "70", "approval", "批准");
             remove("cm_contract_applym", id, "cm_contract_apply");
+            remove("cm_contract_applym", draft);
         }
 
         [Fact]
@@ -524,17 +577,21 @@ namespace RalteRen.Tests
         [Fact]
         public void Job29_contract_payment_check()
         {
-            string id = sheet("cm_contract_pay", "30");
+            string id = sheet("cm_contract_pay", "30"), draft = sheet("cm_contract_pay", "0");
+            Assert.False(listed("TELDEVIK.cm_contract.cm_sub_contract_pay_check", draft));
             review("TELDEVIK.cm_contract.cm_sub_contract_pay_check", "cm_contract_pay", id, "toolStripButton4", "50", "check");
             remove("cm_contract_pay", id);
+            remove("cm_contract_pay", draft);
         }
 
         [Fact]
         public void Job30_contract_payment_approval()
         {
-            string id = sheet("cm_contract_pay", "50");
+            string id = sheet("cm_contract_pay", "50"), draft = sheet("cm_contract_pay", "0");
+            Assert.False(listed("TELDEVIK.cm_contract.cm_sub_contract_pay_approval", draft));
             review("TELDEVIK.cm_contract.cm_sub_contract_pay_approval", "cm_contract_pay", id, "toolStripButton4", "70", "approval");
             remove("cm_contract_pay", id);
+            remove("cm_contract_pay", draft);
         }
 
         [Fact]
@@ -545,30 +602,44 @@ namespace RalteRen.Tests
             remove("cm_contract_pay", id);
         }
         [Fact]
-        public void Job24_labour_sheet_lines_total_and_submit()
+        public void Job24_labour_sheet_contract_lines_and_submit()
         {
+            string contract = labourcontract(out string code);
             Form f = open("TELDEVIK.cm_contract.cm_proj_sub_worker_list");
             framegrid m = grid(f);
             click(f, "toolStripButton1");
-            string id = focusedid(m);
-            m.gridview.SetFocusedRowCellValue("sheetno", "WB-" + id.Substring(0, 8));
+            string id = focusedid(m), no = "WB-" + id.Substring(0, 8);
+            m.gridview.SetFocusedRowCellValue("sheetno", no);
             m.gridview.SetFocusedRowCellValue("sheetname", "六月外包人工");
-            m.gridview.SetFocusedRowCellValue("contactid", "sup_01");
-            m.gridview.SetFocusedRowCellValue("contactname", "华建劳务");
+            run(() =>
+            {
+                var be = field<DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit>(f, "repositoryItemButtonEdit1");
+                be.RaiseButtonClick(m.gridview, be.Buttons[0]);
+            }, dlg => pick(dlg, "framegrid1", "id", contract));
             click(f, "toolStripButton3");
+            close(f);
             Assert.Equal("0", db("cm_proj_sub_cnfmain", "state", id));
+            Assert.Equal("六月外包人工", db("cm_proj_sub_cnfmain", "sheetname", id));
+            Assert.Equal(contract, db("cm_proj_sub_cnfmain", "contractid", id));
+            Assert.Equal("宏达劳务", db("cm_proj_sub_cnfmain", "contactname", id));
 
+            // lines from the contract's quantities; their save totals the sheet
+            f = open("TELDEVIK.cm_contract.cm_proj_sub_worker_list");
+            m = grid(f);
             Assert.True(focus(m, id));
-            framegrid d = grid(f, "grid_d");
-            click(f, "toolStripButton4");
-            d.gridview.SetFocusedRowCellValue("itemname", "木工");
-            d.gridview.SetFocusedRowCellValue("amount", 120.50m);
-            click(f, "toolStripButton4");
-            d.gridview.SetFocusedRowCellValue("itemname", "钢筋工");
-            d.gridview.SetFocusedRowCellValue("amount", 79.50m);
+            click(f, "toolStripButton4", dlg =>
+            {
+                framegrid p = grid(dlg, "framegrid1");
+                focus(p, "itemcode", code);
+                p.gridview.SetFocusedRowCellValue("thisqty", 4m);
+                run(() => field<ToolStripButton>(dlg, "toolStripButton1").PerformClick(), null);
+            });
             click(f, "toolStripButton6");
-            Assert.Equal(2L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from cm_proj_sub_cnfdetail where mainid=@p0", id)));
+            Assert.Equal(1L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from cm_proj_sub_cnfdetail where mainid=@p0", id)));
             Assert.Equal(200m, Convert.ToDecimal(db("cm_proj_sub_cnfmain", "amount", id)));
+            string text = report(f, "toolStripButton8");
+            Assert.Contains(no, text);
+            Assert.Contains("木工", text);
 
             Assert.True(focus(m, id));
             click(f, "toolStripButton9");
@@ -576,28 +647,166 @@ namespace RalteRen.Tests
             Assert.Equal("30", db("cm_proj_sub_cnfmain", "state", id));
             Assert.Equal(1L, flows("cm_proj_sub_cnfmain", id));
             remove("cm_proj_sub_cnfmain", id, "cm_proj_sub_cnfdetail");
+            remove("cm_contract", contract, "cm_contract_cont");
         }
+
         [Fact]
         public void Job28_contract_payment_request_and_submit()
         {
+            string contract = labourcontract(out string code), sheet = uid(), no = "WB-" + sheet.Substring(0, 8);
+            ServiceFixture.Scalar("insert into cm_proj_sub_cnfmain (id,state,sheetno,sheetname,contractid,contactname,amount) values (@p0,'50',@p1,'五月外包人工',@p2,'宏达劳务',200)", sheet, no, contract);
             Form f = open("TELDEVIK.cm_contract.cm_sub_contract_pay");
-            string id = null, no = "ZF-" + uid().Substring(0, 8);
+            string id = null;
             click(f, "toolStripButton1", dlg =>
             {
                 id = focusedid(grid(f));
-                field<TextBox>(dlg, "textBox3").Text = no;   // sheetno
-                fill(dlg, "sheetname", "六月进度付款", "contractname", "主体结构分包", "suppliername", "宏达劳务");
+                pickin<TelreTor.cm_contract_select>(field<DevExpress.XtraEditors.ButtonEdit>(dlg, "devTextEdit2"), p => pick(p, "framegrid1", "id", contract));
+                pickin<TELDEVIK.cm_contract.cm_proj_sub_worker_select>(field<DevExpress.XtraEditors.ButtonEdit>(dlg, "devTextEdit22"), p => pick(p, "grid_m", "sheetno", no));
+                fill(dlg, "sheetname", "六月进度付款");
             });
             click(f, "toolStripButton3");
             Assert.Equal("六月进度付款", db("cm_contract_pay", "sheetname", id));
+            Assert.Equal(no, db("cm_contract_pay", "refno", id));
+            Assert.Equal(200m, Convert.ToDecimal(db("cm_contract_pay", "paycont", id)));
             Assert.Equal("0", db("cm_contract_pay", "state", id));
             Assert.True(focus(grid(f), id));
+            string text = report(f, "toolStripButton7");
+            Assert.Contains(db("cm_contract_pay", "sheetno", id), text);
+            Assert.Contains(no, text);
             click(f, "toolStripButton8");
+            Assert.False(focus(grid(f), id));   // the list shows states 0 and 10 only
             close(f);
             Assert.Equal("30", db("cm_contract_pay", "state", id));
             Assert.Equal(1L, flows("cm_contract_pay", id));
             remove("cm_contract_pay", id);
+            remove("cm_proj_sub_cnfmain", sheet);
+            remove("cm_contract", contract, "cm_contract_cont");
         }
+
+        #region 合同 (issue 10): 明细行号、罚款审核、状态过滤、报表
+
+        [Fact]
+        public void Job09_contract_line_number_and_fine_check()
+        {
+            Form f = open("TELDEVIK.cm_contract.cm_contract_edit");
+            string id = null;
+            click(f, "toolStripButton1", dlg =>
+            {
+                id = focusedid(grid(f));
+                field<TextBox>(dlg, "textBox3").Text = "一期承包合同";   // contractname
+                fill(dlg, "ownername", "华建建设");
+            });
+            click(f, "toolStripButton3");
+            string fine = lineandfine(f, id);
+            close(f);
+            Assert.Equal(1, Convert.ToInt32(ServiceFixture.Scalar("select linenum from cm_contract_cont where mainid=@p0", id)));
+            Assert.Equal("50", db("cm_contract_fine", "state", fine));
+            remove("cm_contract", id, "cm_contract_cont");
+            remove("cm_contract", id, "cm_contract_fine");
+        }
+
+        /// <summary>On a contract screen: adds a line (toolStripButton4) and saves the lines, then checks a fine; the fine's id.</summary>
+        static string lineandfine(Form f, string id)
+        {
+            Assert.True(focus(grid(f), id));
+            framegrid d = grid(f, "grid_d_1");
+            click(f, "toolStripButton4");
+            d.gridview.SetFocusedRowCellValue("itemname", "土方开挖");
+            d.gridview.SetFocusedRowCellValue("qty", 100m);
+            d.gridview.SetFocusedRowCellValue("price", 12.5m);
+            click(f, "toolStripButton6");
+            return checkfine(f, id);
+        }
+
+        /// <summary>On a contract screen: adds a fine, saves it and presses its 审核 (toolStripButton18); the fine's id.</summary>
+        static string checkfine(Form f, string id)
+        {
+            Assert.True(focus(grid(f), id));
+            framegrid d = grid(f, "grid_d_4");
+            click(f, "toolStripButton13");
+            string fine = focusedid(d);
+            d.gridview.SetFocusedRowCellValue("reason", "未按期完工");
+            d.gridview.SetFocusedRowCellValue("amount", 500m);
+            click(f, "toolStripButton15");
+            click(f, "toolStripButton18");
+            return fine;
+        }
+
+        /// <summary>A labour subcontract with one line (木工 10 × 50); its id.</summary>
+        static string labourcontract(out string code)
+        {
+            string id = uid();
+            code = "MG" + id.Substring(0, 6);
+            ServiceFixture.Scalar("insert into cm_contract (id,contracttype,contractno,contractname,selfcontactid,selfname,state) values (@p0,'劳务分包',@p1,'木工劳务分包','sup_01','宏达劳务','50')", id, "HT-" + code);
+            ServiceFixture.Scalar("insert into cm_contract_cont (id,mainid,linenum,itemcode,itemname,unit,qty,price) values (@p0,@p1,1,@p2,'木工','工日',10,50)", uid(), id, code);
+            return id;
+        }
+
+        /// <summary>In the 完成工程量 picker: takes qty of the line with this code (its save message closes the picker).</summary>
+        static void completed(Form dlg, string code, decimal qty)
+        {
+            framegrid p = grid(dlg, "framegrid1");
+            focus(p, "itemcode", code);
+            p.gridview.SetFocusedRowCellValue("thisqty", qty);
+            run(() => field<ToolStripButton>(dlg, "toolStripButton1").PerformClick(), null);
+        }
+
+        /// <summary>Whether the screen lists the row.</summary>
+        static bool listed(string cls, string id, string openparm = null)
+        {
+            Form f = openparm == null ? open(cls) : open(cls, openparm);
+            bool shown = focus(grid(f), id);
+            close(f);
+            return shown;
+        }
+
+        /// <summary>查看报表 for the focused row: the report's cells, row by row (a non-modal report window is closed after reading).</summary>
+        static string report(Form f, string button, bool modal = true)
+        {
+            string text = null;
+            Func<Form, string> read = r =>
+            {
+                var c = field<RalteRen.report.cellreport>(r, "cellreport1").axCell1;
+                return string.Join("\n", Enumerable.Range(1, c.GetRows(0)).Select(row =>
+                    string.Join("\t", Enumerable.Range(1, c.GetCols(0)).Select(col => c.GetCellString(col, row, 0)))));
+            };
+            if (modal)
+                click(f, button, r => text = read(r));
+            else
+            {
+                click(f, button);
+                Form r = Application.OpenForms.OfType<RalteRen.report.rep_report_show>().Single();
+                text = read(r);
+                close(r);
+            }
+            return text;
+        }
+
+        /// <summary>Inside a pop-up: presses the editor's button and hands the picker of type T that it opens to pick.</summary>
+        static void pickin<T>(DevExpress.XtraEditors.ButtonEdit edit, Action<T> pick) where T : Form
+        {
+            Exception failure = null;
+            bool picked = false;
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                T d = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Modal && x.Visible);
+                if (d == null) return;
+                t.Stop();
+                picked = true;
+                try { pick(d); }
+                catch (Exception ex) { failure = ex; }
+                if (d.Visible) d.Close();
+            };
+            t.Start();
+            try { edit.PerformClick(edit.Properties.Buttons[0]); }
+            finally { t.Stop(); t.Dispose(); }
+            if (failure != null) throw new Exception("in the picker: " + failure.Message, failure);
+            Assert.True(picked, typeof(T).Name + " did not open");
+        }
+
+        #endregion
+
         /// <summary>Cost plan and cash plan share cm_costplan_m/_d: a plan, two lines, check.</summary>
         static void plan(string cls, string title)
         {

@@ -1261,7 +1261,7 @@ namespace TELDEVIK.cm_contract
             this.grid_d_1.U_tablename = "cm_contract_cont";
             this.grid_d_1.U_text = "合同明细清单";
             this.grid_d_1.U_toolbar = this.frametoolbar2;
-            this.grid_d_1.U_updatesql = " id,mainid,itemcode,projqtyid,itemname,spec,unit,qty,price,amount,remark,creater,createdate,modifier,modifydate,projcode,comcode,parentid,mainprice,wbscode";
+            this.grid_d_1.U_updatesql = " id,mainid,itemcode,projqtyid,itemname,spec,unit,qty,price,amount,remark,creater,createdate,modifier,modifydate,projcode,comcode,parentid,mainprice,wbscode,linenum";
             this.grid_d_1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView2});
             // 
@@ -2204,7 +2204,7 @@ namespace TELDEVIK.cm_contract
             this.grid_d_4.U_tablename = "cm_contract_fine";
             this.grid_d_4.U_text = "罚款记录";
             this.grid_d_4.U_toolbar = this.frametoolbar5;
-            this.grid_d_4.U_updatesql = " id,mainid,finedate,fineman,reason,amount,execman,finewheres,creater,createdate,modifier,modifydate,projcode,comcode";
+            this.grid_d_4.U_updatesql = " id,mainid,finedate,fineman,reason,amount,execman,finewheres,creater,createdate,modifier,modifydate,projcode,comcode,state";
             this.grid_d_4.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView5});
             // 

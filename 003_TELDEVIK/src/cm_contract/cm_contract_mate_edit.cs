@@ -1290,7 +1290,7 @@ namespace TELDEVIK.cm_contract
             grid_d_1.U_tablename = "cm_contract_cont";
             grid_d_1.U_text = "合同明细清单";
             grid_d_1.U_toolbar = frametoolbar2;
-            grid_d_1.U_updatesql = " id,mainid,itemcode,projqtyid,itemname,spec,unit,qty,price,amount,remark,creater,createdate,modifier,modifydate,projcode,comcode,parentid,mainprice,wbscode";
+            grid_d_1.U_updatesql = " id,mainid,itemcode,projqtyid,itemname,spec,unit,qty,price,amount,remark,creater,createdate,modifier,modifydate,projcode,comcode,parentid,mainprice,wbscode,linenum";
             grid_d_1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             gridView2});
             // 
@@ -2223,7 +2223,7 @@ namespace TELDEVIK.cm_contract
             grid_d_4.U_tablename = "cm_contract_fine";
             grid_d_4.U_text = "罚款记录";
             grid_d_4.U_toolbar = frametoolbar5;
-            grid_d_4.U_updatesql = " id,mainid,finedate,fineman,reason,amount,execman,finewheres,creater,createdate,modifier,modifydate,projcode,comcode";
+            grid_d_4.U_updatesql = " id,mainid,finedate,fineman,reason,amount,execman,finewheres,creater,createdate,modifier,modifydate,projcode,comcode,state";
             grid_d_4.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             gridView5});
             // 

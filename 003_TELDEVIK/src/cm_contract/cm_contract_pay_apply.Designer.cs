@@ -326,7 +326,7 @@ namespace TELDEVIK.cm_contract
             this.grid_m.U_DT = null;
             this.grid_m.U_fkcolumn = "";
             this.grid_m.U_ibautosetreadonly = true;
-            this.grid_m.U_newsql = "  SELECT *\r\n    FROM cm_contract_applym         \r\nwhere (1=1)";
+            this.grid_m.U_newsql = "  SELECT *\r\n    FROM cm_contract_applym         \r\nwhere (1=1) and state in ({0})";
             this.grid_m.U_oldsql = "  SELECT *\r\n    FROM cm_contract_applym         \r\nwhere (1=1)";
             this.grid_m.U_pagecontrol = null;
             this.grid_m.U_pageordercolumn = "";
@@ -729,7 +729,7 @@ namespace TELDEVIK.cm_contract
             this.grid_d.U_tablename = "cm_contract_apply";
             this.grid_d.U_text = "完工明细";
             this.grid_d.U_toolbar = this.frametoolbar2;
-            this.grid_d.U_updatesql = " id,mainid,itemname,spec,unit,qty,price,amount,remark,creater,createdate,modifier,modifydate,projcode,comcode";
+            this.grid_d.U_updatesql = " id,mainid,projqtyid,contentid,itemcode,itemname,spec,unit,taskid,wbscode,applyqty,price,applyamount,remark,creater,createdate,modifier,modifydate,projcode,comcode";
             this.grid_d.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView2});
             // 

@@ -1042,7 +1042,7 @@ namespace TELDEVIK.cm_contract
             this.grid_d.U_tablename = "cm_contract_apply";
             this.grid_d.U_text = "完工明细";
             this.grid_d.U_toolbar = this.frametoolbar2;
-            this.grid_d.U_updatesql = " id,mainid,itemname,spec,unit,qty,price,amount,remark,creater,createdate,modifier" +
+            this.grid_d.U_updatesql = " id,mainid,projqtyid,contentid,itemcode,itemname,spec,unit,taskid,wbscode,applyqty,price,applyamount,remark,creater,createdate,modifier" +
     ",modifydate,projcode,comcode";
             this.grid_d.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView2});

@@ -318,7 +318,7 @@ namespace TELDEVIK.cm_contract
             this.grid_m.U_toolbar = this.frametoolbar1;
             this.grid_m.U_updatesql = " id,sheetno,contractno,contactid,amount,state,checker,checkdate,checkop,checkresult" +
     ",approval,approvaldate,approvalop,approvalresult,creater,createdate,modifier,mod" +
-    "ifydate,projcode,comcode,accountdate";
+    "ifydate,projcode,comcode,accountdate,sheetname,contractid,contactname";
             this.grid_m.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView1});
             // 

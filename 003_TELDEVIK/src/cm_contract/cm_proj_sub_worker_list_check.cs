@@ -510,7 +510,7 @@ namespace TELDEVIK.cm_contract
             this.grid_m.U_tablename = "cm_proj_sub_cnfmain";
             this.grid_m.U_text = "外包人工单";
             this.grid_m.U_toolbar = this.frametoolbar1;
-            this.grid_m.U_updatesql = " id,sheetno,contractno,contactid,amount,state,checker,checkdate,checkop,checkresult,approval,approvaldate,approvalop,approvalresult,creater,createdate,modifier,modifydate,projcode,comcode,accountdate";
+            this.grid_m.U_updatesql = " id,sheetno,contractno,contactid,amount,state,checker,checkdate,checkop,checkresult,approval,approvaldate,approvalop,approvalresult,creater,createdate,modifier,modifydate,projcode,comcode,accountdate,sheetname,contractid,contactname";
             this.grid_m.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView1});
             // 

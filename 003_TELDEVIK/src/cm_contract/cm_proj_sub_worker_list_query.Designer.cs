@@ -314,7 +314,7 @@ namespace TELDEVIK.cm_contract
             this.grid_m.U_toolbar = this.frametoolbar1;
             this.grid_m.U_updatesql = " id,sheetno,contractno,contactid,amount,state,checker,checkdate,checkop,checkresult,app" +
                 "roval,approvaldate,approvalop,approvalresult,creater,createdate,modifier,modifydate" +
-                ",projcode,comcode,accountdate";
+                ",projcode,comcode,accountdate,sheetname,contractid,contactname";
             this.grid_m.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView1});
             // 

@@ -175,7 +175,7 @@ namespace TELDEVIK.cm_contract
             this.grid_m.U_DT = null;
             this.grid_m.U_fkcolumn = "";
             this.grid_m.U_ibautosetreadonly = true;
-            this.grid_m.U_newsql = "select * from \r\ncm_contract_pay \r\nwhere (1=1)";
+            this.grid_m.U_newsql = "select * from \r\ncm_contract_pay \r\nwhere (1=1) and state in ({0})";
             this.grid_m.U_oldsql = "select * from \r\ncm_contract_pay \r\nwhere (1=1)";
             this.grid_m.U_pagecontrol = null;
             this.grid_m.U_pageordercolumn = "";

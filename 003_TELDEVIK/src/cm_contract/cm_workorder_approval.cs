@@ -476,7 +476,7 @@ namespace TELDEVIK.cm_contract
             this.grid_m.U_DT = null;
             this.grid_m.U_fkcolumn = "";
             this.grid_m.U_ibautosetreadonly = true;
-            this.grid_m.U_newsql = "  SELECT * \r\n    FROM cm_workorder_m   \r\nWHERE (1=1)";
+            this.grid_m.U_newsql = "  SELECT * \r\n    FROM cm_workorder_m   \r\nWHERE (1=1) and state in ({0})";
             this.grid_m.U_oldsql = "  SELECT * \r\n    FROM cm_workorder_m   \r\nWHERE (1=1)";
             this.grid_m.U_pagecontrol = null;
             this.grid_m.U_pageordercolumn = "";
