@@ -120,7 +120,6 @@ CREATE TABLE IF NOT EXISTS pm_wed_wps (
   comcode varchar(200),
   projcode varchar(200),
   deptfullcode varchar(200),
-  status varchar(20),
   PRIMARY KEY (id)
 ) DEFAULT CHARSET=utf8mb4;
 

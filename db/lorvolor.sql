@@ -1,5 +1,5 @@
--- 项目管理 (007_LORVOLOR): tables, table codes and column captions for jobs 86-103.
--- Columns come from the grids' FieldNames and the pop-ups' Tags (LORVOLOR/src); load after schema.sql, telretor.sql (sys_wbs) and teldevik.sql (cm_* budget/contract tables the pickers read).
+-- 项目管理 (007_LORVOLOR): tables, table codes, column captions and report definitions for jobs 86-103.
+-- Columns come from the grids' FieldNames and the pop-ups' Tags (LORVOLOR/src); load after schema.sql, report.sql, telretor.sql (sys_wbs) and teldevik.sql (cm_* budget/contract tables the pickers read).
 
 
 -- 施工方案
@@ -665,8 +665,8 @@ REPLACE INTO sys_table_info (id,tablecode,tablename,tablesql,updatecolumns,pkcol
 ('ti_pp_task_projqty','pp_task_projqty','pp_task_projqty','SELECT * FROM pp_task_projqty where (1=1)','id,mainid,projqtyid,contid,itemcode,itemname,spec,unit,texture,unit_price,target_qty,per_qty,sum_qty,remain_qty,finish_qty,diff_qty,fixed_cost,target_cost,per_cost,sum_cost,remain_cost,finish_cost,diff_cost,remark,sourcetable,creater,createdate,modifier,modifydate,projcode,comcode,deptfullcode','id','mainid','pm_task.grid_d_prj'),
 ('ti_pp_task_resc','pp_task_resc','pp_task_resc','SELECT * FROM pp_task_resc where (1=1)','id,mainid,resctype,itemcode,itemname,spec,texture,unit,price,planqty,realqty,planamount,realamount,creater,createdate,modifier,modifydate,projcode,comcode,getflag,deptfullcode','id','mainid','pm_task.grid_d_sr'),
 ('ti_pp_task_set','pp_task_set','pp_task','SELECT * FROM pp_task where (1=1) and wbsid = ''{0}''','id,taskid,projid,taskcode,state,projcode,taskname,tasktype,wbscode,workhours,planstart,planend,earlystart,earlyend,laststart,lastend,realstart,realend,remark,workteam,leader,printdate,comcode,modifydate,modifier,createdate,creater,sortno,innercode,aid,getflag,deptfullcode,wbsid','id',NULL,'pm_task.grid_m'),
-('ti_pp_task_over','pp_task_over','pp_task','SELECT * FROM pp_task where (1=1) and state = ''发布''','id,state,realstart,realend,remark,workteam,leader,printdate,modifydate,modifier','id',NULL,'pm_task_over.grid_m'),
-('ti_pp_task_over_query','pp_task_over_query','pp_task','SELECT * FROM pp_task where (1=1) and state = ''发布''','id','id',NULL,'pm_task_over_query.grid_m'),
+('ti_pp_task_over','pp_task_over','pp_task','SELECT * FROM pp_task where (1=1) and state = ''50''','id,state,realstart,realend,remark,workteam,leader,printdate,modifydate,modifier','id',NULL,'pm_task_over.grid_m'),
+('ti_pp_task_over_query','pp_task_over_query','pp_task','SELECT * FROM pp_task where (1=1) and state = ''90''','id','id',NULL,'pm_task_over_query.grid_m'),
 ('ti_pm_task_select_for_rela','pm_task_select_for_rela','pm_task_select_for_rela','select * from pp_task where id <>''{0}'' and projcode =''{1}''',NULL,'id',NULL,'pm_task_select.framegrid1'),
 ('ti_pm_water_use_d','pm_water_use_d','pm_water_use_d','SELECT * FROM pm_water_use_d where (1=1)','id,mainid,area,tablecode,tablename,tableaddress,lastpoint,thispoint,thisuse,creater,createdate,modifier,modifydate,projcode,comcode,deptfullcode','id','mainid','pm_water_use_list.grid_d'),
 ('ti_pm_water_use_m','pm_water_use_m','pm_water_use_m','SELECT * FROM pm_water_use_m where (1=1)','id,sheetno,sheetname,deptname,editdate,editor,state,note,creater,createdate,modifier,modifydate,projcode,comcode,deptfullcode','id',NULL,'pm_water_use_list.grid_m'),
@@ -1379,3 +1379,129 @@ REPLACE INTO sys_table_column_info (id,tablecode,colname,collabel,sortno) VALUES
 ('tc_pm_work_stop_projcode','pm_work_stop','projcode','项目代码',21),
 ('tc_pm_work_stop_comcode','pm_work_stop','comcode','公司代码',22),
 ('tc_pm_work_stop_deptfullcode','pm_work_stop','deptfullcode','部门代码',23);
+
+
+-- 报表 (cellreport f_show_report / rep_report_show openparm): one data source, definition and cell template per report; {0} is the document id
+-- (the screens pass the focused row's id; no rep_temparg rows, so rep_report_show does not ask for arguments)
+DELETE FROM rep_template WHERE temp_id='rt_pm_con_plan';
+INSERT INTO rep_template (temp_id,temp_name,temp_sql,remark) VALUES ('rt_pm_con_plan','砼需求计划','select m.sheetno, m.title, m.applydept, m.applyer, m.applydate, m.remark as mremark, d.usearea, d.congrade, d.mixno, d.useqty, d.starttime, d.endtime, d.contactor, d.tel from pm_con_plan_m m left join pm_con_plan_d d on d.mainid = m.id where (1=1) and (''{0}'' = '''' or m.id = ''{0}'') order by d.createdate','砼需求计划：表头和明细');
+DELETE FROM rep_temparg WHERE temp_id='rt_pm_con_plan';
+DELETE FROM rep_express WHERE rep_id='rep_pm_con_plan';
+DELETE FROM rep_report WHERE rep_id='rep_pm_con_plan';
+INSERT INTO rep_report (rep_id,rep_code,rep_name,temp_id,title_row_start,title_row_count,detail_row_start,detail_row_count,footer_row_start,footer_row_count,rep_col_start,rep_col_end,pagerows,reporttype,remark,creater,createdate) VALUES
+('rep_pm_con_plan','rep_pm_con_plan','砼需求计划','rt_pm_con_plan',1,4,5,1,6,3,1,9,0,'list','砼需求计划','admin',now());
+INSERT INTO rep_express (id,rep_id,row_no,col_no,express) VALUES
+('re_pm_con_plan_0101','rep_pm_con_plan',1,1,'砼需求计划'),
+('re_pm_con_plan_0201','rep_pm_con_plan',2,1,'计划编号：[sheetno]'),
+('re_pm_con_plan_0205','rep_pm_con_plan',2,5,'标题：[title]'),
+('re_pm_con_plan_0301','rep_pm_con_plan',3,1,'申请单位：[applydept]'),
+('re_pm_con_plan_0304','rep_pm_con_plan',3,4,'申请人：[applyer]'),
+('re_pm_con_plan_0307','rep_pm_con_plan',3,7,'申请日期：[applydate]'),
+('re_pm_con_plan_0401','rep_pm_con_plan',4,1,'序号'),
+('re_pm_con_plan_0501','rep_pm_con_plan',5,1,'[rowno]'),
+('re_pm_con_plan_0402','rep_pm_con_plan',4,2,'使用部位'),
+('re_pm_con_plan_0502','rep_pm_con_plan',5,2,'[usearea]'),
+('re_pm_con_plan_0403','rep_pm_con_plan',4,3,'强度等级'),
+('re_pm_con_plan_0503','rep_pm_con_plan',5,3,'[congrade]'),
+('re_pm_con_plan_0404','rep_pm_con_plan',4,4,'配合比编号'),
+('re_pm_con_plan_0504','rep_pm_con_plan',5,4,'[mixno]'),
+('re_pm_con_plan_0405','rep_pm_con_plan',4,5,'需用量'),
+('re_pm_con_plan_0505','rep_pm_con_plan',5,5,'[useqty]'),
+('re_pm_con_plan_0406','rep_pm_con_plan',4,6,'开始时间'),
+('re_pm_con_plan_0506','rep_pm_con_plan',5,6,'[starttime]'),
+('re_pm_con_plan_0407','rep_pm_con_plan',4,7,'结束时间'),
+('re_pm_con_plan_0507','rep_pm_con_plan',5,7,'[endtime]'),
+('re_pm_con_plan_0408','rep_pm_con_plan',4,8,'联系人'),
+('re_pm_con_plan_0508','rep_pm_con_plan',5,8,'[contactor]'),
+('re_pm_con_plan_0409','rep_pm_con_plan',4,9,'电话'),
+('re_pm_con_plan_0509','rep_pm_con_plan',5,9,'[tel]'),
+('re_pm_con_plan_0601','rep_pm_con_plan',6,1,'合计'),
+('re_pm_con_plan_0605','rep_pm_con_plan',6,5,'[sum(useqty)]'),
+('re_pm_con_plan_0701','rep_pm_con_plan',7,1,'备注：[mremark]'),
+('re_pm_con_plan_0801','rep_pm_con_plan',8,1,'制单：'),
+('re_pm_con_plan_0804','rep_pm_con_plan',8,4,'审核：'),
+('re_pm_con_plan_0807','rep_pm_con_plan',8,7,'批准：');
+DELETE FROM rep_template WHERE temp_id='rt_pm_taskwork';
+INSERT INTO rep_template (temp_id,temp_name,temp_sql,remark) VALUES ('rt_pm_taskwork','作业完工报量单','select m.taskcode, m.taskname, m.wbscode, m.planstart, m.planend, m.realstart, m.realend, m.workteam, m.leader, m.remark as mremark, d.itemcode, d.itemname, d.spec, d.unit, d.unit_price, d.target_qty, d.finish_qty, d.finish_cost from pp_task m left join pp_task_projqty d on d.mainid = m.id where (1=1) and (''{0}'' = '''' or m.id = ''{0}'') order by d.createdate','作业完工报量单：作业和工程量');
+DELETE FROM rep_temparg WHERE temp_id='rt_pm_taskwork';
+DELETE FROM rep_express WHERE rep_id='rep_pm_taskwork';
+DELETE FROM rep_report WHERE rep_id='rep_pm_taskwork';
+INSERT INTO rep_report (rep_id,rep_code,rep_name,temp_id,title_row_start,title_row_count,detail_row_start,detail_row_count,footer_row_start,footer_row_count,rep_col_start,rep_col_end,pagerows,reporttype,remark,creater,createdate) VALUES
+('rep_pm_taskwork','r_pm_taskwork_report','作业完工报量单','rt_pm_taskwork',1,4,5,1,6,3,1,9,0,'list','作业完工报量单','admin',now());
+INSERT INTO rep_express (id,rep_id,row_no,col_no,express) VALUES
+('re_pm_taskwork_0101','rep_pm_taskwork',1,1,'作业完工报量单'),
+('re_pm_taskwork_0201','rep_pm_taskwork',2,1,'作业编码：[taskcode]'),
+('re_pm_taskwork_0204','rep_pm_taskwork',2,4,'作业名称：[taskname]'),
+('re_pm_taskwork_0207','rep_pm_taskwork',2,7,'WBS：[wbscode]'),
+('re_pm_taskwork_0301','rep_pm_taskwork',3,1,'班组：[workteam]'),
+('re_pm_taskwork_0304','rep_pm_taskwork',3,4,'负责人：[leader]'),
+('re_pm_taskwork_0307','rep_pm_taskwork',3,7,'实际完成：[realend]'),
+('re_pm_taskwork_0401','rep_pm_taskwork',4,1,'序号'),
+('re_pm_taskwork_0501','rep_pm_taskwork',5,1,'[rowno]'),
+('re_pm_taskwork_0402','rep_pm_taskwork',4,2,'编码'),
+('re_pm_taskwork_0502','rep_pm_taskwork',5,2,'[itemcode]'),
+('re_pm_taskwork_0403','rep_pm_taskwork',4,3,'名称'),
+('re_pm_taskwork_0503','rep_pm_taskwork',5,3,'[itemname]'),
+('re_pm_taskwork_0404','rep_pm_taskwork',4,4,'规格'),
+('re_pm_taskwork_0504','rep_pm_taskwork',5,4,'[spec]'),
+('re_pm_taskwork_0405','rep_pm_taskwork',4,5,'单位'),
+('re_pm_taskwork_0505','rep_pm_taskwork',5,5,'[unit]'),
+('re_pm_taskwork_0406','rep_pm_taskwork',4,6,'单价'),
+('re_pm_taskwork_0506','rep_pm_taskwork',5,6,'[unit_price]'),
+('re_pm_taskwork_0407','rep_pm_taskwork',4,7,'目标量'),
+('re_pm_taskwork_0507','rep_pm_taskwork',5,7,'[target_qty]'),
+('re_pm_taskwork_0408','rep_pm_taskwork',4,8,'完成量'),
+('re_pm_taskwork_0508','rep_pm_taskwork',5,8,'[finish_qty]'),
+('re_pm_taskwork_0409','rep_pm_taskwork',4,9,'完成金额'),
+('re_pm_taskwork_0509','rep_pm_taskwork',5,9,'[finish_cost]'),
+('re_pm_taskwork_0601','rep_pm_taskwork',6,1,'合计'),
+('re_pm_taskwork_0609','rep_pm_taskwork',6,9,'[sum(finish_cost)]'),
+('re_pm_taskwork_0701','rep_pm_taskwork',7,1,'备注：[mremark]'),
+('re_pm_taskwork_0801','rep_pm_taskwork',8,1,'班组长：'),
+('re_pm_taskwork_0804','rep_pm_taskwork',8,4,'施工员：'),
+('re_pm_taskwork_0807','rep_pm_taskwork',8,7,'项目经理：');
+DELETE FROM rep_template WHERE temp_id='rt_pm_work_open';
+INSERT INTO rep_template (temp_id,temp_name,temp_sql,remark) VALUES ('rt_pm_work_open','开工报告','select m.sheetno, m.sheetname, m.projname, m.wbscode, m.wbsname, m.structuretype, m.area, m.planstart, m.planend, m.const_unit, m.design_unit, m.opencondition, m.remark from pm_work_start m where (1=1) and (''{0}'' = '''' or m.id = ''{0}'')','开工报告：开工申请');
+DELETE FROM rep_temparg WHERE temp_id='rt_pm_work_open';
+DELETE FROM rep_express WHERE rep_id='rep_pm_work_open';
+DELETE FROM rep_report WHERE rep_id='rep_pm_work_open';
+INSERT INTO rep_report (rep_id,rep_code,rep_name,temp_id,title_row_start,title_row_count,detail_row_start,detail_row_count,footer_row_start,footer_row_count,rep_col_start,rep_col_end,pagerows,reporttype,remark,creater,createdate) VALUES
+('rep_pm_work_open','r_pm_work_open','开工报告','rt_pm_work_open',1,9,0,0,10,1,1,4,0,'list','开工报告','admin',now());
+INSERT INTO rep_express (id,rep_id,row_no,col_no,express) VALUES
+('re_pm_work_open_0101','rep_pm_work_open',1,1,'开工报告'),
+('re_pm_work_open_0201','rep_pm_work_open',2,1,'申请编号：[sheetno]'),
+('re_pm_work_open_0203','rep_pm_work_open',2,3,'申请名称：[sheetname]'),
+('re_pm_work_open_0301','rep_pm_work_open',3,1,'工程名称：[projname]'),
+('re_pm_work_open_0303','rep_pm_work_open',3,3,'单位工程：[wbscode] [wbsname]'),
+('re_pm_work_open_0401','rep_pm_work_open',4,1,'结构类型：[structuretype]'),
+('re_pm_work_open_0403','rep_pm_work_open',4,3,'建筑面积：[area]'),
+('re_pm_work_open_0501','rep_pm_work_open',5,1,'计划开工：[planstart]'),
+('re_pm_work_open_0503','rep_pm_work_open',5,3,'计划完工：[planend]'),
+('re_pm_work_open_0601','rep_pm_work_open',6,1,'施工单位：[const_unit]'),
+('re_pm_work_open_0603','rep_pm_work_open',6,3,'设计单位：[design_unit]'),
+('re_pm_work_open_0701','rep_pm_work_open',7,1,'开工条件：[opencondition]'),
+('re_pm_work_open_0801','rep_pm_work_open',8,1,'备注：[remark]'),
+('re_pm_work_open_1001','rep_pm_work_open',10,1,'施工单位：'),
+('re_pm_work_open_1003','rep_pm_work_open',10,3,'监理单位：');
+DELETE FROM rep_template WHERE temp_id='rt_pm_work_stop_restart';
+INSERT INTO rep_template (temp_id,temp_name,temp_sql,remark) VALUES ('rt_pm_work_stop_restart','复工报告','select m.sheetno, m.projname, m.respsone_unit, m.stopstart, m.stoptype, m.stoparea, m.stopreason, m.domethod, m.restartsheetno, m.restartreason, m.applyer, m.applyunit, m.applydate from pm_work_stop m where (1=1) and (''{0}'' = '''' or m.id = ''{0}'')','复工报告：停工单和复工申请');
+DELETE FROM rep_temparg WHERE temp_id='rt_pm_work_stop_restart';
+DELETE FROM rep_express WHERE rep_id='rep_pm_work_stop_restart';
+DELETE FROM rep_report WHERE rep_id='rep_pm_work_stop_restart';
+INSERT INTO rep_report (rep_id,rep_code,rep_name,temp_id,title_row_start,title_row_count,detail_row_start,detail_row_count,footer_row_start,footer_row_count,rep_col_start,rep_col_end,pagerows,reporttype,remark,creater,createdate) VALUES
+('rep_pm_work_stop_restart','r_pm_work_stop_restart','复工报告','rt_pm_work_stop_restart',1,8,0,0,9,1,1,4,0,'list','复工报告','admin',now());
+INSERT INTO rep_express (id,rep_id,row_no,col_no,express) VALUES
+('re_pm_work_stop_restart_0101','rep_pm_work_stop_restart',1,1,'复工报告'),
+('re_pm_work_stop_restart_0201','rep_pm_work_stop_restart',2,1,'复工单号：[restartsheetno]'),
+('re_pm_work_stop_restart_0203','rep_pm_work_stop_restart',2,3,'停工单号：[sheetno]'),
+('re_pm_work_stop_restart_0301','rep_pm_work_stop_restart',3,1,'工程名称：[projname]'),
+('re_pm_work_stop_restart_0303','rep_pm_work_stop_restart',3,3,'责任单位：[respsone_unit]'),
+('re_pm_work_stop_restart_0401','rep_pm_work_stop_restart',4,1,'停工日期：[stopstart]'),
+('re_pm_work_stop_restart_0403','rep_pm_work_stop_restart',4,3,'停工部位：[stoparea]'),
+('re_pm_work_stop_restart_0501','rep_pm_work_stop_restart',5,1,'停工原因：[stopreason]'),
+('re_pm_work_stop_restart_0601','rep_pm_work_stop_restart',6,1,'处理措施：[domethod]'),
+('re_pm_work_stop_restart_0701','rep_pm_work_stop_restart',7,1,'复工理由：[restartreason]'),
+('re_pm_work_stop_restart_0801','rep_pm_work_stop_restart',8,1,'申请单位：[applyunit]'),
+('re_pm_work_stop_restart_0803','rep_pm_work_stop_restart',8,3,'申请人：[applyer]  [applydate]'),
+('re_pm_work_stop_restart_0901','rep_pm_work_stop_restart',9,1,'施工单位：'),
+('re_pm_work_stop_restart_0903','rep_pm_work_stop_restart',9,3,'监理单位：');

@@ -627,7 +627,7 @@ namespace LORVOLOR
             this.grid_d.TabIndex = 1;
             this.grid_d.U_DS = null;
             this.grid_d.U_DT = null;
-            this.grid_d.U_fkcolumn = "id";
+            this.grid_d.U_fkcolumn = "mainid";
             this.grid_d.U_ibautosetreadonly = true;
             this.grid_d.U_newsql = " SELECT * FROM pm_fcr_doc\r\n where (1=1)";
             this.grid_d.U_oldsql = " SELECT * FROM pm_fcr_doc\r\n where (1=1)";

@@ -153,7 +153,7 @@ namespace LORVOLOR
             // After links change, the server recomputes this task's dates, and the task list is
             // reloaded to show them.
             BLLclient.bll_func(cc);
-            this.grid_m.retrieve();
+            this.grid_m.retrieve(wbsid);
         }
 
         private void toolStripButton13_Click(object sender, EventArgs e)
@@ -177,7 +177,7 @@ namespace LORVOLOR
             cc.servicename = "update_taskdate";
             cc.cur_paravalues = taskid;
             BLLclient.bll_func(cc);
-            this.grid_m.retrieve();
+            this.grid_m.retrieve(wbsid);
         }
 
         private void toolStripButton15_Click(object sender, EventArgs e)

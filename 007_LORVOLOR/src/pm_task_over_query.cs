@@ -642,8 +642,8 @@ namespace LORVOLOR
             this.grid_m.U_DT = null;
             this.grid_m.U_fkcolumn = "";
             this.grid_m.U_ibautosetreadonly = true;
-            this.grid_m.U_newsql = " SELECT * FROM pp_task\r\n where (1=1) and state = \'发布\'";
-            this.grid_m.U_oldsql = " SELECT * FROM pp_task\r\n where (1=1) and state = \'发布\'";
+            this.grid_m.U_newsql = " SELECT * FROM pp_task\r\n where (1=1) and state = \'90\'";
+            this.grid_m.U_oldsql = " SELECT * FROM pp_task\r\n where (1=1) and state = \'90\'";
             this.grid_m.U_pagecontrol = null;
             this.grid_m.U_pageordercolumn = "";
             this.grid_m.U_parentgrid = null;

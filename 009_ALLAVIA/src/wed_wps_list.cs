@@ -92,7 +92,7 @@ namespace ALLAVIA
                return;
            // New rows start in status "0", one of the two values the edit button treats as
            // editable.
-           this.grid_m.gridview.SetFocusedRowCellValue("status", "0");
+           this.grid_m.gridview.SetFocusedRowCellValue("state", "0");
            // The add path does not set ib_caneditdata, so the editor opens with its own default
            // for that flag.
            wed_wps_edit m = new wed_wps_edit();
@@ -129,7 +129,7 @@ namespace ALLAVIA
              string sta;
             bool edit = false;
             // A null value, such as when no row is focused, opens no editor.
-            object staValue = this.grid_m.gridview.GetFocusedRowCellValue("status");
+            object staValue = this.grid_m.gridview.GetFocusedRowCellValue("state");
             if (staValue == null)
                 return;
             sta = staValue.ToString();

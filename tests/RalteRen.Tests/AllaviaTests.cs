@@ -12,11 +12,12 @@ namespace RalteRen.Tests
     [Collection("service")]
     public class AllaviaTests
     {
-        /// <summary>Add through the dialog, save, reopen and edit, then delete: the list job of each screen.</summary>
-        static void listjob(string cls, string table, string col1, string v1, string col2, string v2)
+        /// <summary>Add through the dialog, save, reopen and edit, then delete: the list job of each screen (state: what a new row stores).</summary>
+        static void listjob(string cls, string table, string col1, string v1, string col2, string v2, string state = null)
         {
             string id = addinpopup(cls, col1, v1);
             Assert.Equal(v1, db(table, col1, id));
+            if (state != null) Assert.Equal(state, db(table, "state", id));
 
             Form f = editinpopup(cls, id, "toolStripButton4", dlg => Assert.Equal(v1, editor(dlg, col1).EditValue.ToString()), col2, v2);
             Assert.Equal(v2, db(table, col2, id));
@@ -43,7 +44,7 @@ namespace RalteRen.Tests
         [Fact]
         public void Job109_welding_procedure_qualification()
         {
-            listjob("ALLAVIA.wed_wps_list", "pm_wed_wps", "wpq_no", "PQR-001", "weldmethod", "SMAW");
+            listjob("ALLAVIA.wed_wps_list", "pm_wed_wps", "wpq_no", "PQR-001", "weldmethod", "SMAW", "0");
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using RalteRen.controls;
+using RalteRen.report;
 using Xunit;
 using static RalteRen.Tests.ScreenDriver;
 
@@ -143,6 +144,13 @@ namespace RalteRen.Tests
             Assert.Equal(mixno, db("pm_con_plan_d", "mixno", did));
             Assert.Equal("C35", db("pm_con_plan_d", "congrade", did));
 
+            // 查看报表: the plan's number and its line
+            Assert.True(focus(gm, id));
+            click(f, "toolStripButton8");
+            cellreport c = field<cellreport>(f, "cellreport1");
+            Assert.Equal("计划编号：" + db("pm_con_plan_m", "sheetno", id), c.axCell1.GetCellString(1, 2, 0));
+            Assert.Equal("地下室底板", c.axCell1.GetCellString(2, 5, 0));
+
             // 提交: the flow pm_con_plan_check starts and the plan goes to 30
             Assert.True(focus(gm, id));
             click(f, "toolStripButton9");
@@ -162,8 +170,8 @@ namespace RalteRen.Tests
                 "useposition", "3#楼二层梁板", "weather", "晴");
         }
 
-        /// <summary>Change sheet added (in the pop-up of toolStripButton7 or in grid_m), saved, one drawing line added and saved.</summary>
-        static void changejob(string cls, string mtable, string dtable, bool popup, bool lines = true)
+        /// <summary>Change sheet added (in the pop-up of toolStripButton7 or in grid_m), saved, one drawing line added and saved, shown again after reopening.</summary>
+        static void changejob(string cls, string mtable, string dtable, bool popup)
         {
             Form f = open(cls);
             framegrid gm = field<framegrid>(f, "grid_m"), gd = field<framegrid>(f, "grid_d");
@@ -184,17 +192,20 @@ namespace RalteRen.Tests
             Assert.Equal("地下室外墙防水变更", db(mtable, "title", id));
             Assert.Equal("0", db(mtable, "state", id));
 
-            if (lines)
-            {
-                Assert.True(focus(gm, id));
-                click(f, "toolStripButton4");
-                string did = focusedid(gd);
-                gd.gridview.SetFocusedRowCellValue("docno", "JS-01");
-                gd.gridview.SetFocusedRowCellValue("docname", "外墙防水节点详图");
-                click(f, "toolStripButton6");
-                Assert.Equal(id, db(dtable, "mainid", did));
-                Assert.Equal("外墙防水节点详图", db(dtable, "docname", did));
-            }
+            Assert.True(focus(gm, id));
+            click(f, "toolStripButton4");
+            string did = focusedid(gd);
+            gd.gridview.SetFocusedRowCellValue("docno", "JS-01");
+            gd.gridview.SetFocusedRowCellValue("docname", "外墙防水节点详图");
+            click(f, "toolStripButton6");
+            f.Close();
+            Assert.Equal(id, db(dtable, "mainid", did));
+            Assert.Equal("外墙防水节点详图", db(dtable, "docname", did));
+
+            f = open(cls);
+            Assert.True(focus(grid(f), id));
+            Application.DoEvents();
+            Assert.True(focus(grid(f, "grid_d"), did));
             f.Close();
             ServiceFixture.Scalar("delete from " + dtable + " where mainid=@p0", id);
             delete(cls, mtable, id);
@@ -258,8 +269,7 @@ namespace RalteRen.Tests
         [Fact]
         public void Job94_field_change_requests()
         {
-            // drawings left out: grid_d links on U_fkcolumn "id" (pm_fcr.Designer.cs), not mainid
-            changejob("LORVOLOR.pm_fcr", "pm_fcr", "pm_fcr_doc", true, false);
+            changejob("LORVOLOR.pm_fcr", "pm_fcr", "pm_fcr_doc", true);
         }
 
         [Fact]
@@ -299,83 +309,110 @@ namespace RalteRen.Tests
             delete(cls, table, id);
         }
 
-        [Fact]
-        public void Job98_task_plan_by_wbs()
+        /// <summary>A WBS leaf node of the current project (as 工程WBS设置 stores it).</summary>
+        static string wbsnode()
         {
             string wbs = uid();
             ServiceFixture.Scalar("insert into sys_wbs (id,parentid,wbscode,wbsname,sortno,projcode) values (@p0,'0','W098','作业计划测试WBS',1,@p1)",
                 wbs, RalteRen.baseclass.globalvar.cct.projcode);
-            string id = null;
-            try
-            {
-                Form f = open("LORVOLOR.pm_task");
-                frametreelist tree = field<frametreelist>(f, "frametreelist1");
-                framegrid gm = field<framegrid>(f, "grid_m"), gq = field<framegrid>(f, "grid_d_prj");
-                tree.FocusedNode = tree.FindNodeByKeyID(wbs);
-                Assert.NotNull(tree.FocusedNode);
-                click(f, "toolStripButton16");
-                id = focusedid(gm);
-                gm.gridview.SetFocusedRowCellValue("taskname", "基础垫层浇筑");
-                click(f, "toolStripButton5");
-                Assert.Equal("基础垫层浇筑", db("pp_task", "taskname", id));
-                Assert.Equal(wbs, db("pp_task", "wbsid", id));
-                Assert.Equal("0", db("pp_task", "state", id));
-                Assert.False(string.IsNullOrEmpty(db("pp_task", "taskcode", id)));
-
-                // 发布 marks the task 50, written with the next save
-                Assert.True(focus(gm, id));
-                click(f, "toolStripButton3");
-                click(f, "toolStripButton5");
-                Assert.Equal("50", db("pp_task", "state", id));
-
-                // a quantity line of the task
-                Assert.True(focus(gm, id));
-                click(f, "toolStripButton6");
-                string qid = focusedid(gq);
-                gq.gridview.SetFocusedRowCellValue("itemname", "C15垫层混凝土");
-                gq.gridview.SetFocusedRowCellValue("target_qty", 36m);
-                click(f, "toolStripButton8");
-                f.Close();
-                Assert.Equal(id, db("pp_task_projqty", "mainid", qid));
-                Assert.Equal("C15垫层混凝土", db("pp_task_projqty", "itemname", qid));
-            }
-            finally
-            {
-                if (id != null) droptask(id);
-                ServiceFixture.Scalar("delete from sys_wbs where id=@p0", wbs);
-            }
+            return wbs;
         }
 
-        /// <summary>A released task (pp_task, state 发布 as the completion screens list them) with one quantity line.</summary>
-        static string releasedtask(out string qid)
+        /// <summary>In 作业计划: a task added under the WBS node, coded on save, published (发布作业) and saved, one quantity line saved.</summary>
+        static string plantask(string wbs, string name, out string qid)
         {
-            string id = uid();
-            qid = uid();
-            ServiceFixture.Scalar("insert into pp_task (id,taskcode,taskname,state) values (@p0,'T-099','二层梁板钢筋绑扎','发布')", id);
-            ServiceFixture.Scalar("insert into pp_task_projqty (id,mainid,itemname,unit_price,target_qty) values (@p0,@p1,'钢筋制安',3.333,12.5)", qid, id);
+            Form f = open("LORVOLOR.pm_task");
+            frametreelist tree = field<frametreelist>(f, "frametreelist1");
+            framegrid gm = field<framegrid>(f, "grid_m"), gq = field<framegrid>(f, "grid_d_prj");
+            tree.FocusedNode = tree.FindNodeByKeyID(wbs);
+            click(f, "toolStripButton16");
+            string id = focusedid(gm);
+            gm.gridview.SetFocusedRowCellValue("taskname", name);
+            click(f, "toolStripButton5");
+            Assert.Equal(name, db("pp_task", "taskname", id));
+            Assert.Equal(wbs, db("pp_task", "wbsid", id));
+            Assert.Equal("0", db("pp_task", "state", id));
+            Assert.False(string.IsNullOrEmpty(db("pp_task", "taskcode", id)));
+
+            // 发布作业 marks the task 50, written with the next save
+            Assert.True(focus(gm, id));
+            click(f, "toolStripButton3");
+            click(f, "toolStripButton5");
+            Assert.Equal("50", db("pp_task", "state", id));
+
+            Assert.True(focus(gm, id));
+            click(f, "toolStripButton6");
+            qid = focusedid(gq);
+            gq.gridview.SetFocusedRowCellValue("itemname", "钢筋制安");
+            gq.gridview.SetFocusedRowCellValue("unit_price", 3.333m);
+            gq.gridview.SetFocusedRowCellValue("target_qty", 12.5m);
+            click(f, "toolStripButton8");
+            f.Close();
+            Assert.Equal(id, db("pp_task_projqty", "mainid", qid));
             return id;
         }
 
-        static void droptask(string id)
+        /// <summary>In 作业完工报量: the published task and its line are listed; 完工.</summary>
+        static void completetask(string id, string qid)
         {
-            ServiceFixture.Scalar("delete from pp_task_projqty where mainid=@p0", id);
-            ServiceFixture.Scalar("delete from pp_task where id=@p0", id);
+            Form f = open("LORVOLOR.pm_task_over");
+            Assert.True(focus(grid(f), id));
+            Application.DoEvents();
+            Assert.True(focus(grid(f, "grid_d_prj"), qid));
+            click(f, "toolStripButton1");
+            f.Close();
+        }
+
+        static void droptask(params string[] ids)
+        {
+            foreach (string id in ids)
+            {
+                ServiceFixture.Scalar("delete from pp_task2task where mainid=@p0", id);
+                ServiceFixture.Scalar("delete from pp_task_projqty where mainid=@p0", id);
+                ServiceFixture.Scalar("delete from pp_task where id=@p0", id);
+            }
+        }
+
+        [Fact]
+        public void Job98_task_plan_predecessor_and_successor()
+        {
+            string wbs = wbsnode(), a = null, b = null, qid;
+            try
+            {
+                a = plantask(wbs, "基础垫层浇筑", out qid);
+                b = plantask(wbs, "基础底板浇筑", out qid);
+
+                // 前置作业 of b and 后续作业 of a, each picked in pm_task_select (its save shows a message box,
+                // closed by a run of its own); the node's tasks stay listed
+                Form f = open("LORVOLOR.pm_task");
+                frametreelist tree = field<frametreelist>(f, "frametreelist1");
+                framegrid gm = grid(f);
+                tree.FocusedNode = tree.FindNodeByKeyID(wbs);
+                Assert.True(focus(gm, b));
+                click(f, "toolStripButton12", dlg => run(() => pick(dlg, "framegrid1", "id", a), null));
+                Assert.True(focus(gm, a));
+                click(f, "toolStripButton14", dlg => run(() => pick(dlg, "framegrid1", "id", b), null));
+                Assert.True(focus(gm, b));
+                f.Close();
+                Assert.Equal(a, ServiceFixture.Scalar("select beforeid from pp_task2task where mainid=@p0 and pre_type='SF'", b));
+                Assert.Equal(b, ServiceFixture.Scalar("select beforeid from pp_task2task where mainid=@p0 and pre_type='FS'", a));
+            }
+            finally
+            {
+                droptask(a, b);
+                ServiceFixture.Scalar("delete from sys_wbs where id=@p0", wbs);
+            }
         }
 
         [Fact]
         public void Job99_task_completion()
         {
-            string qid, id = releasedtask(out qid);
+            string wbs = wbsnode(), id = null, qid;
             try
             {
-                Form f = open("LORVOLOR.pm_task_over");
-                framegrid gm = field<framegrid>(f, "grid_m"), gd = field<framegrid>(f, "grid_d_prj");
-                Assert.True(focus(gm, id));
-                Application.DoEvents();
-                Assert.True(focus(gd, qid));
+                id = plantask(wbs, "二层梁板钢筋绑扎", out qid);
                 // 完工: empty done quantities take the target, the task goes to 90
-                click(f, "toolStripButton1");
-                f.Close();
+                completetask(id, qid);
                 Assert.Equal("90", db("pp_task", "state", id));
                 Assert.NotNull(db("pp_task", "realend", id));
                 Assert.Equal(12.5m, Convert.ToDecimal(ServiceFixture.Scalar("select finish_qty from pp_task_projqty where id=@p0", qid)));
@@ -384,27 +421,36 @@ namespace RalteRen.Tests
             finally
             {
                 droptask(id);
+                ServiceFixture.Scalar("delete from sys_wbs where id=@p0", wbs);
             }
         }
 
         [Fact]
-        public void Job100_completed_task_query()
+        public void Job100_completed_task_query_and_report()
         {
-            // the screen's sql (pm_task_over_query designer) lists state 发布, as pm_task_over does
-            string qid, id = releasedtask(out qid);
+            string wbs = wbsnode(), id = null, qid;
             try
             {
+                id = plantask(wbs, "三层柱钢筋绑扎", out qid);
+                completetask(id, qid);
                 Form f = open("LORVOLOR.pm_task_over_query");
-                framegrid gm = field<framegrid>(f, "grid_m"), gd = field<framegrid>(f, "grid_d_prj");
+                framegrid gm = grid(f), gd = grid(f, "grid_d_prj");
                 Assert.True(focus(gm, id));
                 Application.DoEvents();
                 Assert.True(focus(gd, qid));
-                Assert.Equal("钢筋制安", gd.gridview.GetFocusedRowCellValue("itemname").ToString());
+                Assert.Equal(12.5m, Convert.ToDecimal(gd.gridview.GetFocusedRowCellValue("finish_qty")));
+
+                // 查看报表: the task's code and its quantity line
+                click(f, "toolStripButton8");
+                cellreport c = field<cellreport>(f, "cellreport1");
+                Assert.Equal("作业编码：" + db("pp_task", "taskcode", id), c.axCell1.GetCellString(1, 2, 0));
+                Assert.Equal("钢筋制安", c.axCell1.GetCellString(3, 5, 0));
                 f.Close();
             }
             finally
             {
                 droptask(id);
+                ServiceFixture.Scalar("delete from sys_wbs where id=@p0", wbs);
             }
         }
 
@@ -465,6 +511,10 @@ namespace RalteRen.Tests
             Assert.Equal(wbs, db(table, "wbsid", id));
             Assert.Equal("0", db(table, "state", id));
 
+            // 查看报告: the application's number
+            Assert.True(focus(g, id));
+            click(f, "toolStripButton6", dlg => Assert.Equal("申请编号：KG-102", field<cellreport>(dlg, "cellreport1").axCell1.GetCellString(1, 2, 0)));
+
             // 提交: the flow pm_work_open starts and the application goes to 30
             Assert.True(focus(g, id));
             click(f, "toolStripButton4");
@@ -495,6 +545,9 @@ namespace RalteRen.Tests
             Assert.True(focus(g, id));
             click(f, "toolStripButton6", dlg => fill(dlg, "restartsheetno", "FG-001", "restartreason", "已整改验收"));
             click(f, "toolStripButton3");
+            // 复工报告: the restart's number
+            Assert.True(focus(g, id));
+            click(f, "toolStripButton4", dlg => Assert.Equal("复工单号：FG-001", field<cellreport>(dlg, "cellreport1").axCell1.GetCellString(1, 2, 0)));
             f.Close();
             Assert.Equal("FG-001", db(table, "restartsheetno", id));
             Assert.Equal("脚手架未验收", db(table, "stopreason", id));
