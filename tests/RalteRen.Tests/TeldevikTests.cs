@@ -662,10 +662,11 @@ namespace RalteRen.Tests
                 id = focusedid(grid(f));
                 pickin<TelreTor.cm_contract_select>(field<DevExpress.XtraEditors.ButtonEdit>(dlg, "devTextEdit2"), p => pick(p, "framegrid1", "id", contract));
                 pickin<TELDEVIK.cm_contract.cm_proj_sub_worker_select>(field<DevExpress.XtraEditors.ButtonEdit>(dlg, "devTextEdit22"), p => pick(p, "grid_m", "sheetno", no));
-                fill(dlg, "sheetname", "六月进度付款");
+                fill(dlg, "sheetname", "六月进度付款", "payqa", 30m);
             });
             click(f, "toolStripButton3");
             Assert.Equal("六月进度付款", db("cm_contract_pay", "sheetname", id));
+            Assert.Equal(30m, Convert.ToDecimal(db("cm_contract_pay", "payqa", id)));
             Assert.Equal(no, db("cm_contract_pay", "refno", id));
             Assert.Equal(200m, Convert.ToDecimal(db("cm_contract_pay", "paycont", id)));
             Assert.Equal("0", db("cm_contract_pay", "state", id));

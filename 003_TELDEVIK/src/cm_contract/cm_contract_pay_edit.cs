@@ -743,7 +743,7 @@ namespace TELDEVIK.cm_contract
             this.devTextEdit9.Size = new System.Drawing.Size(79, 20);
             this.devTextEdit9.StyleController = this.baselayout1;
             this.devTextEdit9.TabIndex = 38;
-            this.devTextEdit9.Tag = "preqa";
+            this.devTextEdit9.Tag = "payqa";
             this.devTextEdit9.EditValueChanged += new System.EventHandler(this.devTextEdit9_EditValueChanged);
             // 
             // devTextEdit10
