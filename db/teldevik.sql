@@ -819,7 +819,7 @@ INSERT INTO sys_table_info (id,tablecode,tablename,tablesql,updatecolumns,pkcolu
 ('ti_cm_proj_main','cm_proj_main','cm_proj_main','SELECT * FROM cm_proj_main where (1=1)',NULL,'id',NULL,'预算合同成本表格'),
 ('ti_cm_proj_main_bid','cm_proj_main_bid','cm_proj_main','SELECT * FROM cm_proj_main where (1=1)',NULL,'id',NULL,'预算合同成本表格'),
 ('ti_cm_proj_mate','cm_proj_mate','cm_proj_mate','SELECT * FROM cm_proj_mate where (1=1)',NULL,'id','mainid','预算合同成本表格'),
-('ti_cm_proj_sign','cm_proj_sign','cm_proj_sign','SELECT * FROM cm_proj_sign where (1=1)',NULL,'id',NULL,'预算合同成本表格'),
+('ti_cm_proj_sign','cm_proj_sign','cm_proj_sign','SELECT * FROM cm_proj_sign where (1=1) and state in (''{0}'')',NULL,'id',NULL,'工程量签证单（状态列表）'),
 ('ti_cm_proj_sign_d','cm_proj_sign_d','cm_proj_sign_d','SELECT * FROM cm_proj_sign_d where (1=1)',NULL,'id','mainid','预算合同成本表格'),
 ('ti_cm_proj_sign_query','cm_proj_sign_query','cm_proj_sign','SELECT * FROM cm_proj_sign where (1=1)',NULL,'id',NULL,'预算合同成本表格'),
 ('ti_cm_proj_sub_cnfdetail','cm_proj_sub_cnfdetail','cm_proj_sub_cnfdetail','SELECT * FROM cm_proj_sub_cnfdetail where (1=1)',NULL,'id','mainid','预算合同成本表格'),
@@ -831,6 +831,43 @@ INSERT INTO sys_table_info (id,tablecode,tablename,tablesql,updatecolumns,pkcolu
 ('ti_cm_contract_cont_select','cm_contract_cont_select','cm_contract_cont','select * from cm_contract_cont where (1=1) and 1=0 and ''{0}''<>''''',NULL,'id',NULL,'分包合同明细：空表结构（参数1）'),
 ('ti_cm_getpay_sum_allproj','cm_getpay_sum_allproj','cm_contract_pay','select projcode, ''承包合同进度款'' as gettype, ''收入'' as type, sum(ifnull(cnfamount, allamount)) as amount from cm_contract_applym where (1=1) and state = ''70'' group by projcode union all select projcode, ''合同支付'' as gettype, ''支出'' as type, sum(payamount) as amount from cm_contract_pay where state = ''70'' group by projcode',NULL,'id',NULL,'各项目收支统计：projcode,gettype,type,amount')
 ON DUPLICATE KEY UPDATE tablename=VALUES(tablename), tablesql=VALUES(tablesql), fkcolumn=VALUES(fkcolumn), remark=VALUES(remark);
+
+-- 报表 r_cm_projsign_report (工程量签证单各屏的 查看报表)：rep_report_show 以 reportwhere = 签证单id 填入 {0}，表头和明细
+DELETE FROM rep_template WHERE temp_id='rt_cm_projsign';
+INSERT INTO rep_template (temp_id,temp_name,temp_sql,remark) VALUES ('rt_cm_projsign','工程量签证单','select m.sheetno, m.sheetname, m.signtype, m.contactname, m.contractname, m.senddate, m.reason, d.itemname, d.spec, d.units, d.qty, d.price, d.amount from cm_proj_sign m left join cm_proj_sign_d d on d.mainid = m.id where (1=1) and (''{0}'' = '''' or m.id = ''{0}'') order by d.rownum, d.createdate','工程量签证单：表头和明细');
+DELETE FROM rep_temparg WHERE temp_id='rt_cm_projsign';
+DELETE FROM rep_express WHERE rep_id='rep_cm_projsign';
+DELETE FROM rep_report WHERE rep_id='rep_cm_projsign';
+INSERT INTO rep_report (rep_id,rep_code,rep_name,temp_id,title_row_start,title_row_count,detail_row_start,detail_row_count,footer_row_start,footer_row_count,rep_col_start,rep_col_end,pagerows,reporttype,remark,creater,createdate) VALUES
+('rep_cm_projsign','r_cm_projsign_report','工程量签证单','rt_cm_projsign',1,5,6,1,7,3,1,7,0,'list','工程量签证单','admin',now());
+INSERT INTO rep_express (id,rep_id,row_no,col_no,express) VALUES
+('re_cm_projsign_0101','rep_cm_projsign',1,1,'工程量签证单'),
+('re_cm_projsign_0201','rep_cm_projsign',2,1,'签证单号：[sheetno]'),
+('re_cm_projsign_0204','rep_cm_projsign',2,4,'签证单名称：[sheetname]'),
+('re_cm_projsign_0301','rep_cm_projsign',3,1,'往来单位：[contactname]'),
+('re_cm_projsign_0304','rep_cm_projsign',3,4,'合同：[contractname]'),
+('re_cm_projsign_0401','rep_cm_projsign',4,1,'签证类别：[signtype]'),
+('re_cm_projsign_0404','rep_cm_projsign',4,4,'发出日期：[senddate]'),
+('re_cm_projsign_0501','rep_cm_projsign',5,1,'序号'),
+('re_cm_projsign_0601','rep_cm_projsign',6,1,'[rowno]'),
+('re_cm_projsign_0502','rep_cm_projsign',5,2,'工程名称'),
+('re_cm_projsign_0602','rep_cm_projsign',6,2,'[itemname]'),
+('re_cm_projsign_0503','rep_cm_projsign',5,3,'规格型号'),
+('re_cm_projsign_0603','rep_cm_projsign',6,3,'[spec]'),
+('re_cm_projsign_0504','rep_cm_projsign',5,4,'计量单位'),
+('re_cm_projsign_0604','rep_cm_projsign',6,4,'[units]'),
+('re_cm_projsign_0505','rep_cm_projsign',5,5,'数量'),
+('re_cm_projsign_0605','rep_cm_projsign',6,5,'[qty]'),
+('re_cm_projsign_0506','rep_cm_projsign',5,6,'单价'),
+('re_cm_projsign_0606','rep_cm_projsign',6,6,'[price]'),
+('re_cm_projsign_0507','rep_cm_projsign',5,7,'金额'),
+('re_cm_projsign_0607','rep_cm_projsign',6,7,'[amount]'),
+('re_cm_projsign_0701','rep_cm_projsign',7,1,'合计'),
+('re_cm_projsign_0707','rep_cm_projsign',7,7,'[sum(amount)]'),
+('re_cm_projsign_0801','rep_cm_projsign',8,1,'签证原因：[reason]'),
+('re_cm_projsign_0901','rep_cm_projsign',9,1,'制单：'),
+('re_cm_projsign_0904','rep_cm_projsign',9,4,'审核：'),
+('re_cm_projsign_0906','rep_cm_projsign',9,6,'批准：');
 
 -- 成本归集 (cm_cost_collect 归集按钮)：dbclient.executeproc("p_cm_costclt", "@year,@month,@comcode,@projcode,@username,@mainid")。
 -- 取本项目(项目代码为空时为本公司)该年月的实际成本：材料出库(mm_outstk_m/_d)、租赁结算(mm_rentmoney_m)、

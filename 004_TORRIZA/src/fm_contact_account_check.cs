@@ -75,14 +75,7 @@ namespace TORRIZA
 		}
 		private void toolStripButton1_Click(object sender, System.EventArgs e)
 		{
-			// A negative result means no row was added, so no state is set.
-			if (this.grid_m.f_addrow() < 0)
-			{
-				return;
-			}
-			// New rows start at "0" so they pass the draft check used by delete and the detail
-			// buttons.
-			this.grid_m.gridview.SetFocusedRowCellValue("state", "0");
+			this.grid_m.retrieve();
 		}
 		private void toolStripButton2_Click(object sender, System.EventArgs e)
 		{
@@ -159,7 +152,7 @@ namespace TORRIZA
 			string value3 = this.grid_m.gridview.GetFocusedRowCellValue("projcode").ToString();
 			// The key order is id, projcode, comcode joined by "@", e.g. id 12, project P1,
 			// company C1 gives "12@P1@C1"; the detail query depends on this order.
-			this.grid_d.retrieve(value + "@" + value3 + "@" + value2);
+			this.grid_d.retrieve("v_fm_contact_checkaccount_detail", value + "@" + value3 + "@" + value2);
 		}
 		protected override void Dispose(bool disposing)
 		{

@@ -102,9 +102,9 @@ namespace TORRIZA
         {
             // With no loans listed there is no focused row to change, so the handler stops.
             if (this.grid_m.gridview.RowCount < 1) return;
-            // Sends the loan back by setting the focused row's state to "10". Only the grid cell
-            // changes here; nothing in this handler writes it to the database.
+            // Sends the loan back by setting the focused row's state to "10" and saves it.
             this.grid_m.gridview.SetFocusedRowCellValue("state", "10");
+            this.grid_m.f_update();
         }
     	private System.ComponentModel.IContainer components = null;
 

@@ -444,7 +444,7 @@ namespace TORRIZA
             this.framegrid1.U_toolbar = this.frametoolbar1;
             this.framegrid1.U_updatesql = " id,empid,empname,pregetdate,reason,amount,recoder,recoddate,checker,checkdate,isov" +
     "er,financer,accountdate,creater,createdate,modifier,modifydate,projcode,comcode" +
-    ",state,sheetno";
+    ",state,sheetno,returnreason";
             this.framegrid1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView1});
             // 
@@ -769,7 +769,7 @@ namespace TORRIZA
             this.framegrid2.U_toolbar = null;
             this.framegrid2.U_updatesql = " id,empid,empname,pregetdate,reason,amount,recoder,recoddate,checker,checkdate,isov" +
     "er,financer,accountdate,creater,createdate,modifier,modifydate,projcode,comcode" +
-    ",state,sheetno";
+    ",state,sheetno,returnreason";
             this.framegrid2.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView2});
             // 

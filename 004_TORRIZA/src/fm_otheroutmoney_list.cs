@@ -1406,9 +1406,8 @@ namespace TORRIZA
 
         private void bt_dept_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            // This picker is created but never shown, so the values copied below are whatever
-            // hr_dept_emplist holds right after construction.
             hr_dept_emplist fm = new hr_dept_emplist();
+            fm.ShowDialog();
             grid_m.gridview.SetFocusedRowCellValue("deptcode", fm.deptcode);
             grid_m.gridview.SetFocusedRowCellValue("deptname", fm.deptname);
             grid_m.gridview.SetFocusedRowCellValue("aboutmam", fm.empname);

@@ -14,16 +14,42 @@ namespace RalteRen.Tests
     public class TeldevikTests
     {
         [Fact]
-        public void Job02_construction_budget_header_through_popup()
+        public void Job02_construction_budget_line_and_its_resources()
         {
             string id = addinpopup("TELDEVIK.cm_budget.cm_budget_edit", "sheetname", "一期施工图预算", "projname", "示范一期", "projqty", 1200m);
             Assert.Equal("施工图预算", db("cm_proj_main", "budtype", id));
             Assert.Equal("一期施工图预算", db("cm_proj_main", "sheetname", id));
-            Assert.Equal(1200m, Convert.ToDecimal(ServiceFixture.Scalar("select projqty from cm_proj_main where id=@p0", id)));
+
+            // a bill line, then a resource row of that line
+            Form f = open("TELDEVIK.cm_budget.cm_budget_edit");
+            Assert.True(focus(grid(f), id));
+            framegrid l = grid(f, "grid_list"), r = grid(f, "grid_mate");
+            click(f, "toolStripButton4");
+            l.gridview.SetFocusedRowCellValue("itemname", "挖土方");
+            l.gridview.SetFocusedRowCellValue("qty", 100m);
+            click(f, "toolStripButton6");
+            string line = focusedid(l);
+            click(f, "toolStripButton7");
+            r.gridview.SetFocusedRowCellValue("matename", "普工");
+            r.gridview.SetFocusedRowCellValue("qty", 2m);
+            r.gridview.SetFocusedRowCellValue("price", 150m);
+            click(f, "toolStripButton9");
+            close(f);
+
+            f = open("TELDEVIK.cm_budget.cm_budget_edit");
+            Assert.True(focus(grid(f), id));
+            Assert.True(focus(grid(f, "grid_list"), line));
+            r = grid(f, "grid_mate");
+            Assert.Equal(1, r.gridview.RowCount);
+            Assert.Equal("普工", r.gridview.GetRowCellValue(0, "matename"));
+            close(f);
+            Assert.Equal(300m, Convert.ToDecimal(ServiceFixture.Scalar("select amount from cm_proj_mate where mainid=@p0", line)));
+            ServiceFixture.Scalar("delete from cm_proj_mate where mainid=@p0", line);
+            remove("cm_proj_main", id, "cm_proj_list");
         }
 
         [Fact]
-        public void Job05_quantity_signoff_details_total_and_confirm()
+        public void Job05_quantity_signoff_details_report_and_confirm()
         {
             Form f = open("TELDEVIK.cm_budget.cm_proj_sign");
             string id = null;
@@ -50,11 +76,17 @@ namespace RalteRen.Tests
             Assert.Equal(2L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from cm_proj_sign_d where mainid=@p0", id)));
             Assert.Equal(17.50m, Convert.ToDecimal(ServiceFixture.Scalar("select amount from cm_proj_sign where id=@p0", id)));
 
-            // confirm: state 70
+            // 查看报表: the focused sign-off's header and lines
+            Assert.True(focus(grid(f), id));
+            click(f, "toolStripButton9", dlg => signoffreport(dlg, id, "土方", "混凝土"));
+
+            // confirm: state 70, and the list of drafts (states 0 and 10) no longer shows it
             Assert.True(focus(grid(f), id));
             click(f, "toolStripButton8");
+            Assert.False(focus(grid(f), id));
             close(f);
             Assert.Equal("70", db("cm_proj_sign", "state", id));
+            remove("cm_proj_sign", id, "cm_proj_sign_d");
         }
 
         [Fact]
@@ -155,10 +187,31 @@ namespace RalteRen.Tests
             Assert.Equal(30m, Convert.ToDecimal(db("sys_wbs", "laborcost", c)));
         }
 
+        /// <summary>A WBS element of the current project, as the WBS screen stores it; returns its id.</summary>
+        static string newwbs(string code)
+        {
+            string id = uid();
+            ServiceFixture.Scalar("insert into sys_wbs (id,parentid,wbscode,wbsname,projcode,sortno) values (@p0,'0',@p1,'成本测试WBS',@p2,950)", id, code, RalteRen.baseclass.globalvar.cct.projcode);
+            return id;
+        }
+
+        /// <summary>Answers the WBS picker (TelreTor.pm_wbs_select): focuses the element and presses 选择.</summary>
+        static Action<Form> pickwbs(string id)
+        {
+            return dlg =>
+            {
+                frametreelist tree = field<frametreelist>(dlg, "frametreelist1");
+                tree.FocusedNode = tree.FindNodeByKeyID(id);
+                Assert.NotNull(tree.FocusedNode);
+                field<ToolStripButton>(dlg, "toolStripButton1").PerformClick();
+            };
+        }
+
         [Fact]
         public void Job34_monthly_cost_collection()
         {
             string proj = RalteRen.baseclass.globalvar.cct.projcode, id = Guid.NewGuid().ToString(), o = Guid.NewGuid().ToString();
+            string wc = "WC" + uid().Substring(0, 6), w = newwbs(wc);
             ServiceFixture.Scalar("delete from mm_outstk_m where projcode=@p0 and issudate >= '2031-03-01' and issudate < '2031-04-01'", proj);
             ServiceFixture.Scalar("insert into cm_costclt_m (id,cltyear,cltmonth,state,projcode,comcode,title) values (@p0,2031,3,'0',@p1,@p2,'归集测试')", id, proj, RalteRen.baseclass.globalvar.cct.comcode ?? "");
             ServiceFixture.Scalar("insert into mm_outstk_m (id,costcode,state,issudate,projcode) values (@p0,'0102','70','2031-03-10',@p1)", o, proj);
@@ -166,10 +219,36 @@ namespace RalteRen.Tests
             Form f = open("TELDEVIK.cm_cost.cm_cost_collect");
             Assert.True(focus(grid(f), id));
             click(f, "toolStripButton7");
+            // the collected line gets a WBS element from the picker and is saved
+            focus(grid(f, "grid_d"), "costcode", "0102");
+            click(f, "toolStripButton9", pickwbs(w));
+            click(f, "toolStripButton6");
             close(f);
             Assert.Equal(1L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from cm_costclt_d where mainid=@p0", id)));
             Assert.Equal(245.5m, Convert.ToDecimal(ServiceFixture.Scalar("select actcost from cm_costclt_d where mainid=@p0 and costcode='0102'", id)));
             Assert.Equal("材料出库", Convert.ToString(ServiceFixture.Scalar("select source from cm_costclt_d where mainid=@p0", id)));
+            Assert.Equal(wc, Convert.ToString(ServiceFixture.Scalar("select wbscode from cm_costclt_d where mainid=@p0", id)));
+            Assert.Equal(w, Convert.ToString(ServiceFixture.Scalar("select wbsid from cm_costclt_d where mainid=@p0", id)));
+            ServiceFixture.Scalar("delete from sys_wbs where id=@p0", w);
+        }
+
+        [Fact]
+        public void Job35_cost_allocation_to_wbs()
+        {
+            string line = uid(), wc = "WD" + uid().Substring(0, 6), w = newwbs(wc);
+            ServiceFixture.Scalar("insert into cm_costclt_d (id,mainid,costcode,costname,actcost,cltyear,cltmonth,source,projcode) values (@p0,@p1,'0103','机械费',620,2031,4,'租赁结算',@p2)",
+                line, uid(), RalteRen.baseclass.globalvar.cct.projcode);
+            Form f = open("TELDEVIK.cm_cost.cm_cost_distribute");
+            Assert.True(focus(grid(f), line));
+            click(f, "toolStripButton7", pickwbs(w));
+            close(f);
+            Assert.Equal(wc, Convert.ToString(ServiceFixture.Scalar("select wbscode from cm_wbs_cost where costcltid=@p0", line)));
+            Assert.Equal(w, Convert.ToString(ServiceFixture.Scalar("select wbsid from cm_wbs_cost where costcltid=@p0", line)));
+            Assert.Equal("0103", Convert.ToString(ServiceFixture.Scalar("select costcode from cm_wbs_cost where costcltid=@p0", line)));
+            Assert.Equal(620m, Convert.ToDecimal(ServiceFixture.Scalar("select amount from cm_wbs_cost where costcltid=@p0", line)));
+            ServiceFixture.Scalar("delete from cm_wbs_cost where costcltid=@p0", line);
+            ServiceFixture.Scalar("delete from cm_costclt_d where id=@p0", line);
+            ServiceFixture.Scalar("delete from sys_wbs where id=@p0", w);
         }
         static string uid() { return Guid.NewGuid().ToString(); }
 
@@ -227,25 +306,50 @@ namespace RalteRen.Tests
             Assert.Equal("0", db("cm_proj_main", "state", id));
             Assert.False(string.IsNullOrEmpty(db("cm_proj_main", "sheetno", id)));
 
+            // a heading line without code and a coded line; 解析结构 makes the heading the line's sub-project, 保存 drops the heading
             Assert.True(focus(grid(f), id));
             framegrid d = grid(f, "grid_d");
+            click(f, "toolStripButton4");
+            d.gridview.SetFocusedRowCellValue("itemname", "土方工程");
             click(f, "toolStripButton4");
             d.gridview.SetFocusedRowCellValue("itemcode", "010101");
             d.gridview.SetFocusedRowCellValue("itemname", "挖土方");
             d.gridview.SetFocusedRowCellValue("qty", 10m);
+            d.gridview.SetFocusedRowCellValue("sumprice", 12.5m);
+            click(f, "toolStripButton9");
             click(f, "toolStripButton6");
-            Assert.Equal("挖土方", Convert.ToString(ServiceFixture.Scalar("select itemname from cm_proj_list where mainid=@p0", id)));
 
-            // the L/M/M tab (framegrid1, cm_proj_allmate) has no U_fkcolumn in the designer: its rows get no mainid
+            // labour/material/machine tab
+            run(() => field<DevExpress.XtraTab.XtraTabControl>(f, "zhhhtabcontrol2").SelectedTabPage = field<DevExpress.XtraTab.XtraTabPage>(f, "xtraTabPage4"), null);
+            framegrid m = grid(f, "framegrid1");
+            click(f, "toolStripButton10");
+            m.gridview.SetFocusedRowCellValue("matename", "钢筋");
+            m.gridview.SetFocusedRowCellValue("qty", 3m);
+            click(f, "toolStripButton12");
+            close(f);
+
+            f = open("TELDEVIK.cm_budget.cm_bid_budget_edit");
+            Assert.True(focus(grid(f), id));
+            d = grid(f, "grid_d");
+            Assert.Equal(1, d.gridview.RowCount);
+            Assert.Equal("土方工程", d.gridview.GetRowCellValue(0, "subprjname"));
+            Assert.Equal("钢筋", grid(f, "framegrid1").gridview.GetRowCellValue(0, "matename"));
             Assert.True(focus(grid(f), id));
             click(f, "toolStripButton8");
             close(f);
+            Assert.Equal("010101", Convert.ToString(ServiceFixture.Scalar("select itemcode from cm_proj_list where mainid=@p0", id)));
+            Assert.Equal(1, Convert.ToInt32(ServiceFixture.Scalar("select linenum from cm_proj_list where mainid=@p0", id)));
+            Assert.Equal(12.5m, Convert.ToDecimal(ServiceFixture.Scalar("select sumprice from cm_proj_list where mainid=@p0", id)));
+            Assert.Equal(125m, Convert.ToDecimal(ServiceFixture.Scalar("select amount from cm_proj_list where mainid=@p0", id)));
+            Assert.Equal("土方工程", Convert.ToString(ServiceFixture.Scalar("select subprjname from cm_proj_list where mainid=@p0", id)));
+            Assert.Equal(3m, Convert.ToDecimal(ServiceFixture.Scalar("select qty from cm_proj_allmate where mainid=@p0", id)));
             Assert.Equal("50", db("cm_proj_main", "state", id));
+            ServiceFixture.Scalar("delete from cm_proj_allmate where mainid=@p0", id);
             remove("cm_proj_main", id, "cm_proj_list");
         }
 
         [Fact]
-        public void Job03_budget_materials_header_and_check()
+        public void Job03_budget_materials_header_lines_and_check()
         {
             Form f = open("TELDEVIK.cm_budget.cm_budget_mate");
             string id = null;
@@ -257,10 +361,21 @@ namespace RalteRen.Tests
             click(f, "toolStripButton3");
             Assert.Equal("0", db("cm_proj_main", "state", id));
 
-            // lines (grid_d, cm_proj_allmate) have no U_fkcolumn in the designer: they get no mainid, so they are not tested
             Assert.True(focus(grid(f), id));
+            framegrid d = grid(f, "grid_d");
+            click(f, "toolStripButton4");
+            d.gridview.SetFocusedRowCellValue("matename", "水泥");
+            d.gridview.SetFocusedRowCellValue("unit", "t");
+            d.gridview.SetFocusedRowCellValue("qty", 20m);
+            click(f, "toolStripButton6");
+            close(f);
+
+            f = open("TELDEVIK.cm_budget.cm_budget_mate");
+            Assert.True(focus(grid(f), id));
+            Assert.Equal("水泥", grid(f, "grid_d").gridview.GetRowCellValue(0, "matename"));
             click(f, "toolStripButton8");
             close(f);
+            Assert.Equal(20m, Convert.ToDecimal(ServiceFixture.Scalar("select qty from cm_proj_allmate where mainid=@p0", id)));
             Assert.Equal("50", db("cm_proj_main", "state", id));
             remove("cm_proj_main", id, "cm_proj_allmate");
         }
@@ -272,26 +387,52 @@ namespace RalteRen.Tests
             return id;
         }
 
+        /// <summary>The 查看报表 window shows the sign-off: its number and its lines.</summary>
+        static void signoffreport(Form dlg, string id, params string[] lines)
+        {
+            var cell = field<RalteRen.report.cellreport>(dlg, "cellreport1").axCell1;
+            Assert.Equal("签证单号：" + db("cm_proj_sign", "sheetno", id), cell.GetCellString(1, 2, 0));
+            for (int i = 0; i < lines.Length; i++)
+                Assert.Contains(cell.GetCellString(2, 6 + i, 0), lines);
+        }
+
+        /// <summary>The review screen lists the sign-offs in its state only; the verdict moves one on and out of the list.</summary>
+        static void signoffreview(string cls, string state, string other, string to, string who)
+        {
+            string id = signoff(state), notlisted = signoff(other);
+            Form f = open(cls);
+            Assert.False(focus(grid(f), notlisted));
+            Assert.True(focus(grid(f), id));
+            click(f, "toolStripButton8", pass);
+            Assert.False(focus(grid(f), id));
+            close(f);
+            Assert.Equal(to, db("cm_proj_sign", "state", id));
+            Assert.Equal("同意", db("cm_proj_sign", who + "op", id));
+            remove("cm_proj_sign", id);
+            remove("cm_proj_sign", notlisted);
+        }
+
         [Fact]
         public void Job06_quantity_signoff_check()
         {
-            string id = signoff("30");
-            review("TELDEVIK.cm_budget.cm_proj_sign_check", "cm_proj_sign", id, "toolStripButton8", "50", "check");
-            remove("cm_proj_sign", id, "cm_proj_sign_d");
+            signoffreview("TELDEVIK.cm_budget.cm_proj_sign_check", "30", "0", "50", "check");
         }
 
         [Fact]
         public void Job07_quantity_signoff_approval()
         {
-            string id = signoff("50");
-            review("TELDEVIK.cm_budget.cm_proj_sign_approval", "cm_proj_sign", id, "toolStripButton8", "70", "approval");
-            remove("cm_proj_sign", id, "cm_proj_sign_d");
+            signoffreview("TELDEVIK.cm_budget.cm_proj_sign_approval", "50", "30", "70", "approval");
         }
 
         [Fact]
-        public void Job08_quantity_signoff_unapprove()
+        public void Job08_quantity_signoff_report_and_unapprove()
         {
             string id = signoff("70");
+            ServiceFixture.Scalar("insert into cm_proj_sign_d (id,mainid,itemname,amount) values (@p0,@p1,'回填土',80)", uid(), id);
+            Form f = open("TELDEVIK.cm_budget.cm_proj_sign_query");
+            Assert.True(focus(grid(f), id));
+            click(f, "toolStripButton9", dlg => signoffreport(dlg, id, "回填土"));
+            close(f);
             unapprove("TELDEVIK.cm_budget.cm_proj_sign_query", "cm_proj_sign", id);
             remove("cm_proj_sign", id, "cm_proj_sign_d");
         }
@@ -598,7 +739,7 @@ namespace RalteRen.Tests
             Assert.Equal(1L, flows("cm_contract_pay", id));
             remove("cm_contract_pay", id);
         }
-        /// <summary>Cost plan and cash plan share cm_costplan_m/_d: a plan, two lines, check.</summary>
+        /// <summary>Cost plan and cash plan share cm_costplan_m/_d: a plan, two lines (WBS, cost code, planned amount), check.</summary>
         static void plan(string cls, string title)
         {
             Form f = open(cls);
@@ -616,17 +757,25 @@ namespace RalteRen.Tests
             Assert.True(focus(m, id));
             framegrid d = grid(f, "grid_d");
             click(f, "toolStripButton4");
-            d.gridview.SetFocusedRowCellValue("itemname", "混凝土");
-            d.gridview.SetFocusedRowCellValue("amount", 3000m);
+            d.gridview.SetFocusedRowCellValue("wbscode", "W01.01");
+            d.gridview.SetFocusedRowCellValue("costcode", "0102");
+            d.gridview.SetFocusedRowCellValue("costname", "材料费");
+            d.gridview.SetFocusedRowCellValue("bugetamount", 3000m);
             click(f, "toolStripButton4");
-            d.gridview.SetFocusedRowCellValue("itemname", "模板");
-            d.gridview.SetFocusedRowCellValue("amount", 500m);
+            d.gridview.SetFocusedRowCellValue("wbscode", "W01.02");
+            d.gridview.SetFocusedRowCellValue("costcode", "0101");
+            d.gridview.SetFocusedRowCellValue("costname", "人工费");
+            d.gridview.SetFocusedRowCellValue("bugetamount", 500m);
             click(f, "toolStripButton6");
-            Assert.Equal(3500m, Convert.ToDecimal(ServiceFixture.Scalar("select sum(amount) from cm_costplan_d where mainid=@p0", id)));
+            close(f);
 
-            Assert.True(focus(m, id));
+            f = open(cls);
+            Assert.True(focus(grid(f), id));
+            Assert.Equal(2, grid(f, "grid_d").gridview.RowCount);
             click(f, "toolStripButton8");
             close(f);
+            Assert.Equal(3500m, Convert.ToDecimal(ServiceFixture.Scalar("select sum(bugetamount) from cm_costplan_d where mainid=@p0", id)));
+            Assert.Equal("0102", Convert.ToString(ServiceFixture.Scalar("select costcode from cm_costplan_d where mainid=@p0 and wbscode='W01.01'", id)));
             Assert.Equal("50", db("cm_costplan_m", "state", id));
             remove("cm_costplan_m", id, "cm_costplan_d");
         }

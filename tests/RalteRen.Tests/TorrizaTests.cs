@@ -61,14 +61,20 @@ namespace RalteRen.Tests
                 ServiceFixture.Scalar("delete from cm_contract_pay where id = @p0", pay);
             }
         }
-            [Fact]
+        [Fact]
         public void job38_partner_statement_totals_and_documents()
         {
             string cid = "t038c_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string oid = "t038o_" + Guid.NewGuid().ToString("N").Substring(0, 8);
             string mid = "t038m_" + Guid.NewGuid().ToString("N").Substring(0, 8);
             string did = "t038d_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string omid = "t038n_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string odid = "t038e_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string mid2 = "t038p_" + Guid.NewGuid().ToString("N").Substring(0, 8);
             ServiceFixture.Scalar("insert into fm_inmoney_m (id,sheetno,contactid,aboutcontact,allamount,state,projcode,comcode) values (@p0,@p0,@p1,'测试往来单位',3200,'50','P1','C1')", mid, cid);
             ServiceFixture.Scalar("insert into fm_inmoney_d (id,mainid,sheettype,sheetno,amount,projcode,comcode) values (@p0,@p1,'收款',@p1,3200,'P1','C1')", did, mid);
+            ServiceFixture.Scalar("insert into fm_inmoney_m (id,sheetno,contactid,aboutcontact,allamount,state,projcode,comcode) values (@p0,@p0,@p1,'另一往来单位',100,'50','P1','C1')", omid, oid);
+            ServiceFixture.Scalar("insert into fm_inmoney_d (id,mainid,sheettype,sheetno,amount,projcode,comcode) values (@p0,@p1,'收款',@p1,100,'P1','C1')", odid, omid);
             try
             {
                 Form f = open("TORRIZA.fm_contact_account_check");
@@ -78,17 +84,24 @@ namespace RalteRen.Tests
                 Assert.Equal(3200m, Convert.ToDecimal(m.gridview.GetFocusedRowCellValue("getamount")));
                 Assert.True(focus(d, did), "the partner's document is not listed");
                 Assert.Equal(3200m, Convert.ToDecimal(d.gridview.GetFocusedRowCellValue("amount")));
+                Assert.False(focus(d, odid), "another partner's document is listed");
+
+                // a receipt entered meanwhile shows in the partner's total after 刷新
+                ServiceFixture.Scalar("insert into fm_inmoney_m (id,sheetno,contactid,aboutcontact,allamount,state,projcode,comcode) values (@p0,@p0,@p1,'测试往来单位',800,'50','P1','C1')", mid2, cid);
+                click(f, "toolStripButton1");
+                focus(m, "contactid", cid);
+                Assert.Equal(4000m, Convert.ToDecimal(m.gridview.GetFocusedRowCellValue("getamount")));
                 f.Close();
             }
             finally
             {
-                ServiceFixture.Scalar("delete from fm_inmoney_d where id = @p0", did);
-                ServiceFixture.Scalar("delete from fm_inmoney_m where id = @p0", mid);
+                ServiceFixture.Scalar("delete from fm_inmoney_d where id in (@p0,@p1)", did, odid);
+                ServiceFixture.Scalar("delete from fm_inmoney_m where id in (@p0,@p1,@p2)", mid, omid, mid2);
             }
         }
 
         [Fact]
-        public void job40_loan_repayment_add_save_delete()
+        public void job40_loan_repayment_add_save_delete_return()
         {
             string mid = "t040_" + Guid.NewGuid().ToString("N").Substring(0, 8);
             ServiceFixture.Scalar("insert into fm_empgetmoney_m (id,sheetno,empname,amount,state) values (@p0,@p0,'张工',2000,'70')", mid);
@@ -106,11 +119,10 @@ namespace RalteRen.Tests
                 click(f, "toolStripButton3");
                 click(f, "toolStripButton4");
                 Assert.Equal(0L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from fm_empreturn_d where mainid = @p0", mid)));
-                // 退回只改表格，不保存
+                // 退回: the loan goes back, state 10 saved
                 click(f, "toolStripButton1");
-                Assert.Equal("10", m.gridview.GetFocusedRowCellValue("state")?.ToString());
-                Assert.Equal("70", db("fm_empgetmoney_m", "state", mid));
                 f.Close();
+                Assert.Equal("10", db("fm_empgetmoney_m", "state", mid));
             }
             finally
             {
@@ -145,6 +157,7 @@ namespace RalteRen.Tests
                 g1.gridview.SetFocusedRowCellValue("returnreason", "金额有误");
                 click(f, "toolStripButton1");
                 Assert.Equal("10", db("hr_emp_salary_preget", "state", id));
+                Assert.Equal("金额有误", db("hr_emp_salary_preget", "returnreason", id));
                 f.Close();
             }
             finally
@@ -200,9 +213,20 @@ namespace RalteRen.Tests
                 m.gridview.SetFocusedRowCellValue("sheetno", no);
                 m.gridview.SetFocusedRowCellValue("aboutcontact", "测试往来单位");
                 m.gridview.SetFocusedRowCellValue("amount", 300m);
+                // the department and person from the department picker
+                run(() => m.gridview.PerformCellButtonClick(m.gridview.FocusedRowHandle, m.gridview.Columns["deptcode"]), dlg =>
+                {
+                    frametreelist tree = field<frametreelist>(dlg, "frametreelist1");
+                    tree.FocusedNode = tree.FindNodeByKeyID("dept_01");
+                    focus(field<framegrid>(dlg, "framegrid1"), "id", "emp_admin");
+                    field<ToolStripButton>(dlg, "toolStripButton2").PerformClick();
+                });
                 click(f, "toolStripButton3");
                 string id = ServiceFixture.Scalar("select id from fm_othermoney_m where sheetno = @p0", no)?.ToString();
                 Assert.Equal("0", db("fm_othermoney_m", "state", id));
+                Assert.Equal("D01", db("fm_othermoney_m", "deptcode", id));
+                Assert.Equal("项目经理部", db("fm_othermoney_m", "deptname", id));
+                Assert.Equal("系统管理员", db("fm_othermoney_m", "aboutmam", id));
                 click(f, "toolStripButton5");
                 d.gridview.SetFocusedRowCellValue("itemname", "办公用品");
                 d.gridview.SetFocusedRowCellValue("qty", 3m);

@@ -1182,7 +1182,7 @@ namespace TELDEVIK.cm_budget
             this.grid_d.U_tablename = "cm_proj_list";
             this.grid_d.U_text = "预算明细";
             this.grid_d.U_toolbar = this.frametoolbar2;
-            this.grid_d.U_updatesql = " checkamount,checknote,checkprice,checkqty,itemname,mainid,note,price,qty,id,rownum," +
+            this.grid_d.U_updatesql = " checkamount,checknote,checkprice,checkqty,itemcode,itemname,linenum,sumprice,subprjname,mainid,note,price,qty,id,rownum," +
                 "spec,units,content,amount,remark,creater,createdate,modifier,modifydate,projcode" +
                 ",comcode";
             this.grid_d.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
@@ -1588,7 +1588,7 @@ namespace TELDEVIK.cm_budget
             this.framegrid1.TabIndex = 0;
             this.framegrid1.U_DS = null;
             this.framegrid1.U_DT = null;
-            this.framegrid1.U_fkcolumn = "";
+            this.framegrid1.U_fkcolumn = "mainid";
             this.framegrid1.U_ibautosetreadonly = true;
             this.framegrid1.U_newsql = resources.GetString("framegrid1.U_newsql");
             this.framegrid1.U_oldsql = resources.GetString("framegrid1.U_oldsql");

@@ -1712,7 +1712,7 @@ namespace TELDEVIK.cm_budget
             this.grid_mate.U_tablename = "cm_proj_mate";
             this.grid_mate.U_text = "人材机清单";
             this.grid_mate.U_toolbar = this.frametoolbar4;
-            this.grid_mate.U_updatesql = " id,matecode,matename,spec,texture,unit,qty,price,amount,marketprice,mianid,itemcode,kind,linenum,remark,creater,createdate,modifier,modifydate,projcode,comcode";
+            this.grid_mate.U_updatesql = " id,matecode,matename,spec,texture,unit,qty,price,amount,marketprice,mainid,itemcode,kind,linenum,remark,creater,createdate,modifier,modifydate,projcode,comcode";
             this.grid_mate.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView3});
             // 

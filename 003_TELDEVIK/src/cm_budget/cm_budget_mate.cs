@@ -112,7 +112,7 @@ namespace TELDEVIK.cm_budget
                 // would leave one behind.
                 for (int idx = this.gridView3.RowCount - 1; idx >= 0; idx--)
             {
-                if ((this.gridView3.GetRowCellValue(idx, "itemname") == null || this.gridView3.GetRowCellValue(idx, "itemname") == System.DBNull.Value))
+                if ((this.gridView3.GetRowCellValue(idx, "matename") == null || this.gridView3.GetRowCellValue(idx, "matename") == System.DBNull.Value))
                 {
                     this.gridView3.DeleteRow(idx);
                 }
@@ -1378,7 +1378,7 @@ namespace TELDEVIK.cm_budget
             this.grid_d.TabIndex = 1;
             this.grid_d.U_DS = null;
             this.grid_d.U_DT = null;
-            this.grid_d.U_fkcolumn = "";
+            this.grid_d.U_fkcolumn = "mainid";
             this.grid_d.U_ibautosetreadonly = true;
             this.grid_d.U_newsql = resources.GetString("grid_d.U_newsql");
             this.grid_d.U_oldsql = resources.GetString("grid_d.U_oldsql");

@@ -31,7 +31,7 @@ namespace TELDEVIK.cm_budget
         {
             // The list shows only orders in states "0" and "10". Confirmed or submitted orders
             // drop out of it on the next retrieve.
-            grid_m.retrieve("'0','10'");
+            grid_m.retrieve("cm_proj_sign", "'0','10'");
 
             this.statedw.DataSource = dbclient.getstatetable();
             this.statedw.DisplayMember = "name";
@@ -134,7 +134,7 @@ namespace TELDEVIK.cm_budget
                 this.grid_m.gridview.SetFocusedRowCellValue("receivedate", System.DateTime.Now);
 
                 grid_m.f_update();
-                grid_m.retrieve("'0','10'");
+                grid_m.retrieve("cm_proj_sign", "'0','10'");
             }
         }
 
@@ -223,7 +223,7 @@ namespace TELDEVIK.cm_budget
 
                 grid_m.ib_showupdatemsg = false;
                 grid_m.f_update();
-                grid_m.retrieve("'0','10'");
+                grid_m.retrieve("cm_proj_sign", "'0','10'");
 
                 MessageBox.Show("流程启动成功！", "提示");
             }

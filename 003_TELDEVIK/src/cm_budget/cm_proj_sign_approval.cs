@@ -35,7 +35,7 @@ namespace TELDEVIK.cm_budget
 
         private void cm_proj_sign_Load(object sender, EventArgs e)
         {
-            grid_m.retrieve("50");
+            grid_m.retrieve("cm_proj_sign", "50");
             statedw.DataSource = dbclient.getstatetable();
             statedw.DisplayMember = "name";
             statedw.ValueMember = "code";
@@ -83,7 +83,7 @@ namespace TELDEVIK.cm_budget
             // "50" afterwards shows the saved state.
             grid_m.ib_showupdatemsg = false;
             grid_m.f_update();
-            grid_m.retrieve("50");
+            grid_m.retrieve("cm_proj_sign", "50");
         }
 
         private void gridView2_FocusedColumnChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedColumnChangedEventArgs e)

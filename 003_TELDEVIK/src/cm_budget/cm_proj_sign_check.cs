@@ -32,7 +32,7 @@ namespace TELDEVIK.cm_budget
         }
         private void cm_proj_sign_Load(object sender, EventArgs e)
         {
-            this.grid_m.retrieve();
+            this.grid_m.retrieve("cm_proj_sign", "30");
             statedw.DataSource = dbclient.getstatetable();
             statedw.DisplayMember = "name";
             statedw.ValueMember = "code";
@@ -138,7 +138,7 @@ namespace TELDEVIK.cm_budget
             this.gridView1.SetFocusedRowCellValue("checkresult", op.result);
             this.grid_m.f_update();
             // Reloads the header grid with "30" after the save, so the focused row may change.
-            this.grid_m.retrieve("30");
+            this.grid_m.retrieve("cm_proj_sign", "30");
 
         }
 

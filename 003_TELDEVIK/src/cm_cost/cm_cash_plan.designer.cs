@@ -640,8 +640,8 @@ namespace TELDEVIK.cm_cost
             this.grid_d.U_tablename = "cm_costplan_d";
             this.grid_d.U_text = "成本计划明细";
             this.grid_d.U_toolbar = this.frametoolbar2;
-            this.grid_d.U_updatesql = " id,mainid,itemname,spec,unit,qty,price,amount,remark,creater,createdate,modifier" +
-    ",modifydate,projcode,comcode";
+            this.grid_d.U_updatesql = " id,mainid,wbscode,costcenter,costcode,costname,bugetamount,remark,creater,createdate,modifier" +
+    ",modifydate,projcode,comcode,costcenterid,costobjectid,costitemid,actamount,budamount,deptfullcode";
             this.grid_d.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView2});
             // 

@@ -847,7 +847,7 @@ namespace TELDEVIK.cm_cost
             this.grid_d.U_tablename = "cm_wbs_cost";
             this.grid_d.U_text = "成本计划明细";
             this.grid_d.U_toolbar = this.frametoolbar2;
-            this.grid_d.U_updatesql = " id,mainid,itemname,spec,unit,qty,price,amount,remark,creater,createdate,modifier,modifydate,projcode,comcode";
+            this.grid_d.U_updatesql = " id,mainid,wbsid,wbscode,costcode,costname,cltyear,cltmonth,costcltid,costamount,distrate,itemname,spec,unit,qty,price,amount,remark,creater,createdate,modifier,modifydate,projcode,comcode";
             this.grid_d.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView2});
             // 
