@@ -329,7 +329,7 @@ namespace RalteRen.Tests
             close(f);
 
             f = open("TELDEVIK.cm_budget.cm_bid_budget_edit");
-            Assert.True(focus(grid(f), id));
+            run(() => Assert.True(focus(grid(f), id)), null);
             d = grid(f, "grid_d");
             Assert.Equal(1, d.gridview.RowCount);
             Assert.Equal("土方工程", d.gridview.GetRowCellValue(0, "subprjname"));
@@ -371,7 +371,7 @@ namespace RalteRen.Tests
             close(f);
 
             f = open("TELDEVIK.cm_budget.cm_budget_mate");
-            Assert.True(focus(grid(f), id));
+            run(() => Assert.True(focus(grid(f), id)), null);
             Assert.Equal("水泥", grid(f, "grid_d").gridview.GetRowCellValue(0, "matename"));
             click(f, "toolStripButton8");
             close(f);
