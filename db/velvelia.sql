@@ -1006,17 +1006,17 @@ SELECT d.id, d.mainid, m.orderno, m.supplier, d.matecode, d.matename, d.spec, d.
 FROM mm_order_d d INNER JOIN mm_order_m m ON d.mainid = m.id
 WHERE m.state = '70' AND d.qty - ifnull((SELECT sum(i.qtyarrived) FROM mm_instock i WHERE i.orderdetailid = d.id),0) > 0;
 
--- 库存（已验收入库未发完的入库行，mm_outstk_free / mm_outstk_other 的 grid_stk）
+-- 库存（已验收入库未发完的入库行，mm_outstk_free / mm_outstk_other 的 grid_stk；本次发放量 iqty 空着由用户填写）
 CREATE OR REPLACE VIEW v_mm_stock_list AS
 SELECT i.id, i.matecode, i.mateholder, i.matename, i.unit, i.spec, i.types, i.texture, i.unit_p, i.cnvrate,
   i.lotno, i.factory, i.price, i.warehouse, i.qtyacpt, i.qtyiss, i.qtyreleased,
   ifnull(i.qtyacpt,0) - ifnull(i.qtyiss,0) AS canissqty, ifnull(i.qtyacpt,0) - ifnull(i.qtyreleased,0) AS realqty,
-  i.projcode, i.comcode, i.rowdate, i.note, i.instktype, i.contactid, c.contactname, i.qtyarrived AS iqty,
+  i.projcode, i.comcode, i.rowdate, i.note, i.instktype, i.contactid, c.contactname, cast(NULL AS decimal(18,4)) AS iqty,
   i.costprice, i.orderno, o.ordertitle
 FROM mm_instock i LEFT JOIN mm_contact_info c ON c.id = i.contactid LEFT JOIN mm_order_m o ON o.orderno = i.orderno
 WHERE i.state = '20' AND ifnull(i.qtyacpt,0) - ifnull(i.qtyiss,0) > 0;
 
--- 可退料的出库明细（mm_outstk_return 的 grid_ret）
+-- 可退料的出库明细（mm_outstk_return 的 grid_ret；出库单已核实(50)或已审核(70)）
 CREATE OR REPLACE VIEW v_mm_outstk_return_need AS
 SELECT d.id, d.mainid, '0' AS isselect, d.matecode, d.matename, d.spec, d.texture, d.unit, d.unit_p, d.cnvrate,
   d.qaclass, d.standard, d.types, d.outstkno, d.outtype, d.outstkno AS outstkno1, d.outtype AS outtype1,
@@ -1024,7 +1024,7 @@ SELECT d.id, d.mainid, '0' AS isselect, d.matecode, d.matename, d.spec, d.textur
   ifnull(d.qtyreleased,0) - ifnull(d.qtyreturned,0) AS remain, 0 AS returnqty, d.keeper, d.keepcnfmdate, d.funcno, d.outprice, d.state, NULL AS whencancel, NULL AS whocancel,
   NULL AS planno, NULL AS plandetailid, d.creater, d.createdate, d.modifier, d.modifydate, d.projcode, d.comcode
 FROM mm_outstk_d d INNER JOIN mm_outstk_m m ON d.mainid = m.id
-WHERE m.state = '70' AND ifnull(d.qtyreleased,0) - ifnull(d.qtyreturned,0) > 0;
+WHERE m.state IN ('50','70') AND ifnull(d.qtyreleased,0) - ifnull(d.qtyreturned,0) > 0;
 
 DELIMITER //
 -- 物资编码：按 名称/规格/材质/单位 找编码，没有则新建（M + 6 位顺序号），返回编码
@@ -1054,7 +1054,7 @@ REPLACE INTO sys_table_info (id,tablecode,tablename,tablesql,updatecolumns,pkcol
 ('ti_mm_supplier_select','mm_supplier_select','mm_contact_info','select * from mm_contact_info where (1=1)',NULL,'id',NULL,NULL),
 ('ti_mm_instock','mm_instock','mm_instock','select * from mm_instock where (1=1)',NULL,'id','mainid',NULL),
 ('ti_mm_instk_m','mm_instk_m','mm_instk_m','SELECT * FROM mm_instk_m   where (1=1)',NULL,'id',NULL,NULL),
-('ti_mm_instock_invoice_input','mm_instock_invoice_input',NULL,'select * from mm_instock where state=''20'' and (1=1)',NULL,'id',NULL,NULL),
+('ti_mm_instock_invoice_input','mm_instock_invoice_input','mm_instock','select * from mm_instock where state=''20'' and (1=1)',NULL,'id',NULL,NULL),
 ('ti_mm_outstk_d','mm_outstk_d','mm_outstk_d','select * from mm_outstk_d where (1=1)',NULL,'id','mainid',NULL),
 ('ti_mm_order_not_instk','mm_order_not_instk',NULL,'select * from mm_order_not_instk where (1=1) and orderno=''{0}''',NULL,'id',NULL,NULL),
 ('ti_mm_order_select','mm_order_select',NULL,'select * from mm_order_m where (1=1) and ordertype<>''租赁订单'' and state=''70'' and projcode=''{0}''',NULL,'id',NULL,NULL),
@@ -1109,7 +1109,7 @@ REPLACE INTO sys_table_info (id,tablecode,tablename,tablesql,updatecolumns,pkcol
 ('ti_mm_instk_preinstk_01','mm_instk_preinstk_01','mm_qc_check','select id,instkid,matecode,creater,createdate,projcode,comcode from mm_qc_check where 1=2',NULL,'id',NULL,'质检表结构'),
 ('ti_mm_purch_mrp_select_01','mm_purch_mrp_select_01','mm_mrp2purch','select * from mm_mrp2purch where 1=2',NULL,'id',NULL,'需求转采购表结构'),
 ('ti_mm_purch_mrp_select_02','mm_purch_mrp_select_02','mm_mrp_d','update mm_mrp_d set closeqty = ifnull(closeqty,0) + {0} where id=''{1}''',NULL,'id',NULL,'取消采购(关闭剩余数量)'),
-('ti_mm_price_ask_edit_01','mm_price_ask_edit_01','mm_price_detail','delete from mm_price_detail where mainid=''{0}''',NULL,'id',NULL,'删除询价单的报价行'),
+('ti_mm_price_ask_edit_01','mm_price_ask_edit_01','mm_price_detail','call p_mm_price_ask_edit_01(''{0}'')',NULL,'id',NULL,'重新生成前删除询价单的报价行'),
 ('ti_mm_price_price_compare','mm_price_price_compare','mm_price_detail','select n.matecode,n.matename,n.spec,n.texture,n.unit,n.unit_p,n.qty,d.price,d.price*n.qty as amount,c.contactname from mm_price_detail d inner join mm_price_need n on n.mainid=d.mainid and n.matecode=d.matecode left join mm_contact_info c on c.id=d.contactid where d.mainid=''{0}''',NULL,'id',NULL,'比价'),
 ('ti_mm_instk_qty_check_a','mm_instk_qty_check_a','mm_instock','select * from mm_instock where (1=1) and ifnull(state,''0'') in (''0'',''10'',''15'')',NULL,'id',NULL,'数量验收：未验收'),
 ('ti_mm_instk_qty_check_b','mm_instk_qty_check_b','mm_instock','select * from mm_instock where (1=1) and state=''20''',NULL,'id',NULL,'数量验收：已验收'),
@@ -1196,4 +1196,333 @@ BEGIN
   WHERE m.id = v_id;
   SELECT count(*) AS result FROM mm_rentmoney_d d WHERE d.mainid = v_id;
 END $$
+
+-- 生成询价单（mm_price_ask_edit 的 生成询价单，表代码 mm_price_ask_edit_01）：删去询价单(p_mainid)已生成的报价行(mm_price_detail)，
+-- 记下询价单的修改时间。executesql 要求每条语句都更新到行，首次生成时没有报价行可删，
+-- 所以放在过程中，由最后更新询价单的一条返回行数
+DROP PROCEDURE IF EXISTS p_mm_price_ask_edit_01 $$
+CREATE PROCEDURE p_mm_price_ask_edit_01(IN p_mainid varchar(50))
+BEGIN
+  DELETE FROM mm_price_detail WHERE mainid = p_mainid;
+  UPDATE mm_price_ask SET modifydate = now() WHERE id = p_mainid;
+END $$
+
+-- 签发数量：出库明细(mm_outstk_d)新增、修改、删除后，其入库行(mm_instock.id = instkid)的 qtyiss 重算为
+-- 未作废明细的签发数量(issqty)之和，库存清单(v_mm_stock_list)的可发数量 canissqty = qtyacpt − qtyiss 随之减少
+CREATE OR REPLACE TRIGGER tr_mm_outstk_d_ai AFTER INSERT ON mm_outstk_d FOR EACH ROW
+  UPDATE mm_instock i SET i.qtyiss = (SELECT sum(d.issqty) FROM mm_outstk_d d WHERE d.instkid = i.id AND ifnull(d.iscancel,'0') <> '1')
+   WHERE i.id = NEW.instkid $$
+CREATE OR REPLACE TRIGGER tr_mm_outstk_d_au AFTER UPDATE ON mm_outstk_d FOR EACH ROW
+  UPDATE mm_instock i SET i.qtyiss = (SELECT sum(d.issqty) FROM mm_outstk_d d WHERE d.instkid = i.id AND ifnull(d.iscancel,'0') <> '1')
+   WHERE i.id IN (OLD.instkid, NEW.instkid) $$
+CREATE OR REPLACE TRIGGER tr_mm_outstk_d_ad AFTER DELETE ON mm_outstk_d FOR EACH ROW
+  UPDATE mm_instock i SET i.qtyiss = (SELECT sum(d.issqty) FROM mm_outstk_d d WHERE d.instkid = i.id AND ifnull(d.iscancel,'0') <> '1')
+   WHERE i.id = OLD.instkid $$
 DELIMITER ;
+
+-- 报表 (cellreport.f_show_report / rep_report_show openparm)：每个报表一个数据源、定义和单元格模板，取当前单据的表头和明细。
+-- 调用方给单据 id 时替换 {0}，给条件（如 mm_instock.mainid='…'）时替换 (1=1)，所以数据源中用到的表写全名
+DELETE FROM rep_template WHERE temp_id='rt_mm_instk';
+INSERT INTO rep_template (temp_id,temp_name,temp_sql,remark) VALUES ('rt_mm_instk','入库单','select mm_instk_m.instkno, mm_instk_m.instktype, mm_instk_m.suppliername, mm_instk_m.orderno, mm_instk_m.warehouse, mm_instk_m.arrivedate, mm_instock.matecode, mm_instock.matename, mm_instock.spec, mm_instock.unit, mm_instock.qtyarrived, mm_instock.qtyacpt, mm_instock.price, mm_instock.allmoney from mm_instock left join mm_instk_m on mm_instk_m.id = mm_instock.mainid where (1=1) and (''{0}'' = '''' or mm_instock.mainid = ''{0}'') order by mm_instock.rowno','入库单：表头(mm_instk_m)和入库行(mm_instock)');
+DELETE FROM rep_temparg WHERE temp_id='rt_mm_instk';
+DELETE FROM rep_express WHERE rep_id='rep_mm_instk';
+DELETE FROM rep_report WHERE rep_id='rep_mm_instk';
+INSERT INTO rep_report (rep_id,rep_code,rep_name,temp_id,title_row_start,title_row_count,detail_row_start,detail_row_count,footer_row_start,footer_row_count,rep_col_start,rep_col_end,pagerows,reporttype,remark,creater,createdate) VALUES
+('rep_mm_instk','r_mm_instk_rpt','入库单','rt_mm_instk',1,4,5,1,6,3,1,9,0,'list','入库单','admin',now());
+INSERT INTO rep_express (id,rep_id,row_no,col_no,express) VALUES
+('re_mm_instk_0101','rep_mm_instk',1,1,'入库单'),
+('re_mm_instk_0201','rep_mm_instk',2,1,'入库单号：[instkno]'),
+('re_mm_instk_0204','rep_mm_instk',2,4,'供应商：[suppliername]'),
+('re_mm_instk_0207','rep_mm_instk',2,7,'合同号：[orderno]'),
+('re_mm_instk_0301','rep_mm_instk',3,1,'入库类型：[instktype]'),
+('re_mm_instk_0304','rep_mm_instk',3,4,'仓库：[warehouse]'),
+('re_mm_instk_0307','rep_mm_instk',3,7,'到货日期：[arrivedate]'),
+('re_mm_instk_0401','rep_mm_instk',4,1,'序号'),
+('re_mm_instk_0402','rep_mm_instk',4,2,'物资编码'),
+('re_mm_instk_0403','rep_mm_instk',4,3,'名称'),
+('re_mm_instk_0404','rep_mm_instk',4,4,'规格'),
+('re_mm_instk_0405','rep_mm_instk',4,5,'单位'),
+('re_mm_instk_0406','rep_mm_instk',4,6,'到达数量'),
+('re_mm_instk_0407','rep_mm_instk',4,7,'验收数量'),
+('re_mm_instk_0408','rep_mm_instk',4,8,'单价'),
+('re_mm_instk_0409','rep_mm_instk',4,9,'金额'),
+('re_mm_instk_0501','rep_mm_instk',5,1,'[rowno]'),
+('re_mm_instk_0502','rep_mm_instk',5,2,'[matecode]'),
+('re_mm_instk_0503','rep_mm_instk',5,3,'[matename]'),
+('re_mm_instk_0504','rep_mm_instk',5,4,'[spec]'),
+('re_mm_instk_0505','rep_mm_instk',5,5,'[unit]'),
+('re_mm_instk_0506','rep_mm_instk',5,6,'[qtyarrived]'),
+('re_mm_instk_0507','rep_mm_instk',5,7,'[qtyacpt]'),
+('re_mm_instk_0508','rep_mm_instk',5,8,'[price]'),
+('re_mm_instk_0509','rep_mm_instk',5,9,'[allmoney]'),
+('re_mm_instk_0601','rep_mm_instk',6,1,'合计'),
+('re_mm_instk_0607','rep_mm_instk',6,7,'[sum(qtyacpt)]'),
+('re_mm_instk_0609','rep_mm_instk',6,9,'[sum(allmoney)]'),
+('re_mm_instk_0801','rep_mm_instk',8,1,'制单：'),
+('re_mm_instk_0804','rep_mm_instk',8,4,'保管：'),
+('re_mm_instk_0807','rep_mm_instk',8,7,'审核：');
+DELETE FROM rep_template WHERE temp_id='rt_mm_mrp_cover';
+INSERT INTO rep_template (temp_id,temp_name,temp_sql,remark) VALUES ('rt_mm_mrp_cover','需求计划封面','select mm_mrp_m.planno, mm_mrp_m.plantitle, mm_mrp_m.docno, mm_mrp_m.deptcode, mm_mrp_m.projcode, mm_mrp_m.creater, mm_mrp_m.createdate, (select count(*) from mm_mrp_d d where d.mainid = mm_mrp_m.id) as linecount, (select sum(d.qty) from mm_mrp_d d where d.mainid = mm_mrp_m.id) as allqty from mm_mrp_m where (1=1) and (''{0}'' = '''' or mm_mrp_m.id = ''{0}'')','需求计划封面：表头(mm_mrp_m)和明细(mm_mrp_d)的条数、总量');
+DELETE FROM rep_temparg WHERE temp_id='rt_mm_mrp_cover';
+DELETE FROM rep_express WHERE rep_id='rep_mm_mrp_cover';
+DELETE FROM rep_report WHERE rep_id='rep_mm_mrp_cover';
+INSERT INTO rep_report (rep_id,rep_code,rep_name,temp_id,title_row_start,title_row_count,detail_row_start,detail_row_count,footer_row_start,footer_row_count,rep_col_start,rep_col_end,pagerows,reporttype,remark,creater,createdate) VALUES
+('rep_mm_mrp_cover','r_pmm_mrp_cover','需求计划封面','rt_mm_mrp_cover',1,10,0,0,0,0,1,4,0,'list','需求计划封面','admin',now());
+INSERT INTO rep_express (id,rep_id,row_no,col_no,express) VALUES
+('re_mm_mrp_cover_0101','rep_mm_mrp_cover',1,1,'物资需求计划'),
+('re_mm_mrp_cover_0301','rep_mm_mrp_cover',3,1,'计划编号：[planno]'),
+('re_mm_mrp_cover_0401','rep_mm_mrp_cover',4,1,'计划名称：[plantitle]'),
+('re_mm_mrp_cover_0501','rep_mm_mrp_cover',5,1,'文档编号：[docno]'),
+('re_mm_mrp_cover_0601','rep_mm_mrp_cover',6,1,'编制部门：[deptcode]'),
+('re_mm_mrp_cover_0701','rep_mm_mrp_cover',7,1,'项目：[projcode]'),
+('re_mm_mrp_cover_0801','rep_mm_mrp_cover',8,1,'明细条数：[linecount]'),
+('re_mm_mrp_cover_0803','rep_mm_mrp_cover',8,3,'需求总量：[allqty]'),
+('re_mm_mrp_cover_1001','rep_mm_mrp_cover',10,1,'编制：[creater]'),
+('re_mm_mrp_cover_1003','rep_mm_mrp_cover',10,3,'编制日期：[createdate]');
+DELETE FROM rep_template WHERE temp_id='rt_mm_mrp_note';
+INSERT INTO rep_template (temp_id,temp_name,temp_sql,remark) VALUES ('rt_mm_mrp_note','需求计划说明','select mm_mrp_m.planno, mm_mrp_m.plantitle, mm_mrp_m.note as mnote, mm_mrp_d.matecode, mm_mrp_d.matename, mm_mrp_d.useages, mm_mrp_d.note from mm_mrp_m left join mm_mrp_d on mm_mrp_d.mainid = mm_mrp_m.id where (1=1) and (''{0}'' = '''' or mm_mrp_m.id = ''{0}'') order by mm_mrp_d.matecode','需求计划说明：表头(mm_mrp_m)的说明和明细(mm_mrp_d)的用途、备注');
+DELETE FROM rep_temparg WHERE temp_id='rt_mm_mrp_note';
+DELETE FROM rep_express WHERE rep_id='rep_mm_mrp_note';
+DELETE FROM rep_report WHERE rep_id='rep_mm_mrp_note';
+INSERT INTO rep_report (rep_id,rep_code,rep_name,temp_id,title_row_start,title_row_count,detail_row_start,detail_row_count,footer_row_start,footer_row_count,rep_col_start,rep_col_end,pagerows,reporttype,remark,creater,createdate) VALUES
+('rep_mm_mrp_note','r_pmm_mrp_note','需求计划说明','rt_mm_mrp_note',1,4,5,1,0,0,1,5,0,'list','需求计划说明','admin',now());
+INSERT INTO rep_express (id,rep_id,row_no,col_no,express) VALUES
+('re_mm_mrp_note_0101','rep_mm_mrp_note',1,1,'需求计划说明'),
+('re_mm_mrp_note_0201','rep_mm_mrp_note',2,1,'计划编号：[planno]'),
+('re_mm_mrp_note_0203','rep_mm_mrp_note',2,3,'计划名称：[plantitle]'),
+('re_mm_mrp_note_0301','rep_mm_mrp_note',3,1,'说明：[mnote]'),
+('re_mm_mrp_note_0401','rep_mm_mrp_note',4,1,'序号'),
+('re_mm_mrp_note_0402','rep_mm_mrp_note',4,2,'物资编码'),
+('re_mm_mrp_note_0403','rep_mm_mrp_note',4,3,'名称'),
+('re_mm_mrp_note_0404','rep_mm_mrp_note',4,4,'用途'),
+('re_mm_mrp_note_0405','rep_mm_mrp_note',4,5,'备注'),
+('re_mm_mrp_note_0501','rep_mm_mrp_note',5,1,'[rowno]'),
+('re_mm_mrp_note_0502','rep_mm_mrp_note',5,2,'[matecode]'),
+('re_mm_mrp_note_0503','rep_mm_mrp_note',5,3,'[matename]'),
+('re_mm_mrp_note_0504','rep_mm_mrp_note',5,4,'[useages]'),
+('re_mm_mrp_note_0505','rep_mm_mrp_note',5,5,'[note]');
+DELETE FROM rep_template WHERE temp_id='rt_mm_mrp_detail';
+INSERT INTO rep_template (temp_id,temp_name,temp_sql,remark) VALUES ('rt_mm_mrp_detail','需求计划明细','select mm_mrp_m.planno, mm_mrp_m.plantitle, mm_mrp_m.deptcode, mm_mrp_m.creater, mm_mrp_m.createdate, mm_mrp_d.matecode, mm_mrp_d.matename, mm_mrp_d.spec, mm_mrp_d.texture, mm_mrp_d.unit, mm_mrp_d.qty, mm_mrp_d.needdate, mm_mrp_d.useages from mm_mrp_m left join mm_mrp_d on mm_mrp_d.mainid = mm_mrp_m.id where (1=1) and (''{0}'' = '''' or mm_mrp_m.id = ''{0}'') order by mm_mrp_d.matecode','需求计划明细：表头(mm_mrp_m)和明细(mm_mrp_d)');
+DELETE FROM rep_temparg WHERE temp_id='rt_mm_mrp_detail';
+DELETE FROM rep_express WHERE rep_id='rep_mm_mrp_detail';
+DELETE FROM rep_report WHERE rep_id='rep_mm_mrp_detail';
+INSERT INTO rep_report (rep_id,rep_code,rep_name,temp_id,title_row_start,title_row_count,detail_row_start,detail_row_count,footer_row_start,footer_row_count,rep_col_start,rep_col_end,pagerows,reporttype,remark,creater,createdate) VALUES
+('rep_mm_mrp_detail','r_pmm_mrp_detail','需求计划明细','rt_mm_mrp_detail',1,4,5,1,6,2,1,9,0,'list','需求计划明细','admin',now());
+INSERT INTO rep_express (id,rep_id,row_no,col_no,express) VALUES
+('re_mm_mrp_detail_0101','rep_mm_mrp_detail',1,1,'物资需求计划明细'),
+('re_mm_mrp_detail_0201','rep_mm_mrp_detail',2,1,'计划编号：[planno]'),
+('re_mm_mrp_detail_0205','rep_mm_mrp_detail',2,5,'计划名称：[plantitle]'),
+('re_mm_mrp_detail_0301','rep_mm_mrp_detail',3,1,'编制部门：[deptcode]'),
+('re_mm_mrp_detail_0305','rep_mm_mrp_detail',3,5,'编制日期：[createdate]'),
+('re_mm_mrp_detail_0401','rep_mm_mrp_detail',4,1,'序号'),
+('re_mm_mrp_detail_0402','rep_mm_mrp_detail',4,2,'物资编码'),
+('re_mm_mrp_detail_0403','rep_mm_mrp_detail',4,3,'名称'),
+('re_mm_mrp_detail_0404','rep_mm_mrp_detail',4,4,'规格'),
+('re_mm_mrp_detail_0405','rep_mm_mrp_detail',4,5,'材质'),
+('re_mm_mrp_detail_0406','rep_mm_mrp_detail',4,6,'单位'),
+('re_mm_mrp_detail_0407','rep_mm_mrp_detail',4,7,'数量'),
+('re_mm_mrp_detail_0408','rep_mm_mrp_detail',4,8,'需用日期'),
+('re_mm_mrp_detail_0409','rep_mm_mrp_detail',4,9,'用途'),
+('re_mm_mrp_detail_0501','rep_mm_mrp_detail',5,1,'[rowno]'),
+('re_mm_mrp_detail_0502','rep_mm_mrp_detail',5,2,'[matecode]'),
+('re_mm_mrp_detail_0503','rep_mm_mrp_detail',5,3,'[matename]'),
+('re_mm_mrp_detail_0504','rep_mm_mrp_detail',5,4,'[spec]'),
+('re_mm_mrp_detail_0505','rep_mm_mrp_detail',5,5,'[texture]'),
+('re_mm_mrp_detail_0506','rep_mm_mrp_detail',5,6,'[unit]'),
+('re_mm_mrp_detail_0507','rep_mm_mrp_detail',5,7,'[qty]'),
+('re_mm_mrp_detail_0508','rep_mm_mrp_detail',5,8,'[needdate]'),
+('re_mm_mrp_detail_0509','rep_mm_mrp_detail',5,9,'[useages]'),
+('re_mm_mrp_detail_0601','rep_mm_mrp_detail',6,1,'合计'),
+('re_mm_mrp_detail_0607','rep_mm_mrp_detail',6,7,'[sum(qty)]'),
+('re_mm_mrp_detail_0701','rep_mm_mrp_detail',7,1,'编制：[creater]'),
+('re_mm_mrp_detail_0704','rep_mm_mrp_detail',7,4,'审核：'),
+('re_mm_mrp_detail_0707','rep_mm_mrp_detail',7,7,'批准：');
+DELETE FROM rep_template WHERE temp_id='rt_mm_purch';
+INSERT INTO rep_template (temp_id,temp_name,temp_sql,remark) VALUES ('rt_mm_purch','采购计划','select mm_purch_m.purchno, mm_purch_m.purchtitle, mm_purch_m.purchtype, mm_purch_m.purcher, mm_purch_m.note as mnote, mm_purch_d.matecode, mm_purch_d.matename, mm_purch_d.spec, mm_purch_d.texture, mm_purch_d.unit, mm_purch_d.purchqty, mm_purch_d.price, mm_purch_d.purchqty * mm_purch_d.price as amount, mm_purch_d.needdate from mm_purch_m left join mm_purch_d on mm_purch_d.mainid = mm_purch_m.id where (1=1) and (''{0}'' = '''' or mm_purch_m.id = ''{0}'') order by mm_purch_d.rowno, mm_purch_d.matecode','采购计划：表头(mm_purch_m)和明细(mm_purch_d)');
+DELETE FROM rep_temparg WHERE temp_id='rt_mm_purch';
+DELETE FROM rep_express WHERE rep_id='rep_mm_purch';
+DELETE FROM rep_report WHERE rep_id='rep_mm_purch';
+INSERT INTO rep_report (rep_id,rep_code,rep_name,temp_id,title_row_start,title_row_count,detail_row_start,detail_row_count,footer_row_start,footer_row_count,rep_col_start,rep_col_end,pagerows,reporttype,remark,creater,createdate) VALUES
+('rep_mm_purch','r_pmm_purch_detail_list','采购计划','rt_mm_purch',1,4,5,1,6,3,1,10,0,'list','采购计划','admin',now());
+INSERT INTO rep_express (id,rep_id,row_no,col_no,express) VALUES
+('re_mm_purch_0101','rep_mm_purch',1,1,'采购计划'),
+('re_mm_purch_0201','rep_mm_purch',2,1,'采购计划号：[purchno]'),
+('re_mm_purch_0205','rep_mm_purch',2,5,'计划名称：[purchtitle]'),
+('re_mm_purch_0301','rep_mm_purch',3,1,'采购类型：[purchtype]'),
+('re_mm_purch_0305','rep_mm_purch',3,5,'采购员：[purcher]'),
+('re_mm_purch_0401','rep_mm_purch',4,1,'序号'),
+('re_mm_purch_0402','rep_mm_purch',4,2,'物资编码'),
+('re_mm_purch_0403','rep_mm_purch',4,3,'名称'),
+('re_mm_purch_0404','rep_mm_purch',4,4,'规格'),
+('re_mm_purch_0405','rep_mm_purch',4,5,'材质'),
+('re_mm_purch_0406','rep_mm_purch',4,6,'单位'),
+('re_mm_purch_0407','rep_mm_purch',4,7,'数量'),
+('re_mm_purch_0408','rep_mm_purch',4,8,'单价'),
+('re_mm_purch_0409','rep_mm_purch',4,9,'金额'),
+('re_mm_purch_0410','rep_mm_purch',4,10,'需用日期'),
+('re_mm_purch_0501','rep_mm_purch',5,1,'[rowno]'),
+('re_mm_purch_0502','rep_mm_purch',5,2,'[matecode]'),
+('re_mm_purch_0503','rep_mm_purch',5,3,'[matename]'),
+('re_mm_purch_0504','rep_mm_purch',5,4,'[spec]'),
+('re_mm_purch_0505','rep_mm_purch',5,5,'[texture]'),
+('re_mm_purch_0506','rep_mm_purch',5,6,'[unit]'),
+('re_mm_purch_0507','rep_mm_purch',5,7,'[purchqty]'),
+('re_mm_purch_0508','rep_mm_purch',5,8,'[price]'),
+('re_mm_purch_0509','rep_mm_purch',5,9,'[amount]'),
+('re_mm_purch_0510','rep_mm_purch',5,10,'[needdate]'),
+('re_mm_purch_0601','rep_mm_purch',6,1,'合计'),
+('re_mm_purch_0607','rep_mm_purch',6,7,'[sum(purchqty)]'),
+('re_mm_purch_0609','rep_mm_purch',6,9,'[sum(amount)]'),
+('re_mm_purch_0701','rep_mm_purch',7,1,'备注：[mnote]'),
+('re_mm_purch_0801','rep_mm_purch',8,1,'编制：'),
+('re_mm_purch_0804','rep_mm_purch',8,4,'审核：'),
+('re_mm_purch_0808','rep_mm_purch',8,8,'批准：');
+DELETE FROM rep_template WHERE temp_id='rt_mm_ask_price';
+INSERT INTO rep_template (temp_id,temp_name,temp_sql,remark) VALUES ('rt_mm_ask_price','询价单','select mm_price_ask.askno, mm_price_ask.contactor, mm_price_ask.tel, mm_price_ask.note as mnote, c.contactname, mm_price_detail.matecode, p.matename, p.spec, p.texture, p.unit, mm_price_detail.qty, p.needdate, mm_price_detail.price from mm_price_detail inner join mm_price_ask on mm_price_ask.id = mm_price_detail.mainid left join mm_contact_info c on c.id = mm_price_detail.contactid left join mm_purch_d p on p.id = mm_price_detail.purchid where (1=1) and (''{0}'' = '''' or mm_price_detail.mainid = ''{0}'') order by mm_price_detail.matecode','询价单：询价单(mm_price_ask)和一个供应商的询价行(mm_price_detail，名称规格取所询的采购计划行 mm_purch_d)');
+DELETE FROM rep_temparg WHERE temp_id='rt_mm_ask_price';
+DELETE FROM rep_express WHERE rep_id='rep_mm_ask_price';
+DELETE FROM rep_report WHERE rep_id='rep_mm_ask_price';
+INSERT INTO rep_report (rep_id,rep_code,rep_name,temp_id,title_row_start,title_row_count,detail_row_start,detail_row_count,footer_row_start,footer_row_count,rep_col_start,rep_col_end,pagerows,reporttype,remark,creater,createdate) VALUES
+('rep_mm_ask_price','r_mm_ask_price','询价单','rt_mm_ask_price',1,4,5,1,6,2,1,9,0,'list','询价单','admin',now());
+INSERT INTO rep_express (id,rep_id,row_no,col_no,express) VALUES
+('re_mm_ask_price_0101','rep_mm_ask_price',1,1,'询价单'),
+('re_mm_ask_price_0201','rep_mm_ask_price',2,1,'询价单号：[askno]'),
+('re_mm_ask_price_0205','rep_mm_ask_price',2,5,'供应商：[contactname]'),
+('re_mm_ask_price_0301','rep_mm_ask_price',3,1,'联系人：[contactor]'),
+('re_mm_ask_price_0305','rep_mm_ask_price',3,5,'电话：[tel]'),
+('re_mm_ask_price_0401','rep_mm_ask_price',4,1,'序号'),
+('re_mm_ask_price_0402','rep_mm_ask_price',4,2,'物资编码'),
+('re_mm_ask_price_0403','rep_mm_ask_price',4,3,'名称'),
+('re_mm_ask_price_0404','rep_mm_ask_price',4,4,'规格'),
+('re_mm_ask_price_0405','rep_mm_ask_price',4,5,'材质'),
+('re_mm_ask_price_0406','rep_mm_ask_price',4,6,'单位'),
+('re_mm_ask_price_0407','rep_mm_ask_price',4,7,'询价数量'),
+('re_mm_ask_price_0408','rep_mm_ask_price',4,8,'需用日期'),
+('re_mm_ask_price_0409','rep_mm_ask_price',4,9,'报价'),
+('re_mm_ask_price_0501','rep_mm_ask_price',5,1,'[rowno]'),
+('re_mm_ask_price_0502','rep_mm_ask_price',5,2,'[matecode]'),
+('re_mm_ask_price_0503','rep_mm_ask_price',5,3,'[matename]'),
+('re_mm_ask_price_0504','rep_mm_ask_price',5,4,'[spec]'),
+('re_mm_ask_price_0505','rep_mm_ask_price',5,5,'[texture]'),
+('re_mm_ask_price_0506','rep_mm_ask_price',5,6,'[unit]'),
+('re_mm_ask_price_0507','rep_mm_ask_price',5,7,'[qty]'),
+('re_mm_ask_price_0508','rep_mm_ask_price',5,8,'[needdate]'),
+('re_mm_ask_price_0509','rep_mm_ask_price',5,9,'[price]'),
+('re_mm_ask_price_0601','rep_mm_ask_price',6,1,'备注：[mnote]'),
+('re_mm_ask_price_0701','rep_mm_ask_price',7,1,'报价单位（盖章）：'),
+('re_mm_ask_price_0705','rep_mm_ask_price',7,5,'报价日期：');
+DELETE FROM rep_template WHERE temp_id='rt_mm_outstk';
+INSERT INTO rep_template (temp_id,temp_name,temp_sql,remark) VALUES ('rt_mm_outstk','出库单','select mm_outstk_m.outstkno, mm_outstk_m.outtype, mm_outstk_m.deptname, mm_outstk_m.whoget, mm_outstk_m.wbscode, mm_outstk_m.costcode, mm_outstk_m.issuer, mm_outstk_m.remark as mremark, mm_outstk_d.matecode, mm_outstk_d.matename, mm_outstk_d.spec, mm_outstk_d.unit, mm_outstk_d.issqty, mm_outstk_d.qtyreleased, mm_outstk_d.outprice, mm_outstk_d.outamount from mm_outstk_m left join mm_outstk_d on mm_outstk_d.mainid = mm_outstk_m.id where (1=1) and (''{0}'' = '''' or mm_outstk_m.id = ''{0}'') order by mm_outstk_d.rowno, mm_outstk_d.createdate','出库单：表头(mm_outstk_m)和明细(mm_outstk_d)');
+DELETE FROM rep_temparg WHERE temp_id='rt_mm_outstk';
+DELETE FROM rep_express WHERE rep_id='rep_mm_outstk';
+DELETE FROM rep_report WHERE rep_id='rep_mm_outstk';
+INSERT INTO rep_report (rep_id,rep_code,rep_name,temp_id,title_row_start,title_row_count,detail_row_start,detail_row_count,footer_row_start,footer_row_count,rep_col_start,rep_col_end,pagerows,reporttype,remark,creater,createdate) VALUES
+('rep_mm_outstk','r_pmm_outstk_list_print','出库单','rt_mm_outstk',1,4,5,1,6,3,1,9,0,'list','出库单','admin',now());
+INSERT INTO rep_express (id,rep_id,row_no,col_no,express) VALUES
+('re_mm_outstk_0101','rep_mm_outstk',1,1,'出库单'),
+('re_mm_outstk_0201','rep_mm_outstk',2,1,'出库单号：[outstkno]'),
+('re_mm_outstk_0204','rep_mm_outstk',2,4,'出库类型：[outtype]'),
+('re_mm_outstk_0207','rep_mm_outstk',2,7,'领用单位：[deptname]'),
+('re_mm_outstk_0301','rep_mm_outstk',3,1,'领用人：[whoget]'),
+('re_mm_outstk_0304','rep_mm_outstk',3,4,'WBS：[wbscode]'),
+('re_mm_outstk_0307','rep_mm_outstk',3,7,'成本科目：[costcode]'),
+('re_mm_outstk_0401','rep_mm_outstk',4,1,'序号'),
+('re_mm_outstk_0402','rep_mm_outstk',4,2,'物资编码'),
+('re_mm_outstk_0403','rep_mm_outstk',4,3,'名称'),
+('re_mm_outstk_0404','rep_mm_outstk',4,4,'规格'),
+('re_mm_outstk_0405','rep_mm_outstk',4,5,'单位'),
+('re_mm_outstk_0406','rep_mm_outstk',4,6,'签发数量'),
+('re_mm_outstk_0407','rep_mm_outstk',4,7,'实发数量'),
+('re_mm_outstk_0408','rep_mm_outstk',4,8,'单价'),
+('re_mm_outstk_0409','rep_mm_outstk',4,9,'金额'),
+('re_mm_outstk_0501','rep_mm_outstk',5,1,'[rowno]'),
+('re_mm_outstk_0502','rep_mm_outstk',5,2,'[matecode]'),
+('re_mm_outstk_0503','rep_mm_outstk',5,3,'[matename]'),
+('re_mm_outstk_0504','rep_mm_outstk',5,4,'[spec]'),
+('re_mm_outstk_0505','rep_mm_outstk',5,5,'[unit]'),
+('re_mm_outstk_0506','rep_mm_outstk',5,6,'[issqty]'),
+('re_mm_outstk_0507','rep_mm_outstk',5,7,'[qtyreleased]'),
+('re_mm_outstk_0508','rep_mm_outstk',5,8,'[outprice]'),
+('re_mm_outstk_0509','rep_mm_outstk',5,9,'[outamount]'),
+('re_mm_outstk_0601','rep_mm_outstk',6,1,'合计'),
+('re_mm_outstk_0606','rep_mm_outstk',6,6,'[sum(issqty)]'),
+('re_mm_outstk_0607','rep_mm_outstk',6,7,'[sum(qtyreleased)]'),
+('re_mm_outstk_0609','rep_mm_outstk',6,9,'[sum(outamount)]'),
+('re_mm_outstk_0701','rep_mm_outstk',7,1,'备注：[mremark]'),
+('re_mm_outstk_0801','rep_mm_outstk',8,1,'签发：[issuer]'),
+('re_mm_outstk_0804','rep_mm_outstk',8,4,'保管：'),
+('re_mm_outstk_0807','rep_mm_outstk',8,7,'领料：');
+DELETE FROM rep_template WHERE temp_id='rt_mm_return';
+INSERT INTO rep_template (temp_id,temp_name,temp_sql,remark) VALUES ('rt_mm_return','退库单','select mm_return_m.returnno, mm_return_m.returndept, mm_return_m.returner, mm_return_m.receiver, mm_return_m.returndate, mm_return_d.outstkno, mm_return_d.matecode, ifnull(mm_return_d.matename, o.matename) as matename, ifnull(mm_return_d.spec, o.spec) as spec, ifnull(mm_return_d.unit, o.unit) as unit, mm_return_d.qty, mm_return_d.remark from mm_return_m left join mm_return_d on mm_return_d.mainid = mm_return_m.id left join mm_outstk_d o on o.id = mm_return_d.outstkid where (1=1) and (''{0}'' = '''' or mm_return_m.id = ''{0}'') order by mm_return_d.createdate','退库单：表头(mm_return_m)和明细(mm_return_d，名称规格取出库明细)');
+DELETE FROM rep_temparg WHERE temp_id='rt_mm_return';
+DELETE FROM rep_express WHERE rep_id='rep_mm_return';
+DELETE FROM rep_report WHERE rep_id='rep_mm_return';
+INSERT INTO rep_report (rep_id,rep_code,rep_name,temp_id,title_row_start,title_row_count,detail_row_start,detail_row_count,footer_row_start,footer_row_count,rep_col_start,rep_col_end,pagerows,reporttype,remark,creater,createdate) VALUES
+('rep_mm_return','r_mm_return_print','退库单','rt_mm_return',1,4,5,1,6,2,1,8,0,'list','退库单','admin',now());
+INSERT INTO rep_express (id,rep_id,row_no,col_no,express) VALUES
+('re_mm_return_0101','rep_mm_return',1,1,'退库单'),
+('re_mm_return_0201','rep_mm_return',2,1,'退库单号：[returnno]'),
+('re_mm_return_0204','rep_mm_return',2,4,'退库单位：[returndept]'),
+('re_mm_return_0207','rep_mm_return',2,7,'退库日期：[returndate]'),
+('re_mm_return_0301','rep_mm_return',3,1,'退库人：[returner]'),
+('re_mm_return_0304','rep_mm_return',3,4,'接收人：[receiver]'),
+('re_mm_return_0401','rep_mm_return',4,1,'序号'),
+('re_mm_return_0402','rep_mm_return',4,2,'出库单号'),
+('re_mm_return_0403','rep_mm_return',4,3,'物资编码'),
+('re_mm_return_0404','rep_mm_return',4,4,'名称'),
+('re_mm_return_0405','rep_mm_return',4,5,'规格'),
+('re_mm_return_0406','rep_mm_return',4,6,'单位'),
+('re_mm_return_0407','rep_mm_return',4,7,'退库数量'),
+('re_mm_return_0408','rep_mm_return',4,8,'备注'),
+('re_mm_return_0501','rep_mm_return',5,1,'[rowno]'),
+('re_mm_return_0502','rep_mm_return',5,2,'[outstkno]'),
+('re_mm_return_0503','rep_mm_return',5,3,'[matecode]'),
+('re_mm_return_0504','rep_mm_return',5,4,'[matename]'),
+('re_mm_return_0505','rep_mm_return',5,5,'[spec]'),
+('re_mm_return_0506','rep_mm_return',5,6,'[unit]'),
+('re_mm_return_0507','rep_mm_return',5,7,'[qty]'),
+('re_mm_return_0508','rep_mm_return',5,8,'[remark]'),
+('re_mm_return_0601','rep_mm_return',6,1,'合计'),
+('re_mm_return_0607','rep_mm_return',6,7,'[sum(qty)]'),
+('re_mm_return_0701','rep_mm_return',7,1,'退库：'),
+('re_mm_return_0704','rep_mm_return',7,4,'保管：');
+DELETE FROM rep_template WHERE temp_id='rt_mm_rentmoney';
+INSERT INTO rep_template (temp_id,temp_name,temp_sql,remark) VALUES ('rt_mm_rentmoney','租赁费结算单','select mm_rentmoney_m.rentcalcno, mm_rentmoney_m.calctitle, mm_rentmoney_m.orderno, mm_rentmoney_m.contactname, mm_rentmoney_m.startdate as mstart, mm_rentmoney_m.enddate as mend, mm_rentmoney_m.accountdate, mm_rentmoney_m.remark as mremark, mm_rentmoney_d.matecode, mm_rentmoney_d.qty, mm_rentmoney_d.dayprice, mm_rentmoney_d.startdate, mm_rentmoney_d.enddate, mm_rentmoney_d.rentdays, mm_rentmoney_d.rentamount, mm_rentmoney_d.allamount from mm_rentmoney_m left join mm_rentmoney_d on mm_rentmoney_d.mainid = mm_rentmoney_m.id where (1=1) and (''{0}'' = '''' or mm_rentmoney_m.id = ''{0}'') order by mm_rentmoney_d.startdate, mm_rentmoney_d.matecode','租赁费结算单：表头(mm_rentmoney_m)和明细(mm_rentmoney_d)');
+DELETE FROM rep_temparg WHERE temp_id='rt_mm_rentmoney';
+DELETE FROM rep_express WHERE rep_id='rep_mm_rentmoney';
+DELETE FROM rep_report WHERE rep_id='rep_mm_rentmoney';
+INSERT INTO rep_report (rep_id,rep_code,rep_name,temp_id,title_row_start,title_row_count,detail_row_start,detail_row_count,footer_row_start,footer_row_count,rep_col_start,rep_col_end,pagerows,reporttype,remark,creater,createdate) VALUES
+('rep_mm_rentmoney','r_mm_rentmoney_report','租赁费结算单','rt_mm_rentmoney',1,4,5,1,6,3,1,9,0,'list','租赁费结算单','admin',now());
+INSERT INTO rep_express (id,rep_id,row_no,col_no,express) VALUES
+('re_mm_rentmoney_0101','rep_mm_rentmoney',1,1,'租赁费结算单'),
+('re_mm_rentmoney_0201','rep_mm_rentmoney',2,1,'结算单号：[rentcalcno]'),
+('re_mm_rentmoney_0204','rep_mm_rentmoney',2,4,'结算名称：[calctitle]'),
+('re_mm_rentmoney_0207','rep_mm_rentmoney',2,7,'订单号：[orderno]'),
+('re_mm_rentmoney_0301','rep_mm_rentmoney',3,1,'出租单位：[contactname]'),
+('re_mm_rentmoney_0304','rep_mm_rentmoney',3,4,'结算期：[mstart] 至 [mend]'),
+('re_mm_rentmoney_0307','rep_mm_rentmoney',3,7,'结算日期：[accountdate]'),
+('re_mm_rentmoney_0401','rep_mm_rentmoney',4,1,'序号'),
+('re_mm_rentmoney_0402','rep_mm_rentmoney',4,2,'物资编码'),
+('re_mm_rentmoney_0403','rep_mm_rentmoney',4,3,'数量'),
+('re_mm_rentmoney_0404','rep_mm_rentmoney',4,4,'日租金'),
+('re_mm_rentmoney_0405','rep_mm_rentmoney',4,5,'开始日期'),
+('re_mm_rentmoney_0406','rep_mm_rentmoney',4,6,'结束日期'),
+('re_mm_rentmoney_0407','rep_mm_rentmoney',4,7,'租赁天数'),
+('re_mm_rentmoney_0408','rep_mm_rentmoney',4,8,'租金'),
+('re_mm_rentmoney_0409','rep_mm_rentmoney',4,9,'合计金额'),
+('re_mm_rentmoney_0501','rep_mm_rentmoney',5,1,'[rowno]'),
+('re_mm_rentmoney_0502','rep_mm_rentmoney',5,2,'[matecode]'),
+('re_mm_rentmoney_0503','rep_mm_rentmoney',5,3,'[qty]'),
+('re_mm_rentmoney_0504','rep_mm_rentmoney',5,4,'[dayprice]'),
+('re_mm_rentmoney_0505','rep_mm_rentmoney',5,5,'[startdate]'),
+('re_mm_rentmoney_0506','rep_mm_rentmoney',5,6,'[enddate]'),
+('re_mm_rentmoney_0507','rep_mm_rentmoney',5,7,'[rentdays]'),
+('re_mm_rentmoney_0508','rep_mm_rentmoney',5,8,'[rentamount]'),
+('re_mm_rentmoney_0509','rep_mm_rentmoney',5,9,'[allamount]'),
+('re_mm_rentmoney_0601','rep_mm_rentmoney',6,1,'合计'),
+('re_mm_rentmoney_0608','rep_mm_rentmoney',6,8,'[sum(rentamount)]'),
+('re_mm_rentmoney_0609','rep_mm_rentmoney',6,9,'[sum(allamount)]'),
+('re_mm_rentmoney_0701','rep_mm_rentmoney',7,1,'备注：[mremark]'),
+('re_mm_rentmoney_0801','rep_mm_rentmoney',8,1,'制单：'),
+('re_mm_rentmoney_0804','rep_mm_rentmoney',8,4,'审核：'),
+('re_mm_rentmoney_0807','rep_mm_rentmoney',8,7,'批准：');

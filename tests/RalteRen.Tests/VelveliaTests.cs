@@ -143,20 +143,40 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job82_return_confirm_books_stock()
+        public void Job82_return_lines_saved_and_confirmed()
         {
-            string om = newid(), od = newid(), iid = newid(), rm = newid(), rd = newid();
+            // an issue note as verification (job 81) leaves it: state 50, 6 released from a stock line
+            string om = newid(), od = newid(), iid = newid(), rm = null;
             sql("insert into mm_instock (id,matecode,matename,qtyacpt,price,state,warehouse) values (@p0,'TM82','退料钢板',10,8,'20','W82')", iid);
-            sql("insert into mm_outstk_m (id,outstkno,state) values (@p0,'CK-T-82','70')", om);
-            sql("insert into mm_outstk_d (id,mainid,matecode,matename,instkid,qtyreleased,outprice) values (@p0,@p1,'TM82','退料钢板',@p2,6,8)", od, om, iid);
-            sql("insert into mm_return_m (id,returnno,state) values (@p0,'TL-T-82','0')", rm);
-            sql("insert into mm_return_d (id,mainid,outstkid,matecode,qty) values (@p0,@p1,@p2,'TM82',2)", rd, rm, od);
+            sql("insert into mm_outstk_m (id,outstkno,state) values (@p0,'CK-T-82','50')", om);
+            sql("insert into mm_outstk_d (id,mainid,matecode,matename,instkid,issqty,qtyreleased,outprice,state) values (@p0,@p1,'TM82','退料钢板',@p2,6,6,8,'50')", od, om, iid);
             try
             {
                 Form f = open("VELVELIA.OUTSTK.mm_outstk_return");
+                framegrid gm = grid(f), gd = grid(f, "grid_d"), gr = grid(f, "grid_ret");
+                click(f, "toolStripButton1");
+                rm = focusedid(gm);
+                gm.gridview.SetFocusedRowCellValue("returnno", "TL-T-82");
+                click(f, "toolStripButton3");
+                Assert.True(focus(gr, od));
+                gr.gridview.SetFocusedRowCellValue("returnqty", 2);
+                click(f, "toolStripButton7");
+                click(f, "toolStripButton6");
+                close(f);
+                string rd = Convert.ToString(ServiceFixture.Scalar("select id from mm_return_d where mainid=@p0", rm));
+                Assert.Equal(2m, Convert.ToDecimal(db("mm_return_d", "qty", rd)));
+                Assert.Equal(od, db("mm_return_d", "outstkid", rd));
+
+                f = open("VELVELIA.OUTSTK.mm_outstk_return");
                 Assert.True(focus(grid(f), rm));
                 Assert.Equal(1, grid(f, "grid_d").gridview.RowCount);
                 click(f, "toolStripButton4");
+                Assert.True(focus(grid(f), rm));
+                click(f, "toolStripButton9");
+                string r = report(f);
+                Assert.Contains("退库单号：TL-T-82", r);
+                Assert.Contains("|退料钢板|", r);
+                close(f);
                 Assert.Equal("70", db("mm_return_m", "state", rm));
                 Assert.Equal(2m, Convert.ToDecimal(db("mm_outstk_d", "qtyreturned", od)));
                 Assert.Equal(iid, db("mm_return_d", "oldinstkid", rd));
@@ -164,16 +184,26 @@ namespace RalteRen.Tests
                 Assert.Equal(2m, Convert.ToDecimal(db("mm_instock", "qtyacpt", nid)));
                 Assert.Equal("退料入库", db("mm_instock", "instktype", nid));
                 Assert.Equal("20", db("mm_instock", "state", nid));
-                close(f);
             }
             finally
             {
                 sql("delete from mm_instock where id=@p0 or outstkid=@p1", iid, od);
-                sql("delete from mm_return_d where id=@p0", rd);
-                sql("delete from mm_return_m where id=@p0", rm);
+                if (rm != null) sql("delete from mm_return_d where mainid=@p0", rm);
+                if (rm != null) sql("delete from mm_return_m where id=@p0", rm);
                 sql("delete from mm_outstk_d where id=@p0", od);
                 sql("delete from mm_outstk_m where id=@p0", om);
             }
+        }
+
+        /// <summary>All cell texts of the screen's (or report window's) report, every sheet, each cell closed by '|'.</summary>
+        static string report(Form f)
+        {
+            AxCELL50Lib.AxCell c = field<RalteRen.report.cellreport>(f, "cellreport1").axCell1;
+            System.Text.StringBuilder sb = new System.Text.StringBuilder("|");
+            for (int s = 0; s < c.GetTotalSheets(); s++)
+                for (int r = 1; r <= c.GetRows(s); r++)
+                    for (int col = 1; col <= c.GetCols(s); col++) sb.Append(c.GetCellString(col, r, s)).Append('|');
+            return sb.ToString();
         }
 
         [Fact]
@@ -200,6 +230,13 @@ namespace RalteRen.Tests
                 Assert.Equal(27m, Convert.ToDecimal(db("mm_rentmoney_d", "rentdays", did)));
                 Assert.Equal(540m, Convert.ToDecimal(db("mm_rentmoney_d", "rentamount", did)));
                 Assert.Equal(540m, Convert.ToDecimal(db("mm_rentmoney_m", "allamount", mid)));
+                click(f, "toolStripButton8", dlg =>
+                {
+                    string r = report(dlg);
+                    Assert.Contains("结算单号：ZL-T-85", r);
+                    Assert.Contains("|TM85|", r);
+                    Assert.Contains("|540|", r);
+                });
                 close(f);
             }
             finally
@@ -318,6 +355,154 @@ namespace RalteRen.Tests
                 sql("delete from mm_contact_info where id=@p0", id);
             }
         }
+        /// <summary>Presses the in-cell button of the grid's editor (a picker) and hands the picker window to pick.</summary>
+        static void picker(Form f, framegrid g, string edit, Action<Form> pick)
+        {
+            run(() =>
+            {
+                var be = field<DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit>(f, edit);
+                be.RaiseButtonClick(g.gridview, be.Buttons[0]);
+            }, pick, edit + " did not open its picker");
+        }
+
+        /// <summary>An approved purchase order of the user's project with its lines (code, quantity, price 5 each).</summary>
+        static string order(string no, params object[] codeqty)
+        {
+            string om = newid();
+            sql("insert into mm_order_m (id,orderno,ordertype,state,supplier,suppliername,projcode) values (@p0,@p1,'采购订单','70','S56','供应商56',@p2)",
+                om, no, RalteRen.baseclass.globalvar.cct.projcode);
+            for (int i = 0; i < codeqty.Length; i += 2)
+                sql("insert into mm_order_d (id,mainid,matecode,matename,unit,qty,price) values (@p0,@p1,@p2,'入库钢板','吨',@p3,5)", newid(), om, codeqty[i], codeqty[i + 1]);
+            return om;
+        }
+
+        /// <summary>Presses 确定 in the order-lines window (its save's message box shows inside it: a nested run closes it).</summary>
+        static void confirm(Form dlg)
+        {
+            run(() => field<ToolStripButton>(dlg, "toolStripButton1").PerformClick(), null);
+        }
+
+        static void droporder(string om, string instkid)
+        {
+            if (instkid != null)
+            {
+                sql("delete from mm_qc_check where instkid in (select id from mm_instock where mainid=@p0)", instkid);
+                sql("delete from mm_instock where mainid=@p0", instkid);
+                sql("delete from mm_instk_m where id=@p0", instkid);
+            }
+            sql("delete from mm_order_d where mainid=@p0", om);
+            sql("delete from mm_order_m where id=@p0", om);
+        }
+
+        [Fact]
+        public void Job56_receipt_by_order_and_its_report()
+        {
+            string om = order("PO-T-56", "TM56", 10), id = null;
+            try
+            {
+                Form f = open("VELVELIA.INSTK.mm_instk_edit");
+                framegrid gm = grid(f);
+                click(f, "toolStripButton1");
+                id = focusedid(gm);
+                gm.gridview.SetFocusedRowCellValue("instkno", "RK-T-56");
+                picker(f, gm, "bt_order", dlg => pick(dlg, "framegrid1", "orderno", "PO-T-56"));
+                click(f, "toolStripButton3");
+                click(f, "toolStripButton8", confirm);
+                close(f);
+                Assert.Equal("PO-T-56", db("mm_instk_m", "orderno", id));
+                string did = Convert.ToString(ServiceFixture.Scalar("select id from mm_instock where mainid=@p0", id));
+                Assert.Equal(10m, Convert.ToDecimal(db("mm_instock", "qtyarrived", did)));
+                Assert.Equal("S56", db("mm_instock", "contactid", did));
+                Assert.Equal(1L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from mm_qc_check where instkid=@p0", did)));
+
+                f = open("VELVELIA.INSTK.mm_instk_edit");
+                Assert.True(focus(grid(f), id));
+                Assert.True(focus(grid(f, "grid_d"), did));
+                click(f, "toolStripButton9");
+                string r = report(f);
+                Assert.Contains("|入库单号：RK-T-56|", r);
+                Assert.Contains("|TM56|", r);
+                Assert.Contains("|10|10|5|", r);
+                close(f);
+            }
+            finally { droporder(om, id); }
+        }
+
+        [Fact]
+        public void Job57_pre_receipt_lines_numbered_on_submit()
+        {
+            string om = order("PO-T-57", "TM57A", 3, "TM57B", 4), id = null;
+            try
+            {
+                Form f = open("VELVELIA.INSTK.mm_instk_pre_instk");
+                framegrid gm = grid(f);
+                click(f, "toolStripButton1");
+                id = focusedid(gm);
+                gm.gridview.SetFocusedRowCellValue("instkno", "YR-T-57");
+                picker(f, gm, "BT_ORDERNO", dlg => pick(dlg, "framegrid1", "orderno", "PO-T-57"));
+                click(f, "toolStripButton3");
+                click(f, "toolStripButton8", confirm);
+                Assert.Equal(2, grid(f, "grid_d").gridview.RowCount);
+                yes(() => field<ToolStripButton>(f, "toolStripButton7").PerformClick());
+                close(f);
+                Assert.Equal("10", db("mm_instk_m", "state", id));
+                Assert.Equal("YR-T-57-0001,YR-T-57-0002",
+                    ServiceFixture.Scalar("select group_concat(instkno order by instkno) from mm_instock where mainid=@p0 and state='15'", id));
+            }
+            finally { droporder(om, id); }
+        }
+
+        [Fact]
+        public void Job59_receipt_line_correction_and_check()
+        {
+            string hid = newid(), iid = newid();
+            sql("insert into mm_instk_m (id,instkno,instktype,state) values (@p0,'RK-T-59','合同入库','0')", hid);
+            sql("insert into mm_instock (id,mainid,instkno,instktype,matecode,matename,qtyarrived,qtyacpt,price,state) values (@p0,@p1,'RK-T-59','合同入库','TM59','修正圆钢',10,10,5,'0')", iid, hid);
+            try
+            {
+                Form f = open("VELVELIA.INSTK.mm_instk_modify");
+                Assert.True(focus(grid(f), iid));
+                grid(f).gridview.SetFocusedRowCellValue("qtyacpt", 9m);
+                grid(f).gridview.SetFocusedRowCellValue("warehouse", "W59");
+                click(f, "toolStripButton3");
+                close(f);
+                f = open("VELVELIA.INSTK.mm_instk_modify");
+                Assert.True(focus(grid(f), iid));
+                Assert.Equal(9m, Convert.ToDecimal(grid(f).gridview.GetFocusedRowCellValue("qtyacpt")));
+                Assert.Equal("W59", db("mm_instock", "warehouse", iid));
+                yes(() => field<ToolStripButton>(f, "toolStripButton7").PerformClick());
+                Assert.True(focus(grid(f), iid));
+                click(f, "toolStripButton9");
+                string r = report(f);
+                Assert.Contains("|入库单号：RK-T-59|", r);
+                Assert.Contains("|TM59|修正圆钢|", r);
+                close(f);
+                Assert.Equal("20", db("mm_instock", "state", iid));
+            }
+            finally
+            {
+                sql("delete from mm_instock where id=@p0", iid);
+                sql("delete from mm_instk_m where id=@p0", hid);
+            }
+        }
+
+        [Fact]
+        public void Job61_invoice_entry_for_received_line()
+        {
+            string iid = newid();
+            sql("insert into mm_instock (id,matecode,matename,qtyacpt,price,state) values (@p0,'TM61','发票钢管',10,5,'20')", iid);
+            try
+            {
+                Form f = open("VELVELIA.INSTK.mm_instk_invoice_input");
+                Assert.True(focus(grid(f, "framegrid1"), iid));
+                grid(f, "framegrid1").gridview.SetFocusedRowCellValue("invoiceno", "FP-T-61");
+                click(f, "toolStripButton1");
+                close(f);
+                Assert.Equal("FP-T-61", db("mm_instock", "invoiceno", iid));
+            }
+            finally { sql("delete from mm_instock where id=@p0", iid); }
+        }
+
         [Fact]
         public void Job60_receipt_quantity_acceptance()
         {
@@ -449,18 +634,23 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job81_issue_note_verification()
+        public void Job81_issue_note_return_and_verification()
         {
-            string mid = newid(), did = newid();
+            // two submitted notes: one is sent back (退回), the other verified (核实)
+            string rid = newid(), mid = newid(), did = newid();
+            sql("insert into mm_outstk_m (id,outstkno,state) values (@p0,'CK-T-81R','30')", rid);
             sql("insert into mm_outstk_m (id,outstkno,state) values (@p0,'CK-T-81','30')", mid);
             sql("insert into mm_outstk_d (id,mainid,matecode,matename,issqty,outprice) values (@p0,@p1,'TM81','出库钢筋',3,1.235)", did, mid);
             try
             {
                 Form f = open("VELVELIA.OUTSTK.mm_outstk_check");
+                Assert.True(focus(grid(f), rid));
+                click(f, "toolStripButton3");
                 Assert.True(focus(grid(f), mid));
                 Assert.Equal(1, grid(f, "grid_d").gridview.RowCount);
                 click(f, "toolStripButton4");
                 close(f);
+                Assert.Equal("10", db("mm_outstk_m", "state", rid));
                 Assert.Equal("50", db("mm_outstk_m", "state", mid));
                 Assert.Equal("50", db("mm_outstk_d", "state", did));
                 Assert.Equal(3m, Convert.ToDecimal(db("mm_outstk_d", "qtyreleased", did)));
@@ -470,7 +660,7 @@ namespace RalteRen.Tests
             finally
             {
                 sql("delete from mm_outstk_d where id=@p0", did);
-                sql("delete from mm_outstk_m where id=@p0", mid);
+                sql("delete from mm_outstk_m where id in (@p0,@p1)", rid, mid);
             }
         }
         /// <summary>Runs a user action that asks "确定…?" (Yes/No): answers Yes (Mono's box names its button "Yes"), closes the other message boxes.</summary>
@@ -540,8 +730,8 @@ namespace RalteRen.Tests
                 if (code != null) sql("delete from mm_matecode where matecode=@p0 and matename='租赁钢管84'", code);
             }
         }
-        /// <summary>An overview screen lists a sheet in one of its states with its line; the workflow log opens for it.</summary>
-        static void overviewjob(string cls, string g, string mtable, string nocol, string state, string dtable, string logbutton)
+        /// <summary>An overview screen lists a sheet in one of its states with its line; the workflow log opens for it; its report shows the sheet's number and the line.</summary>
+        static void overviewjob(string cls, string g, string mtable, string nocol, string state, string dtable, string logbutton, string reportbutton, params string[] shown)
         {
             string mid = newid(), did = newid();
             sql("insert into " + mtable + " (id," + nocol + ",state) values (@p0,'T-ALL',@p1)", mid, state);
@@ -552,6 +742,9 @@ namespace RalteRen.Tests
                 Assert.True(focus(grid(f, g), mid));
                 Assert.True(focus(grid(f, "grid_d"), did));
                 click(f, logbutton, dlg => Assert.Equal("TelreTor.base_wf_log_list", dlg.GetType().FullName));
+                click(f, reportbutton);
+                string r = report(f);
+                foreach (string text in shown) Assert.Contains(text, r);
                 close(f);
             }
             finally
@@ -562,16 +755,83 @@ namespace RalteRen.Tests
         }
 
         [Fact]
+        public void Job66_receive_approved_plan()
+        {
+            string id = newid();
+            sql("insert into mm_mrp_m (id,planno,plantitle,state) values (@p0,'XQ-T-66','接收计划66','70')", id);
+            try
+            {
+                Form f = open("VELVELIA.MRP.mm_mrp_collect");
+                Assert.True(focus(grid(f), id));
+                click(f, "toolStripButton5");
+                close(f);
+                Assert.Equal(RalteRen.baseclass.globalvar.cct.username, db("mm_mrp_m", "collecter", id));
+                Assert.NotNull(db("mm_mrp_m", "collectdate", id));
+            }
+            finally { sql("delete from mm_mrp_m where id=@p0", id); }
+        }
+
+        [Fact]
         public void Job65_requirement_plan_overview()
         {
-            overviewjob("VELVELIA.MRP.mm_mrp_all", "grid_m", "mm_mrp_m", "planno", "50", "mm_mrp_d", "toolStripButton3");
+            overviewjob("VELVELIA.MRP.mm_mrp_all", "grid_m", "mm_mrp_m", "planno", "50", "mm_mrp_d", "toolStripButton3", "toolStripButton2",
+                "|计划编号：T-ALL|", "|明细条数：1|", "|TMALL|总览钢材|");
         }
 
         [Fact]
         public void Job70_purchase_plan_query()
         {
-            overviewjob("VELVELIA.PURCH.mm_purch_edit_over", "grid_main", "mm_purch_m", "purchno", "70", "mm_purch_d", "toolStripButton4");
+            overviewjob("VELVELIA.PURCH.mm_purch_edit_over", "grid_main", "mm_purch_m", "purchno", "70", "mm_purch_d", "toolStripButton4", "toolStripButton3",
+                "|采购计划号：T-ALL|", "|TMALL|总览钢材|");
         }
+        [Fact]
+        public void Job71_price_inquiry_generated_per_supplier()
+        {
+            string pid = newid(), cid = newid(), aid = null;
+            sql("insert into mm_contact_info (id,contactcode,contactname) values (@p0,'GYS71','询价商71')", cid);
+            sql("insert into mm_purch_d (id,purchno,matecode,matename,unit,purchqty) values (@p0,'CG-T-71','TM71','询价工字钢','吨',5)", pid);
+            try
+            {
+                Form f = open("VELVELIA.PURCH.mm_price_ask_edit");
+                framegrid gm = grid(f);
+                click(f, "toolStripButton1");
+                aid = focusedid(gm);
+                gm.gridview.SetFocusedRowCellValue("askno", "XJ-T-71");
+                click(f, "toolStripButton3");
+                Assert.True(focus(grid(f, "grid_need"), pid));
+                click(f, "toolStripButton5");
+                click(f, "toolStripButton9");
+                picker(f, grid(f, "grid_sup"), "bt_sup", dlg => pick(dlg, "framegrid1", "id", cid));
+                click(f, "toolStripButton11");
+                click(f, "toolStripButton4");
+                Assert.Single(messages);   // 询价单生成成功！ only, no 查询错误
+                close(f);
+                string did = Convert.ToString(ServiceFixture.Scalar("select id from mm_price_detail where mainid=@p0", aid));
+                Assert.Equal(cid, db("mm_price_detail", "contactid", did));
+                Assert.Equal(5m, Convert.ToDecimal(db("mm_price_detail", "qty", did)));
+                Assert.Equal("询价商71", ServiceFixture.Scalar("select contactname from mm_price_send where mainid=@p0", aid));
+
+                f = open("VELVELIA.PURCH.mm_price_ask_edit");
+                Assert.True(focus(grid(f), aid));
+                focus(grid(f, "grid_sup"), "contactname", "询价商71");
+                click(f, "toolStripButton12");
+                string r = report(f);
+                Assert.Contains("|询价单号：XJ-T-71|", r);
+                Assert.Contains("|供应商：询价商71|", r);
+                Assert.Contains("|TM71|询价工字钢|", r);
+                close(f);
+            }
+            finally
+            {
+                if (aid != null)
+                    foreach (string t in new[] { "mm_price_detail", "mm_price_need", "mm_price_send" })
+                        sql("delete from " + t + " where mainid=@p0", aid);
+                sql("delete from mm_price_ask where id=@p0", aid);
+                sql("delete from mm_purch_d where id=@p0", pid);
+                sql("delete from mm_contact_info where id=@p0", cid);
+            }
+        }
+
         [Fact]
         public void Job72_quotation_comparison_and_close()
         {
@@ -584,24 +844,40 @@ namespace RalteRen.Tests
             quotationjob("VELVELIA.PURCH.mm_price_query", null);
         }
 
-        /// <summary>An inquiry in state 50 with one supplier and one quoted line: listed, the supplier's lines shown, the comparison built; then the screen's own step.</summary>
+        /// <summary>Focuses the inquiry and its (only) supplier, then the supplier's line; the lines grid.</summary>
+        static framegrid quotelines(Form f, string aid, string did)
+        {
+            Assert.True(focus(grid(f), aid));
+            framegrid gs = grid(f, "grid_sup"), gd = grid(f, "grid_d");
+            Assert.Equal(1, gs.gridview.RowCount);
+            gs.gridview.FocusedRowHandle = -1;
+            gs.gridview.FocusedRowHandle = 0;
+            Assert.True(focus(gd, did));
+            return gd;
+        }
+
+        /// <summary>An inquiry in state 50 with one supplier and its generated line: the supplier's quote (price 12 for 5) typed and saved, read back after
+        /// reopening, the comparison built from it; then the screen's own step.</summary>
         static string quotationjob(string cls, Action<Form> more)
         {
             string aid = newid(), sid = newid(), cid = newid(), nid = newid(), did = newid();
             sql("insert into mm_price_ask (id,askno,state) values (@p0,'XJ-T-73','50')", aid);
             sql("insert into mm_contact_info (id,contactcode,contactname) values (@p0,'GYS73','报价商73')", cid);
-            sql("insert into mm_price_send (id,mainid,contactid) values (@p0,@p1,@p2)", sid, aid, cid);
+            sql("insert into mm_price_send (id,mainid,contactid,contactname) values (@p0,@p1,@p2,'报价商73')", sid, aid, cid);
             sql("insert into mm_price_need (id,mainid,matecode,matename,qty) values (@p0,@p1,'TM73','询价槽钢',5)", nid, aid);
-            sql("insert into mm_price_detail (id,mainid,contactid,matecode,qty,price) values (@p0,@p1,@p2,'TM73',5,12)", did, aid, cid);
+            sql("insert into mm_price_detail (id,mainid,contactid,matecode,qty) values (@p0,@p1,@p2,'TM73',5)", did, aid, cid);
             try
             {
                 Form f = open(cls);
-                Assert.True(focus(grid(f), aid));
-                framegrid gs = grid(f, "grid_sup");
-                Assert.Equal(1, gs.gridview.RowCount);
-                gs.gridview.FocusedRowHandle = -1;
-                gs.gridview.FocusedRowHandle = 0;
-                Assert.True(focus(grid(f, "grid_d"), did));
+                framegrid gd = quotelines(f, aid, did);
+                gd.gridview.SetFocusedRowCellValue("price", 12m);
+                gd.gridview.SetFocusedRowCellValue("priceqty", 5m);
+                click(f, "toolStripButton3");
+                close(f);
+                f = open(cls);
+                gd = quotelines(f, aid, did);
+                Assert.Equal(12m, Convert.ToDecimal(gd.gridview.GetFocusedRowCellValue("price")));
+                Assert.Equal(5m, Convert.ToDecimal(db("mm_price_detail", "priceqty", did)));
                 click(f, "toolStripButton4");
                 System.Data.DataTable dt = (System.Data.DataTable)field<DevExpress.XtraPivotGrid.PivotGridControl>(f, "pivotGridControl1").DataSource;
                 Assert.Equal(1, dt.Rows.Count);
@@ -627,21 +903,24 @@ namespace RalteRen.Tests
         [Fact]
         public void Job78_free_issue_from_stock_and_submit()
         {
-            issuejob("VELVELIA.OUTSTK.mm_outstk_free", "随机出库");
+            issuejob("VELVELIA.OUTSTK.mm_outstk_free", "随机出库", true);
         }
 
         [Fact]
         public void Job79_other_issue_from_stock_and_submit()
         {
-            issuejob("VELVELIA.OUTSTK.mm_outstk_other", "调拨出库");
+            issuejob("VELVELIA.OUTSTK.mm_outstk_other", "调拨出库", false);
         }
 
-        /// <summary>An issue note of the screen's type (department, WBS and cost code filled): 4 of 10 picked from the stock list, issued, submitted (is_outstknotneedcheck=0: state 30).</summary>
-        static void issuejob(string cls, string outtype)
+        /// <summary>An issue note of the screen's type (department, WBS and cost code filled); two stock lines of 10 are listed with an empty
+        /// 本次发放量: 4 typed for the first one is issued (the free issue shows its note), the other stays; the stock list then offers 6;
+        /// submitted (is_outstknotneedcheck=0: state 30).</summary>
+        static void issuejob(string cls, string outtype, bool shownote)
         {
-            string mid = newid(), iid = newid();
+            string mid = newid(), iid = newid(), iid2 = newid();
             sql("insert into mm_outstk_m (id,outstkno,outtype,state,deptcode,wbscode,costcode) values (@p0,'CK-T-78',@p1,'0','D78','W78','C78')", mid, outtype);
-            sql("insert into mm_instock (id,matecode,matename,qtyacpt,price,state,warehouse) values (@p0,'TM79','其他出库扁钢',10,5,'20','W79')", iid);
+            sql("insert into mm_instock (id,matecode,matename,qtyarrived,qtyacpt,price,state,warehouse) values (@p0,'TM79','其他出库扁钢',10,10,5,'20','W79')", iid);
+            sql("insert into mm_instock (id,matecode,matename,qtyarrived,qtyacpt,price,state,warehouse) values (@p0,'TM79B','其他出库角钢',10,10,5,'20','W79')", iid2);
             try
             {
                 Form f = open(cls);
@@ -651,20 +930,34 @@ namespace RalteRen.Tests
                 gs.gridview.SetFocusedRowCellValue("iqty", 4m);
                 click(f, "toolStripButton1");
                 string did = Convert.ToString(ServiceFixture.Scalar("select id from mm_outstk_d where mainid=@p0 and instkid=@p1", mid, iid));
+                Assert.Equal(1L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from mm_outstk_d where mainid=@p0", mid)));
                 Assert.Equal(4m, Convert.ToDecimal(db("mm_outstk_d", "issqty", did)));
                 Assert.Equal(5m, Convert.ToDecimal(db("mm_outstk_d", "outprice", did)));
+                Assert.Equal(4m, Convert.ToDecimal(db("mm_instock", "qtyiss", iid)));
+                if (shownote)
+                {
+                    string r = report(f);
+                    Assert.Contains("|出库单号：CK-T-78|", r);
+                    Assert.Contains("|TM79|其他出库扁钢|", r);
+                }
 
                 Assert.True(focus(grid(f), mid));
                 click(f, "toolStripButton5");
                 close(f);
                 Assert.Equal("30", db("mm_outstk_m", "state", mid));
                 Assert.NotNull(db("mm_outstk_m", "issudate", mid));
+
+                f = open(cls);
+                gs = grid(f, "grid_stk");
+                Assert.True(focus(gs, iid));
+                Assert.Equal(6m, Convert.ToDecimal(gs.gridview.GetFocusedRowCellValue("canissqty")));
+                close(f);
             }
             finally
             {
                 sql("delete from mm_outstk_d where mainid=@p0", mid);
                 sql("delete from mm_outstk_m where id=@p0", mid);
-                sql("delete from mm_instock where id=@p0", iid);
+                sql("delete from mm_instock where id in (@p0,@p1)", iid, iid2);
             }
         }
     }

@@ -350,7 +350,7 @@ namespace VELVELIA.INSTK
 			this.framegrid1.U_pkcolumn = "";
 			this.framegrid1.U_setpageshow = false;
 			this.framegrid1.U_tablecode = "mm_instock_invoice_input";
-			this.framegrid1.U_tablename = "";
+			this.framegrid1.U_tablename = "mm_instock";
 			this.framegrid1.U_text = "发票录入";
 			this.framegrid1.U_toolbar = this.frametoolbar1;
 			this.framegrid1.U_updatesql = resources.GetString("framegrid1.U_updatesql");

@@ -402,9 +402,9 @@ namespace VELVELIA.INSTK
         {
             if (grid_m.gridview.RowCount < 1)
                 return;
-            // The report is filtered by the focused header id. Single quotes are doubled so the id
-            // stays inside the SQL string literal.
-            string mainid = (grid_m.gridview.GetFocusedRowCellValue("id")).ToString();
+            // The report is filtered by the receipt header id (mainid) of the focused line. Single
+            // quotes are doubled so the id stays inside the SQL string literal.
+            string mainid = (grid_m.gridview.GetFocusedRowCellValue("mainid")).ToString();
             cellreport1.f_show_report("r_mm_instk_rpt", "mm_instock.mainid='"+mainid.Replace("'", "''")+"'");
         }
 
@@ -1012,7 +1012,7 @@ namespace VELVELIA.INSTK
             this.grid_m.U_tablename = "mm_instock";
             this.grid_m.U_text = "入库单信息";
             this.grid_m.U_toolbar = this.frametoolbar1;
-            this.grid_m.U_updatesql = "select supplier,modifydate,createdate,comcode,shippmentno,id,arrivedate,state,transfer,carno,confirmdate,orderno,warehouse,modifier,instkno,creater,projcode,instktype from mm_instk_m";
+            this.grid_m.U_updatesql = "select supplier,modifydate,createdate,comcode,id,state,orderno,warehouse,modifier,instkno,creater,projcode,instktype,matecode,matename,spec,texture,unit,qtyarrived,price,heatno,unit_p,cnvrate,qtyacpt,lotno,useages,mrpeditor,mrpno,allmoney,factweight,invoiceno,usekind,taxrate,keeper,iscnf,matetype,keepcnfmdate,matepos from mm_instock";
             this.grid_m.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView1});
             this.grid_m.Click += new System.EventHandler(this.grid_m_Click);

@@ -421,7 +421,7 @@ namespace VELVELIA.INSTK
                 gridView2.SetFocusedRowCellValue("instktype", instupty);
                 gridView2.SetFocusedRowCellValue("contactid", supplier);
                 gridView2.SetFocusedRowCellValue("orderno", orderno);
-                gridView2.SetRowCellValue(i, "instkno", instkno + "-" + i + 1.ToString("000"));
+                gridView2.SetRowCellValue(i, "instkno", instkno + "-" + (i + 1).ToString("0000"));
             }
         }
 
@@ -502,7 +502,7 @@ namespace VELVELIA.INSTK
                     // Each line's supplier id is taken from the header, so lines added by hand or
                     // from an order carry the header's supplier.
                     gridView2.SetRowCellValue(i, "contactid", supplier);
-                    gridView2.SetRowCellValue(i, "instkno", nubs + "-" + i + 1.ToString("000"));
+                    gridView2.SetRowCellValue(i, "instkno", nubs + "-" + (i + 1).ToString("0000"));
                 }
                 grid_d.f_update();        //更新子表
                 grid_m.f_update();

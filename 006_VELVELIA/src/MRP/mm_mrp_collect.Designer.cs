@@ -338,7 +338,7 @@ namespace VELVELIA.MRP
             this.grid_m.U_text = "需求计划主信息";
             this.grid_m.U_toolbar = this.frametoolbar1;
             this.grid_m.U_updatesql = "select planno,plantitle,titleen,docno,mateholder,id,createdate,modifydate,state,c" +
-    "omcode,systems,floor,ver,creater,note,area,deptcode,modifier,projcode,plantype " +
+    "omcode,systems,floor,ver,creater,note,area,deptcode,modifier,projcode,plantype,collecter,collectdate " +
     "from mm_mrp_m";
             this.grid_m.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView1});

@@ -45,6 +45,8 @@ namespace VELVELIA.OUTSTK
         private void toolStripButton3_Click(object sender, EventArgs e)
         {
             grid_m.gridview.SetFocusedRowCellValue("state", "10");
+            grid_m.f_update();
+            grid_m.retrieve();
         }
 
         private void toolStripButton4_Click(object sender, EventArgs e)

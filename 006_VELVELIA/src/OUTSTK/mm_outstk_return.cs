@@ -67,7 +67,7 @@ namespace VELVELIA.OUTSTK
 
         private void toolStripButton6_Click(object sender, EventArgs e)
         {
-            grid_m.f_update();
+            grid_d.f_update();
         }
 
         private void toolStripButton2_Click(object sender, EventArgs e)

@@ -1348,7 +1348,7 @@ namespace VELVELIA.PURCH
             this.grid_sup.U_tablename = "mm_price_send";
             this.grid_sup.U_text = "供应商清单";
             this.grid_sup.U_toolbar = this.frametoolbar4;
-            this.grid_sup.U_updatesql = "select senddate,isselect,creater,createdate,modifier,modifydate,projcode,comcode,id,mainid,contactid from mm_price_send";
+            this.grid_sup.U_updatesql = "select senddate,isselect,creater,createdate,modifier,modifydate,projcode,comcode,id,mainid,contactid,contactname from mm_price_send";
             this.grid_sup.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView4});
             // 

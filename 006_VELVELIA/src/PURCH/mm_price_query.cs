@@ -904,7 +904,7 @@ namespace VELVELIA.PURCH
             this.grid_d.U_tablename = "mm_price_detail";
             this.grid_d.U_text = "询价明细";
             this.grid_d.U_toolbar = this.frametoolbar3;
-            this.grid_d.U_updatesql = "select matecode,qty,needdate,creater,createdate,modifier,modifydate,id,projcode,comcode,mainid,purchid from mm_price_need";
+            this.grid_d.U_updatesql = "select matecode,qty,needdate,creater,createdate,modifier,modifydate,id,projcode,comcode,mainid,purchid,price,pricedays,priceqty,discount,transmoney,pricedate from mm_price_detail";
             this.grid_d.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView3});
             // 
