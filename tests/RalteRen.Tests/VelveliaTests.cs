@@ -636,7 +636,7 @@ namespace RalteRen.Tests
         [Fact]
         public void Job81_issue_note_return_and_verification()
         {
-            // two submitted notes: one is sent back (退回), the other verified (核实)
+            // two submitted notes: one is verified (核实), the other sent back (退回)
             string rid = newid(), mid = newid(), did = newid();
             sql("insert into mm_outstk_m (id,outstkno,state) values (@p0,'CK-T-81R','30')", rid);
             sql("insert into mm_outstk_m (id,outstkno,state) values (@p0,'CK-T-81','30')", mid);
@@ -644,11 +644,11 @@ namespace RalteRen.Tests
             try
             {
                 Form f = open("VELVELIA.OUTSTK.mm_outstk_check");
-                Assert.True(focus(grid(f), rid));
-                click(f, "toolStripButton3");
                 Assert.True(focus(grid(f), mid));
                 Assert.Equal(1, grid(f, "grid_d").gridview.RowCount);
                 click(f, "toolStripButton4");
+                Assert.True(focus(grid(f), rid));
+                click(f, "toolStripButton3");
                 close(f);
                 Assert.Equal("10", db("mm_outstk_m", "state", rid));
                 Assert.Equal("50", db("mm_outstk_m", "state", mid));
