@@ -191,12 +191,12 @@ namespace RalteRen.controls
         }
 
         /// <summary>
-        /// 按主表当前行检索子表
+        /// 按主表当前行检索子表；sql 中有 {0} 时主键值填入 {0}，不再加外键条件
         /// </summary>
         private void f_retrievechild()
         {
             string pkvalue = f_getparentkey();
-            string filter = U_fkcolumn + " = '{0}'";
+            string filter = (U_newsql ?? "").Contains("{0}") ? "" : U_fkcolumn + " = '{0}'";
             string sql = string.IsNullOrEmpty(U_newsql) ? "" : pubfunc.getnewsql(U_newsql, filter);
             f_load(U_tablecode, sql, pkvalue ?? "", true);
         }

@@ -341,7 +341,7 @@ REPLACE INTO sys_table_info (id,tablecode,tablename,tablesql,updatecolumns,pkcol
 ('ti_hr_salary_post_item_list','hr_salary_post_item_list','hr_salary_pos_item','select * from hr_salary_pos_item where (1=1)',NULL,'id','posid','岗位工资项目'),
 ('ti_v_hr_worktype','v_hr_worktype','v_hr_worktype','select * from v_hr_worktype where (1=1)',NULL,'code',NULL,'工种'),
 ('ti_hr_salary_worktype_item','hr_salary_worktype_item','hr_salary_worktype_item','select * from hr_salary_worktype_item where (1=1)',NULL,'id','worktypeid','工种工资项目'),
-('ti_hr_emp_worklog_m_select','hr_emp_worklog_m_select','hr_emp_worklog_m','select * from hr_emp_worklog_m where (1=1) order by sheetno',NULL,'id',NULL,'考勤表选择');
+('ti_hr_emp_worklog_m_select','hr_emp_worklog_m_select','hr_emp_worklog_m','select m.*, (select d.deptname from sys_dept_info d where d.deptcode = m.dept) as deptname from hr_emp_worklog_m m where (1=1) order by m.sheetno',NULL,'id',NULL,'考勤表选择');
 
 -- 工资表的工资列标题（hr_salary_item_select 列出这些列供选择工资项目代码）
 REPLACE INTO sys_table_column_info (id,tablecode,colname,collabel,sortno) VALUES
@@ -438,4 +438,68 @@ INSERT IGNORE INTO hr_salary_item (id,itemcode,itemname,addflag,express,systemfl
 
 -- 示例考勤表（工资计算取其正常工作日天数作出勤天数 w01/w02）
 INSERT IGNORE INTO hr_emp_worklog_m (id,sheetno,title,state,workyear,workmonth,dept,emptype,norworkdays,recorder,creater,createdate,projcode,comcode) VALUES
-('wl_demo_01','KQ2024050001','2024年5月考勤','70',2024,5,'项目经理部','正式',22,'admin','admin',NOW(),'P001','C01');
+('wl_demo_01','KQ2024050001','2024年5月考勤','70',2024,5,'D01','正式',22,'admin','admin',NOW(),'P001','C01');
+
+-- 报表：工资条 r_hr_emp_salary_query_printnote（工资计算），工资表 r_hr_emp_salary_query_self（审核、审批、查询）；
+-- 数据源是所选工资表和它的人员明细，{0} 为工资表 id（界面传 id；没有 rep_temparg 行）
+DELETE FROM rep_template WHERE temp_id='rt_hr_emp_salary';
+INSERT INTO rep_template (temp_id,temp_name,temp_sql,remark) VALUES ('rt_hr_emp_salary','工资表','select m.sheetno, m.name, m.years, m.monthe, m.dept, l.empno, l.empname, l.deptname, l.workdays, l.a50, l.b05, l.b25, l.b26, l.c01 from hr_emp_salary_m m left join hr_emp_salary_list l on l.mainid = m.id where (1=1) and (''{0}'' = '''' or m.id = ''{0}'') order by l.sortno, l.empno','工资表：表头和人员明细');
+DELETE FROM rep_temparg WHERE temp_id='rt_hr_emp_salary';
+DELETE FROM rep_express WHERE rep_id in ('rep_hr_salary_printnote','rep_hr_salary_self');
+DELETE FROM rep_report WHERE rep_id in ('rep_hr_salary_printnote','rep_hr_salary_self');
+INSERT INTO rep_report (rep_id,rep_code,rep_name,temp_id,title_row_start,title_row_count,detail_row_start,detail_row_count,footer_row_start,footer_row_count,rep_col_start,rep_col_end,pagerows,reporttype,remark,creater,createdate) VALUES
+('rep_hr_salary_printnote','r_hr_emp_salary_query_printnote','工资条','rt_hr_emp_salary',1,2,3,2,0,0,1,8,0,'list','工资条：每人一组标题和金额','admin',now()),
+('rep_hr_salary_self','r_hr_emp_salary_query_self','工资表','rt_hr_emp_salary',1,4,5,1,6,2,1,10,0,'list','工资表','admin',now());
+INSERT INTO rep_express (id,rep_id,row_no,col_no,express) VALUES
+('re_hr_salary_printnote_0101','rep_hr_salary_printnote',1,1,'工资条'),
+('re_hr_salary_printnote_0201','rep_hr_salary_printnote',2,1,'[years]年[monthe]月 [name]'),
+('re_hr_salary_printnote_0301','rep_hr_salary_printnote',3,1,'工号'),
+('re_hr_salary_printnote_0401','rep_hr_salary_printnote',4,1,'[empno]'),
+('re_hr_salary_printnote_0302','rep_hr_salary_printnote',3,2,'姓名'),
+('re_hr_salary_printnote_0402','rep_hr_salary_printnote',4,2,'[empname]'),
+('re_hr_salary_printnote_0303','rep_hr_salary_printnote',3,3,'出勤天数'),
+('re_hr_salary_printnote_0403','rep_hr_salary_printnote',4,3,'[workdays]'),
+('re_hr_salary_printnote_0304','rep_hr_salary_printnote',3,4,'应发工资'),
+('re_hr_salary_printnote_0404','rep_hr_salary_printnote',4,4,'[a50]'),
+('re_hr_salary_printnote_0305','rep_hr_salary_printnote',3,5,'三险一金'),
+('re_hr_salary_printnote_0405','rep_hr_salary_printnote',4,5,'[b05]'),
+('re_hr_salary_printnote_0306','rep_hr_salary_printnote',3,6,'个人所得税'),
+('re_hr_salary_printnote_0406','rep_hr_salary_printnote',4,6,'[b25]'),
+('re_hr_salary_printnote_0307','rep_hr_salary_printnote',3,7,'扣预支款'),
+('re_hr_salary_printnote_0407','rep_hr_salary_printnote',4,7,'[b26]'),
+('re_hr_salary_printnote_0308','rep_hr_salary_printnote',3,8,'实发工资'),
+('re_hr_salary_printnote_0408','rep_hr_salary_printnote',4,8,'[c01]'),
+('re_hr_salary_self_0101','rep_hr_salary_self',1,1,'工资表'),
+('re_hr_salary_self_0201','rep_hr_salary_self',2,1,'单号：[sheetno]'),
+('re_hr_salary_self_0205','rep_hr_salary_self',2,5,'名称：[name]'),
+('re_hr_salary_self_0301','rep_hr_salary_self',3,1,'年月：[years]年[monthe]月'),
+('re_hr_salary_self_0305','rep_hr_salary_self',3,5,'部门：[dept]'),
+('re_hr_salary_self_0401','rep_hr_salary_self',4,1,'序号'),
+('re_hr_salary_self_0501','rep_hr_salary_self',5,1,'[rowno]'),
+('re_hr_salary_self_0402','rep_hr_salary_self',4,2,'工号'),
+('re_hr_salary_self_0502','rep_hr_salary_self',5,2,'[empno]'),
+('re_hr_salary_self_0403','rep_hr_salary_self',4,3,'姓名'),
+('re_hr_salary_self_0503','rep_hr_salary_self',5,3,'[empname]'),
+('re_hr_salary_self_0404','rep_hr_salary_self',4,4,'部门'),
+('re_hr_salary_self_0504','rep_hr_salary_self',5,4,'[deptname]'),
+('re_hr_salary_self_0405','rep_hr_salary_self',4,5,'出勤天数'),
+('re_hr_salary_self_0505','rep_hr_salary_self',5,5,'[workdays]'),
+('re_hr_salary_self_0406','rep_hr_salary_self',4,6,'应发工资'),
+('re_hr_salary_self_0506','rep_hr_salary_self',5,6,'[a50]'),
+('re_hr_salary_self_0407','rep_hr_salary_self',4,7,'三险一金'),
+('re_hr_salary_self_0507','rep_hr_salary_self',5,7,'[b05]'),
+('re_hr_salary_self_0408','rep_hr_salary_self',4,8,'个人所得税'),
+('re_hr_salary_self_0508','rep_hr_salary_self',5,8,'[b25]'),
+('re_hr_salary_self_0409','rep_hr_salary_self',4,9,'扣预支款'),
+('re_hr_salary_self_0509','rep_hr_salary_self',5,9,'[b26]'),
+('re_hr_salary_self_0410','rep_hr_salary_self',4,10,'实发工资'),
+('re_hr_salary_self_0510','rep_hr_salary_self',5,10,'[c01]'),
+('re_hr_salary_self_0601','rep_hr_salary_self',6,1,'合计'),
+('re_hr_salary_self_0606','rep_hr_salary_self',6,6,'[sum(a50)]'),
+('re_hr_salary_self_0607','rep_hr_salary_self',6,7,'[sum(b05)]'),
+('re_hr_salary_self_0608','rep_hr_salary_self',6,8,'[sum(b25)]'),
+('re_hr_salary_self_0609','rep_hr_salary_self',6,9,'[sum(b26)]'),
+('re_hr_salary_self_0610','rep_hr_salary_self',6,10,'[sum(c01)]'),
+('re_hr_salary_self_0701','rep_hr_salary_self',7,1,'制单：'),
+('re_hr_salary_self_0704','rep_hr_salary_self',7,4,'审核：'),
+('re_hr_salary_self_0707','rep_hr_salary_self',7,7,'批准：');

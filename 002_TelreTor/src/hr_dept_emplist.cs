@@ -307,8 +307,8 @@ namespace TelreTor
             this.framegrid1.U_DS = null;
             this.framegrid1.U_DT = null;
             this.framegrid1.U_fkcolumn = "";
-            this.framegrid1.U_newsql = " SELECT id , empno,empname,empsex,deptcode,worktype,posttype,workteam,emptype,sortno FROM  sys_emp_info       \r\n where  (1=1) ";
-            this.framegrid1.U_oldsql = " SELECT id , empno,empname,empsex,deptcode,worktype,posttype,workteam,emptype,sortno FROM  sys_emp_info       \r\n where  (1=1) ";
+            this.framegrid1.U_newsql = " SELECT id , empno,empname,empsex,deptcode,worktype,posttype,workteam,emptype,sortno FROM  sys_emp_info       \r\n where  (1=1) and deptcode = \'{0}\' ";
+            this.framegrid1.U_oldsql = " SELECT id , empno,empname,empsex,deptcode,worktype,posttype,workteam,emptype,sortno FROM  sys_emp_info       \r\n where  (1=1) and deptcode = \'{0}\' ";
             this.framegrid1.U_pagecontrol = null;
             this.framegrid1.U_pageordercolumn = "";
             this.framegrid1.U_parentgrid = null;

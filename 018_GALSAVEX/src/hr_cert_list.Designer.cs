@@ -261,7 +261,7 @@ namespace GALSAVEX
             this.grid_m.U_tablename = "hr_emp_cert";
             this.grid_m.U_text = "证件信息";
             this.grid_m.U_toolbar = this.frametoolbar1;
-            this.grid_m.U_updatesql = " id,certname,certno,issuedept,certgetdate,issuedate,validdate,validdays,empname,empid,empno,certnote,certscope,spect,spectno,creater,createdate,modifier,modifydate,comcode,projcode,deptfullcode";
+            this.grid_m.U_updatesql = " id,certname,certno,issuedept,certgetdate,issuedate,validdate,validdays,empname,empid,empno,certnote,certscope,spect,spectno,creater,createdate,modifier,modifydate,comcode,projcode,deptfullcode,idno,certtype,certcode,issusedept,startdate,enddate,firstgetdate";
             this.grid_m.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView1});
             // 

@@ -125,9 +125,9 @@ namespace GALSAVEX
 
         private void hr_emp_salaryitem_set_Load(object sender, EventArgs e)
         {
-            // Only the employee grid is retrieved here; the other grids are not loaded in this
-            // method.
+            // The employee grid and the item list load here; framegrid3 follows framegrid1.
             this.framegrid1.retrieve();
+            this.framegrid2.retrieve();
         }
         #region 代码插入
 		/// <summary>

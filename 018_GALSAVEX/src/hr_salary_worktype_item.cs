@@ -360,8 +360,8 @@ namespace GALSAVEX
             this.framegrid1.U_DS = null;
             this.framegrid1.U_DT = null;
             this.framegrid1.U_fkcolumn = "";
-            this.framegrid1.U_newsql = "  SELECT v_hr_worktype.ID,   \r\n         v_hr_worktype.worktype,   \r\n         v_hr_worktype.note  \r\n    FROM v_hr_worktype      \r\nand (1=1)  ";
-            this.framegrid1.U_oldsql = "  SELECT v_hr_worktype.ID,   \r\n         v_hr_worktype.worktype,   \r\n         v_hr_worktype.note  \r\n    FROM v_hr_worktype      \r\nand (1=1)  ";
+            this.framegrid1.U_newsql = "  SELECT v_hr_worktype.ID,   \r\n         v_hr_worktype.code, v_hr_worktype.name, v_hr_worktype.worktype,   \r\n         v_hr_worktype.note  \r\n    FROM v_hr_worktype      \r\nwhere (1=1)  ";
+            this.framegrid1.U_oldsql = "  SELECT v_hr_worktype.ID,   \r\n         v_hr_worktype.code, v_hr_worktype.name, v_hr_worktype.worktype,   \r\n         v_hr_worktype.note  \r\n    FROM v_hr_worktype      \r\nwhere (1=1)  ";
             this.framegrid1.U_pagecontrol = null;
             this.framegrid1.U_pageordercolumn = "";
             this.framegrid1.U_parentgrid = null;

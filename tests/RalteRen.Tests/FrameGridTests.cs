@@ -149,6 +149,50 @@ namespace RalteRen.Tests
         }
 
         [Fact]
+        public void Detail_sql_with_a_slot_takes_the_master_key_there()
+        {
+            framegrid m = newgrid("grid_m", "select * from rep_report where (1=1) order by rep_code", "rep_report", "rep_id", "rep_code");
+            framegrid d = newgrid("grid_d", "select * from rep_express where rep_id = '{0}'", "rep_express", "rep_id", "express");
+            d.U_parentgrid = m;
+            d.U_pkcolumn = "rep_id";
+            d.U_fkcolumn = "rep_id";
+            using (show(m, d))
+            {
+                ScreenDriver.run(() => { m.retrieve(); ScreenDriver.focus(m, "rep_id", "rep_eqp_badapply"); }, null);
+                Assert.Empty(ScreenDriver.messages);
+                Assert.Equal(Convert.ToInt32(ServiceFixture.Scalar("select count(*) from rep_express where rep_id = 'rep_eqp_badapply'")), d.gridview.RowCount);
+            }
+        }
+
+        [Fact]
+        public void Typing_into_a_sorted_grid_keeps_the_edited_row_focused()
+        {
+            string key = "fgtest_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            framegrid g = newgrid("grid_m", "select * from sys_public_dict where (1=1) and typecode = '{0}'", "sys_public_dict", "typecode", "sortno", "name");
+            g.gridview.SortInfo.AddRange(new[] { new GridColumnSortInfo(g.gridview.Columns["sortno"], DevExpress.Data.ColumnSortOrder.Ascending) });
+            using (show(g))
+            try
+            {
+                g.retrieve(key);
+                // a new row sorts first; the sort number typed moves it below the rows before it
+                foreach (int no in new[] { 5, 9, 7 })
+                {
+                    Assert.True(g.f_addrow() >= 0);
+                    g.gridview.SetFocusedRowCellValue("typecode", key);
+                    g.gridview.SetFocusedRowCellValue("sortno", no);
+                    g.gridview.SetFocusedRowCellValue("name", "n" + no);
+                }
+                Assert.Equal(1, g.f_update());
+                foreach (int no in new[] { 5, 9, 7 })
+                    Assert.Equal("n" + no, ServiceFixture.Scalar("select name from sys_public_dict where typecode = @p0 and sortno = @p1", key, no));
+            }
+            finally
+            {
+                ServiceFixture.Scalar("delete from sys_public_dict where typecode = @p0", key);
+            }
+        }
+
+        [Fact]
         public void Read_only_rule_from_user_rights_and_update_columns()
         {
             DataTable saved = globalvar.dt_user_auth;

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using DevExpress.XtraGrid.Columns;
 using RalteRen.controls;
 using Xunit;
 using static RalteRen.Tests.ScreenDriver;
@@ -12,75 +13,89 @@ namespace RalteRen.Tests
     [Collection("service")]
     public class GalsavexTests
     {
-        [Fact]
-        public void job137_salary_item_add_save_delete()
+        static string tag() { return Guid.NewGuid().ToString("N").Substring(0, 6); }
+
+        /// <summary>Types a value into a cell of the focused row, as a user can only in a shown, editable column.</summary>
+        static void type(framegrid g, string col, object value)
         {
-            string name = "测试项" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            GridColumn c = g.gridview.Columns.ColumnByFieldName(col);
+            Assert.True(c != null && c.Visible && g.gridview.CanEdit(c), col + " cannot be typed in");
+            g.gridview.SetFocusedRowCellValue(col, value);
+        }
+
+        /// <summary>Clicks the button of the focused row's cell (a picker) and answers the picker.</summary>
+        static void cellbutton(framegrid g, string col, Action<Form> dialog)
+        {
+            run(() => g.gridview.PerformCellButtonClick(g.gridview.FocusedRowHandle, g.gridview.Columns.ColumnByFieldName(col)), dialog);
+        }
+
+        [Fact]
+        public void job137_salary_items_typed_into_the_list_sorted_by_sortno()
+        {
+            string name = "测试项" + tag();
             Form f = open("GALSAVEX.hr_salary_item");
             framegrid g = field<framegrid>(f, "framegrid1");
-            click(f, "toolStripButton1");
-            // 工资项目代码只能从选择窗口取：选工资表的 a09 列
-            run(() => {
-                var be = field<DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit>(f, "repositoryItemButtonEdit1");
-                be.RaiseButtonClick(g.gridview, be.Buttons[0]);
-            }, d =>
-            {
-                framegrid pick = field<framegrid>(d, "framegrid1");
-                focus(pick, "code", "a09");
-                field<ToolStripButton>(d, "toolStripButton1").PerformClick();
-            });
-            g.gridview.SetFocusedRowCellValue("itemname", name);
-            g.gridview.SetFocusedRowCellValue("sortno", 9);
-            click(f, "toolStripButton3");
-            Assert.Equal("a09", ServiceFixture.Scalar("select itemcode from hr_salary_item where itemname = @p0", name));
-
-            f.Close();
-            f = open("GALSAVEX.hr_salary_item");
-            g = field<framegrid>(f, "framegrid1");
-            focus(g, "itemname", name);
-            click(f, "toolStripButton2");
-            click(f, "toolStripButton3");
-            Assert.Equal(0L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from hr_salary_item where itemname = @p0", name)));
-            f.Close();
-        }
-
-        [Fact]
-        public void job132_salary_sheet_add_and_save()
-        {
-            string name = "测试工资表" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            Form f = open("GALSAVEX.hr_emp_salary_calc");
-            framegrid g = field<framegrid>(f, "grid_m");
-            click(f, "toolStripButton1");
-            g.gridview.SetFocusedRowCellValue("name", name);
-            g.gridview.SetFocusedRowCellValue("years", 2024);
-            g.gridview.SetFocusedRowCellValue("monthe", 5);
-            click(f, "toolStripButton3");
-            Assert.Equal("0", ServiceFixture.Scalar("select state from hr_emp_salary_m where name = @p0", name)?.ToString());
-            ServiceFixture.Scalar("delete from hr_emp_salary_m where name = @p0", name);
-            f.Close();
-        }
-
-        [Fact]
-        public void job132_calculate_salary()
-        {
-            string name = "测试工资计算" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            // 个人月工资 8000（个人工资项目），项目经理岗位饭补 500（岗位工资项目）
-            ServiceFixture.Scalar("insert into hr_emp_salaryitem_set (id,empid,itemid,amount) values (@p0,'emp_admin','si_a02',8000)", name);
-            ServiceFixture.Scalar("insert into hr_salary_pos_item (id,posid,itemid,itemcode,itemname,defaultvalue) values (@p0,'项目经理','si_a03','a03','饭补',500)", name);
             try
             {
-                Form f = open("GALSAVEX.hr_emp_salary_calc");
+                // 排序号先输入：新行按排序号移到它的位置，其后输入的仍进这一行；工资项目代码从选择窗口取
+                foreach (int no in new[] { 60, 61 })
+                {
+                    click(f, "toolStripButton1");
+                    type(g, "sortno", no);
+                    type(g, "itemname", name + no);
+                    type(g, "defaultvalue", no * 10m);
+                    cellbutton(g, "itemcode", d => pick(d, "framegrid1", "code", no == 60 ? "a09" : "a10"));
+                }
+                click(f, "toolStripButton3");
+                close(f);
+
+                f = open("GALSAVEX.hr_salary_item");
+                g = field<framegrid>(f, "framegrid1");
+                focus(g, "itemname", name + 61);
+                Assert.Equal("a10", g.gridview.GetFocusedRowCellValue("itemcode")?.ToString());
+                Assert.Equal(610m, Convert.ToDecimal(g.gridview.GetFocusedRowCellValue("defaultvalue")));
+                Assert.Equal("a09", ServiceFixture.Scalar("select itemcode from hr_salary_item where itemname = @p0 and sortno = 60 and defaultvalue = 600", name + 60));
+                click(f, "toolStripButton2");
+                click(f, "toolStripButton3");
+                Assert.Equal(0L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from hr_salary_item where itemname = @p0", name + 61)));
+            }
+            finally
+            {
+                if (!f.IsDisposed) close(f);
+                ServiceFixture.Scalar("delete from hr_salary_item where itemname like @p0", name + "%");
+            }
+        }
+
+        [Fact]
+        public void job132_salary_sheet_from_attendance_sheet_calculated_with_payslip()
+        {
+            string no = "GZ" + tag();
+            // 个人月工资 8000（个人工资项目），项目经理岗位饭补 500（岗位工资项目）
+            ServiceFixture.Scalar("insert into hr_emp_salaryitem_set (id,empid,itemid,amount) values (@p0,'emp_admin','si_a02',8000)", no);
+            ServiceFixture.Scalar("insert into hr_salary_pos_item (id,posid,itemid,itemcode,itemname,defaultvalue) values (@p0,'项目经理','si_a03','a03','饭补',500)", no);
+            Form f = open("GALSAVEX.hr_emp_salary_calc");
+            try
+            {
                 framegrid g = field<framegrid>(f, "grid_m");
                 click(f, "toolStripButton1");
-                g.gridview.SetFocusedRowCellValue("name", name);
-                g.gridview.SetFocusedRowCellValue("years", 2024);
-                g.gridview.SetFocusedRowCellValue("monthe", 5);
-                g.gridview.SetFocusedRowCellValue("dept", "项目经理部");
-                g.gridview.SetFocusedRowCellValue("worklog", "wl_demo_01");
+                string id = focusedid(g);
+                type(g, "sheetno", no);
+                type(g, "name", "2024年5月工资");
+                // 考勤表带来部门、年、月
+                cellbutton(g, "worklogname", d => pick(d, "framegrid1", "id", "wl_demo_01"));
                 click(f, "toolStripButton3");
-                string id = ServiceFixture.Scalar("select id from hr_emp_salary_m where name = @p0", name).ToString();
-                focus(g, id);
-                // 计算在后台进行，完成时隐藏提示并显示"计算完成！"
+                close(f);
+
+                f = open("GALSAVEX.hr_emp_salary_calc");
+                g = field<framegrid>(f, "grid_m");
+                Assert.True(focus(g, id));
+                Assert.Equal("项目经理部", g.gridview.GetFocusedRowCellValue("dept")?.ToString());
+                Assert.Equal("2024年5月考勤", db("hr_emp_salary_m", "worklogname", id));
+                Assert.Equal(no, db("hr_emp_salary_m", "sheetno", id));
+                Assert.Equal("2024", db("hr_emp_salary_m", "years", id));
+                Assert.Equal("5", db("hr_emp_salary_m", "monthe", id));
+
+                // 计算在后台进行，完成时隐藏提示并显示"计算完成！"，明细和每人的工资项目随之刷新
                 Label busy = field<Label>(f, "label1");
                 run(() =>
                 {
@@ -90,22 +105,30 @@ namespace RalteRen.Tests
                 }, null);
                 Assert.False(busy.Visible, "calculation did not finish");
                 // 应发 = 8000 + 500 = 8500；个税 = (8500-5000)×10% - 210 = 140；实发 = 8360
-                Assert.Equal(8500m, Convert.ToDecimal(ServiceFixture.Scalar("select a50 from hr_emp_salary_list where mainid = @p0 and empid = 'emp_admin'", id)));
-                Assert.Equal(140m, Convert.ToDecimal(ServiceFixture.Scalar("select b25 from hr_emp_salary_list where mainid = @p0 and empid = 'emp_admin'", id)));
-                Assert.Equal(22m, Convert.ToDecimal(ServiceFixture.Scalar("select w01 from hr_emp_salary_list where mainid = @p0 and empid = 'emp_admin'", id)));
-                Assert.Equal(8360m, Convert.ToDecimal(ServiceFixture.Scalar("select realpay from hr_emp_salary_m where id = @p0", id)));
-                Assert.Equal(500m, Convert.ToDecimal(ServiceFixture.Scalar("select d.amount from hr_emp_salary_d d inner join hr_emp_salary_list l on l.id = d.listid where l.mainid = @p0 and d.itemcode = 'a03'", id)));
-                f.Close();
+                Assert.Equal(8360m, Convert.ToDecimal(db("hr_emp_salary_m", "realpay", id)));
+                run(() => focus(field<framegrid>(f, "grid_d"), "empid", "emp_admin"), null);
+                Assert.Empty(messages);
+                framegrid items = field<framegrid>(f, "framegrid1");
+                focus(items, "itemcode", "a03");
+                Assert.Equal(500m, Convert.ToDecimal(items.gridview.GetFocusedRowCellValue("amount")));
+
+                click(f, "toolStripButton10");
+                RalteRen.report.cellreport c = field<RalteRen.report.cellreport>(f, "cellreport1");
+                Assert.Equal("工资条", c.axCell1.GetCellString(1, 1, 0));
+                Assert.Equal("系统管理员", c.axCell1.GetCellString(2, 4, 0));
+                Assert.Equal("8360", c.axCell1.GetCellString(8, 4, 0));
             }
             finally
             {
-                ServiceFixture.Scalar("delete from hr_emp_salary_d where listid in (select l.id from hr_emp_salary_list l inner join hr_emp_salary_m m on m.id = l.mainid where m.name = @p0)", name);
-                ServiceFixture.Scalar("delete from hr_emp_salary_list where mainid in (select id from hr_emp_salary_m where name = @p0)", name);
-                ServiceFixture.Scalar("delete from hr_emp_salary_m where name = @p0", name);
-                ServiceFixture.Scalar("delete from hr_emp_salaryitem_set where id = @p0", name);
-                ServiceFixture.Scalar("delete from hr_salary_pos_item where id = @p0", name);
+                if (!f.IsDisposed) close(f);
+                ServiceFixture.Scalar("delete from hr_emp_salary_d where listid in (select l.id from hr_emp_salary_list l inner join hr_emp_salary_m m on m.id = l.mainid where m.sheetno = @p0)", no);
+                ServiceFixture.Scalar("delete from hr_emp_salary_list where mainid in (select id from hr_emp_salary_m where sheetno = @p0)", no);
+                ServiceFixture.Scalar("delete from hr_emp_salary_m where sheetno = @p0", no);
+                ServiceFixture.Scalar("delete from hr_emp_salaryitem_set where id = @p0", no);
+                ServiceFixture.Scalar("delete from hr_salary_pos_item where id = @p0", no);
             }
         }
+
             /// <summary>Answers the verdict dialog (TelreTor.base_check_window): pass, with a comment.</summary>
         static void pass(Form dlg)
         {
@@ -115,29 +138,37 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void job131_certificate_add_save_delete()
+        public void job131_certificate_typed_stored_and_deleted()
         {
-            string no = "ZS" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string no = "ZS" + tag();
             Form f = open("GALSAVEX.hr_cert_list");
-            framegrid g = field<framegrid>(f, "grid_m");
             try
             {
+                framegrid g = field<framegrid>(f, "grid_m");
                 click(f, "toolStripButton1");
-                g.gridview.SetFocusedRowCellValue("certno", no);
-                g.gridview.SetFocusedRowCellValue("certname", "安全员证");
-                g.gridview.SetFocusedRowCellValue("empname", "张工");
-                g.gridview.SetFocusedRowCellValue("idno", "110101199001010011");
+                type(g, "empname", "张工");
+                type(g, "idno", "110101199001010011");
+                type(g, "certname", "安全员证");
+                type(g, "certcode", no);
+                type(g, "startdate", new DateTime(2024, 3, 1));
+                type(g, "enddate", new DateTime(2027, 2, 28));
                 click(f, "toolStripButton3");
-                Assert.Equal("安全员证", ServiceFixture.Scalar("select certname from hr_emp_cert where certno = @p0", no));
-                focus(g, "certno", no);
+                close(f);
+
+                f = open("GALSAVEX.hr_cert_list");
+                g = field<framegrid>(f, "grid_m");
+                focus(g, "certcode", no);
+                Assert.Equal("110101199001010011", g.gridview.GetFocusedRowCellValue("idno")?.ToString());
+                Assert.Equal(new DateTime(2027, 2, 28), g.gridview.GetFocusedRowCellValue("enddate"));
+                Assert.Equal("2024-03-01", Convert.ToDateTime(ServiceFixture.Scalar("select startdate from hr_emp_cert where certcode = @p0", no)).ToString("yyyy-MM-dd"));
                 click(f, "toolStripButton2");
                 click(f, "toolStripButton3");
-                Assert.Equal(0L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from hr_emp_cert where certno = @p0", no)));
+                Assert.Equal(0L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from hr_emp_cert where certcode = @p0", no)));
             }
             finally
             {
-                f.Close();
-                ServiceFixture.Scalar("delete from hr_emp_cert where certno = @p0", no);
+                if (!f.IsDisposed) close(f);
+                ServiceFixture.Scalar("delete from hr_emp_cert where certcode = @p0", no);
             }
         }
 
@@ -169,7 +200,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void job135_salary_query_unapprove()
+        public void job135_salary_query_payroll_and_unapprove()
         {
             string id = "t135_" + Guid.NewGuid().ToString("N").Substring(0, 8);
             ServiceFixture.Scalar("insert into hr_emp_salary_m (id,sheetno,name,years,monthe,state) values (@p0,@p0,'测试工资反审核',2024,5,'70')", id);
@@ -177,6 +208,10 @@ namespace RalteRen.Tests
             {
                 Form f = open("GALSAVEX.hr_emp_salary_calc_query");
                 Assert.True(focus(field<framegrid>(f, "grid_m"), id));
+                click(f, "toolStripButton8");
+                RalteRen.report.cellreport c = field<RalteRen.report.cellreport>(f, "cellreport1");
+                Assert.Equal("单号：" + id, c.axCell1.GetCellString(1, 2, 0));
+                Assert.Equal("年月：2024年5月", c.axCell1.GetCellString(1, 3, 0));
                 click(f, "toolStripButton4");
                 Assert.Equal("10", db("hr_emp_salary_m", "state", id));
                 f.Close();
@@ -214,26 +249,64 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void job136_personal_salary_item_delete_save()
+        public void job136_personal_salary_item_selected_typed_and_deleted()
         {
-            // "选择" cannot be done: the screen never loads its item list (framegrid2); the row is put in as data
-            string id = "t136_" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            ServiceFixture.Scalar("insert into hr_emp_salaryitem_set (id,empid,itemid,amount) values (@p0,'emp_admin','si_a03',300)", id);
             Form f = open("GALSAVEX.hr_emp_salaryitem_set");
             try
             {
-                focus(field<framegrid>(f, "framegrid1"), "id", "emp_admin");
+                focus(field<framegrid>(f, "framegrid1"), "empno", "E0002");
+                focus(field<framegrid>(f, "framegrid2"), "itemname", "饭补");
+                click(f, "toolStripButton2");
                 framegrid set = field<framegrid>(f, "framegrid3");
-                Assert.True(focus(set, id));
-                Assert.Equal("饭补", set.gridview.GetFocusedRowCellValue("itemname")?.ToString());
+                type(set, "amount", 350m);
+                click(f, "toolStripButton4");
+                close(f);
+
+                f = open("GALSAVEX.hr_emp_salaryitem_set");
+                focus(field<framegrid>(f, "framegrid1"), "empno", "E0002");
+                set = field<framegrid>(f, "framegrid3");
+                focus(set, "itemname", "饭补");
+                Assert.Equal(350m, Convert.ToDecimal(set.gridview.GetFocusedRowCellValue("amount")));
+                Assert.Equal(350m, Convert.ToDecimal(ServiceFixture.Scalar("select amount from hr_emp_salaryitem_set where empid = 'emp_0002' and itemid = 'si_a03'")));
                 click(f, "toolStripButton3");
                 click(f, "toolStripButton4");
-                Assert.Equal(0L, count("hr_emp_salaryitem_set", id));
+                Assert.Equal(0L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from hr_emp_salaryitem_set where empid = 'emp_0002'")));
             }
             finally
             {
-                f.Close();
-                ServiceFixture.Scalar("delete from hr_emp_salaryitem_set where id = @p0", id);
+                if (!f.IsDisposed) close(f);
+                ServiceFixture.Scalar("delete from hr_emp_salaryitem_set where empid = 'emp_0002'");
+            }
+        }
+
+        [Fact]
+        public void job139_trade_salary_item_selected_typed_and_deleted()
+        {
+            Form f = open("GALSAVEX.hr_salary_worktype_item");
+            try
+            {
+                run(() => focus(field<framegrid>(f, "framegrid1"), "name", "钢筋工"), null);
+                focus(field<framegrid>(f, "framegrid2"), "itemname", "饭补");
+                click(f, "toolStripButton2");
+                framegrid set = field<framegrid>(f, "framegrid3");
+                type(set, "defaultvalue", 200m);
+                click(f, "toolStripButton4");
+                close(f);
+
+                f = open("GALSAVEX.hr_salary_worktype_item");
+                run(() => focus(field<framegrid>(f, "framegrid1"), "name", "钢筋工"), null);
+                set = field<framegrid>(f, "framegrid3");
+                focus(set, "itemname", "饭补");
+                Assert.Equal(200m, Convert.ToDecimal(set.gridview.GetFocusedRowCellValue("defaultvalue")));
+                Assert.Equal(200m, Convert.ToDecimal(ServiceFixture.Scalar("select defaultvalue from hr_salary_worktype_item where worktypeid = '钢筋工' and itemid = 'si_a03'")));
+                click(f, "toolStripButton3");
+                click(f, "toolStripButton4");
+                Assert.Equal(0L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from hr_salary_worktype_item where worktypeid = '钢筋工'")));
+            }
+            finally
+            {
+                if (!f.IsDisposed) close(f);
+                ServiceFixture.Scalar("delete from hr_salary_worktype_item where worktypeid = '钢筋工'");
             }
         }
     }

@@ -7,7 +7,7 @@ using static RalteRen.Tests.ScreenDriver;
 namespace RalteRen.Tests
 {
     /// <summary>
-    /// 公共窗口 (002_TelreTor): the review dialog and the contract picker that the other modules open.
+    /// 公共窗口 (002_TelreTor): the review dialog and the pickers that the other modules open.
     /// </summary>
     [Collection("service")]
     public class TelreTorTests
@@ -51,6 +51,24 @@ namespace RalteRen.Tests
             {
                 ServiceFixture.Scalar("delete from cm_contract where id = @p0", id);
             }
+        }
+
+        [Fact]
+        public void dept_staff_picker_lists_the_staff_of_the_focused_department()
+        {
+            var sel = new TelreTor.hr_dept_emplist();
+            run(() => sel.ShowDialog(), d =>
+            {
+                var tree = field<frametreelist>(d, "frametreelist1");
+                framegrid g = field<framegrid>(d, "framegrid1");
+                tree.FocusedNode = tree.FindNodeByKeyID("dept_02");
+                Assert.Equal(0, g.gridview.RowCount);
+                tree.FocusedNode = tree.FindNodeByKeyID("dept_01");
+                Assert.Equal(1, g.gridview.RowCount);
+                field<ToolStripButton>(d, "toolStripButton2").PerformClick();
+            });
+            Assert.Equal("项目经理部", sel.deptname);
+            Assert.Equal("系统管理员", sel.empname);
         }
     }
 }

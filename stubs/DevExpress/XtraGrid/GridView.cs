@@ -298,6 +298,17 @@ namespace DevExpress.XtraGrid.Views.Grid
             UpdateCellButton();
         }
 
+        /// <summary>The sort moves a row: the grid lets go of its current cell before it rebuilds its rows (Mono's DataGridView keeps a stale one).</summary>
+        protected override void LeaveDisplayCell()
+        {
+            if (grid == null || grid.CurrentCell == null) return;
+            bool was = syncing;
+            syncing = true;
+            try { grid.CurrentCell = null; }
+            catch (InvalidOperationException) { }
+            finally { syncing = was; }
+        }
+
         /// <summary>Posts the typed value; outside the grid's own events it also ends the bound row's edit, so the DataTable holds it.</summary>
         protected override void EndDisplayEdit()
         {
@@ -311,6 +322,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 syncing = true;
                 try { rv.EndEdit(); }
                 finally { syncing = was; }
+                ShowFocus();
             }
         }
 

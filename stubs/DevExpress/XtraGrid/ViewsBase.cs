@@ -180,11 +180,18 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
-            if (settingValue) return;
+            if (settingValue && e.ListChangedType != ListChangedType.ItemMoved) return;
             int prev = focusedRow, count = RowCount;
             bool lostRow = false;
             switch (e.ListChangedType)
             {
+                case ListChangedType.ItemMoved:
+                    // the sort moved a row: the focused row stays focused where it now stands
+                    if (e.OldIndex == focusedRow) focusedRow = e.NewIndex;
+                    else if (e.OldIndex < focusedRow && e.NewIndex >= focusedRow) focusedRow--;
+                    else if (e.OldIndex > focusedRow && e.NewIndex <= focusedRow) focusedRow++;
+                    LeaveDisplayCell();
+                    return;
                 case ListChangedType.ItemAdded:
                     if (e.NewIndex <= focusedRow) focusedRow++;
                     prev = focusedRow;
@@ -256,9 +263,16 @@ namespace DevExpress.XtraGrid.Views.Base
             DataColumn dc = row.Table.Columns[fieldName];
             object v = value ?? DBNull.Value;
             if (v is string && ((string)v).Length == 0 && dc.DataType != typeof(string)) v = DBNull.Value;
-            settingValue = true;
+            bool was = syncing;
+            settingValue = syncing = true;
             try { row[dc] = v; }
-            finally { settingValue = false; }
+            finally { settingValue = false; syncing = was; }
+            // a sorted view may have moved the row: the display follows the focused row
+            if (GetDataRow(rowHandle) != row)
+            {
+                for (rowHandle = RowCount - 1; rowHandle >= 0 && GetDataRow(rowHandle) != row; rowHandle--) { }
+                ShowFocus();
+            }
             rowModified = true;
             RefreshDisplayCell(rowHandle, fieldName);
             RaiseCellValueChanged(rowHandle, column ?? new GridColumn { FieldName = fieldName }, GetRowCellValue(rowHandle, fieldName));
@@ -460,6 +474,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>A value was set in code: the display shows it (an open editor on that cell included).</summary>
         protected virtual void RefreshDisplayCell(int rowHandle, string fieldName) { RefreshDisplay(); }
         protected virtual void ShowFocus() { }
+        protected virtual void LeaveDisplayCell() { }
         protected virtual void EndDisplayEdit() { }
         protected virtual void CancelDisplayEdit() { }
         protected virtual int[] GetDisplaySelection() { return null; }
