@@ -322,7 +322,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 syncing = true;
                 try { rv.EndEdit(); }
                 finally { syncing = was; }
-                ShowFocus();
             }
         }
 
