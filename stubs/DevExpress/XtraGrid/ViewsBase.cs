@@ -270,8 +270,9 @@ namespace DevExpress.XtraGrid.Views.Base
             // a sorted view may have moved the row: the display follows the focused row
             if (GetDataRow(rowHandle) != row)
             {
-                for (rowHandle = RowCount - 1; rowHandle >= 0 && GetDataRow(rowHandle) != row; rowHandle--) { }
-                ShowFocus();
+                int h = RowCount - 1;
+                while (h >= 0 && GetDataRow(h) != row) h--;
+                if (h >= 0) { rowHandle = h; ShowFocus(); }
             }
             rowModified = true;
             RefreshDisplayCell(rowHandle, fieldName);
