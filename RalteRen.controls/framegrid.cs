@@ -510,7 +510,7 @@ namespace RalteRen.controls
             string lower = s.ToLower();
             if (lower.StartsWith("select"))
             {
-                int idx = lower.IndexOf(" from ");
+                int idx = (lower + " ").IndexOf(" from ");
                 s = idx > 0 ? s.Substring(6, idx - 6) : s.Substring(6);
                 if (s.Trim() == "*") return null;
             }

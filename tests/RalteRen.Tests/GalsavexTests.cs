@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DevExpress.XtraGrid.Columns;
 using RalteRen.controls;
 using Xunit;
 using static RalteRen.Tests.ScreenDriver;
@@ -14,14 +13,6 @@ namespace RalteRen.Tests
     public class GalsavexTests
     {
         static string tag() { return Guid.NewGuid().ToString("N").Substring(0, 6); }
-
-        /// <summary>Types a value into a cell of the focused row, as a user can only in a shown, editable column.</summary>
-        static void type(framegrid g, string col, object value)
-        {
-            GridColumn c = g.gridview.Columns.ColumnByFieldName(col);
-            Assert.True(c != null && c.Visible && g.gridview.CanEdit(c), col + " cannot be typed in");
-            g.gridview.SetFocusedRowCellValue(col, value);
-        }
 
         /// <summary>Clicks the button of the focused row's cell (a picker) and answers the picker.</summary>
         static void cellbutton(framegrid g, string col, Action<Form> dialog)

@@ -159,6 +159,14 @@ namespace RalteRen.Tests
             field<ToolStripButton>(dlg, button).PerformClick();
         }
 
+        /// <summary>Types a value into a cell of the focused row, as a user can only in a shown, editable column.</summary>
+        public static void type(framegrid g, string col, object value)
+        {
+            DevExpress.XtraGrid.Columns.GridColumn c = g.gridview.Columns.ColumnByFieldName(col);
+            Assert.True(c != null && c.Visible && g.gridview.CanEdit(c), col + " cannot be typed in");
+            g.gridview.SetFocusedRowCellValue(col, value);
+        }
+
         public static string focusedid(framegrid g) { return g.gridview.GetFocusedDataRow()["id"].ToString(); }
 
         public static void close(Form f) { f.Close(); f.Dispose(); }

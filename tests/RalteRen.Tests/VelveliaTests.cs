@@ -407,11 +407,11 @@ namespace RalteRen.Tests
                 gm.gridview.SetFocusedRowCellValue("instkno", "RK-T-56");
                 picker(f, gm, "bt_order", dlg => pick(dlg, "framegrid1", "orderno", "PO-T-56"));
                 click(f, "toolStripButton3");
-                click(f, "toolStripButton8", confirm);
+                click(f, "toolStripButton8", dlg => { type(field<framegrid>(dlg, "framegrid1"), "thisqty", 4m); confirm(dlg); });
                 close(f);
                 Assert.Equal("PO-T-56", db("mm_instk_m", "orderno", id));
                 string did = Convert.ToString(ServiceFixture.Scalar("select id from mm_instock where mainid=@p0", id));
-                Assert.Equal(10m, Convert.ToDecimal(db("mm_instock", "qtyarrived", did)));
+                Assert.Equal(4m, Convert.ToDecimal(db("mm_instock", "qtyarrived", did)));
                 Assert.Equal("S56", db("mm_instock", "contactid", did));
                 Assert.Equal(1L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from mm_qc_check where instkid=@p0", did)));
 
@@ -422,7 +422,7 @@ namespace RalteRen.Tests
                 string r = report(f);
                 Assert.Contains("|入库单号：RK-T-56|", r);
                 Assert.Contains("|TM56|", r);
-                Assert.Contains("|10|10|5|", r);
+                Assert.Contains("|4|4|5|", r);
                 close(f);
             }
             finally { droporder(om, id); }
@@ -441,13 +441,20 @@ namespace RalteRen.Tests
                 gm.gridview.SetFocusedRowCellValue("instkno", "YR-T-57");
                 picker(f, gm, "BT_ORDERNO", dlg => pick(dlg, "framegrid1", "orderno", "PO-T-57"));
                 click(f, "toolStripButton3");
-                click(f, "toolStripButton8", confirm);
+                click(f, "toolStripButton8", dlg =>
+                {
+                    framegrid og = field<framegrid>(dlg, "framegrid1");
+                    focus(og, "matecode", "TM57A");
+                    type(og, "thisqty", 2m);
+                    confirm(dlg);
+                });
                 Assert.Equal(2, grid(f, "grid_d").gridview.RowCount);
                 yes(() => field<ToolStripButton>(f, "toolStripButton7").PerformClick());
                 close(f);
                 Assert.Equal("10", db("mm_instk_m", "state", id));
                 Assert.Equal("YR-T-57-0001,YR-T-57-0002",
                     ServiceFixture.Scalar("select group_concat(instkno order by instkno) from mm_instock where mainid=@p0 and state='15'", id));
+                Assert.Equal(6m, Convert.ToDecimal(ServiceFixture.Scalar("select sum(qtyarrived) from mm_instock where mainid=@p0", id)));
             }
             finally { droporder(om, id); }
         }

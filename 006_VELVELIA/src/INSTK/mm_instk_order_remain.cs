@@ -253,7 +253,7 @@ namespace VELVELIA.INSTK {
             this.framegrid1.U_toolbar = null;
             this.framegrid1.U_updatesql = "select cnvrate,comcode,creater,funcno,id,length,mainid,matecode,matename,note,ord" +
     "erno,price,projcode,qaclass,qty,rowno,spec,standard,supplier,tax,texture,types,"+
-    "unit,unit_p,usekind,width from ";
+    "unit,unit_p,usekind,width,thisqty from ";
             this.framegrid1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView1});
             // 
