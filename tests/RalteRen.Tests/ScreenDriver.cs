@@ -167,6 +167,17 @@ namespace RalteRen.Tests
             g.gridview.SetFocusedRowCellValue(col, value);
         }
 
+        /// <summary>All cell texts of the screen's (or report window's) report, every sheet, each cell closed by '|'.</summary>
+        public static string reporttext(Form f)
+        {
+            AxCELL50Lib.AxCell c = field<RalteRen.report.cellreport>(f, "cellreport1").axCell1;
+            System.Text.StringBuilder sb = new System.Text.StringBuilder("|");
+            for (int s = 0; s < c.GetTotalSheets(); s++)
+                for (int r = 1; r <= c.GetRows(s); r++)
+                    for (int col = 1; col <= c.GetCols(s); col++) sb.Append(c.GetCellString(col, r, s)).Append('|');
+            return sb.ToString();
+        }
+
         public static string focusedid(framegrid g) { return g.gridview.GetFocusedDataRow()["id"].ToString(); }
 
         public static void close(Form f) { f.Close(); f.Dispose(); }

@@ -906,19 +906,13 @@ namespace RalteRen.Tests
         static string report(Form f, string button, bool modal = true)
         {
             string text = null;
-            Func<Form, string> read = r =>
-            {
-                var c = field<RalteRen.report.cellreport>(r, "cellreport1").axCell1;
-                return string.Join("\n", Enumerable.Range(1, c.GetRows(0)).Select(row =>
-                    string.Join("\t", Enumerable.Range(1, c.GetCols(0)).Select(col => c.GetCellString(col, row, 0)))));
-            };
             if (modal)
-                click(f, button, r => text = read(r));
+                click(f, button, r => text = reporttext(r));
             else
             {
                 click(f, button);
                 Form r = Application.OpenForms.OfType<RalteRen.report.rep_report_show>().Single();
-                text = read(r);
+                text = reporttext(r);
                 close(r);
             }
             return text;

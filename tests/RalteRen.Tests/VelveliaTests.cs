@@ -173,7 +173,7 @@ namespace RalteRen.Tests
                 click(f, "toolStripButton4");
                 Assert.True(focus(grid(f), rm));
                 click(f, "toolStripButton9");
-                string r = report(f);
+                string r = reporttext(f);
                 Assert.Contains("退库单号：TL-T-82", r);
                 Assert.Contains("|退料钢板|", r);
                 close(f);
@@ -193,17 +193,6 @@ namespace RalteRen.Tests
                 sql("delete from mm_outstk_d where id=@p0", od);
                 sql("delete from mm_outstk_m where id=@p0", om);
             }
-        }
-
-        /// <summary>All cell texts of the screen's (or report window's) report, every sheet, each cell closed by '|'.</summary>
-        static string report(Form f)
-        {
-            AxCELL50Lib.AxCell c = field<RalteRen.report.cellreport>(f, "cellreport1").axCell1;
-            System.Text.StringBuilder sb = new System.Text.StringBuilder("|");
-            for (int s = 0; s < c.GetTotalSheets(); s++)
-                for (int r = 1; r <= c.GetRows(s); r++)
-                    for (int col = 1; col <= c.GetCols(s); col++) sb.Append(c.GetCellString(col, r, s)).Append('|');
-            return sb.ToString();
         }
 
         [Fact]
@@ -232,7 +221,7 @@ namespace RalteRen.Tests
                 Assert.Equal(540m, Convert.ToDecimal(db("mm_rentmoney_m", "allamount", mid)));
                 click(f, "toolStripButton8", dlg =>
                 {
-                    string r = report(dlg);
+                    string r = reporttext(dlg);
                     Assert.Contains("结算单号：ZL-T-85", r);
                     Assert.Contains("|TM85|", r);
                     Assert.Contains("|540|", r);
@@ -419,7 +408,7 @@ namespace RalteRen.Tests
                 Assert.True(focus(grid(f), id));
                 Assert.True(focus(grid(f, "grid_d"), did));
                 click(f, "toolStripButton9");
-                string r = report(f);
+                string r = reporttext(f);
                 Assert.Contains("|入库单号：RK-T-56|", r);
                 Assert.Contains("|TM56|", r);
                 Assert.Contains("|4|4|5|", r);
@@ -480,7 +469,7 @@ namespace RalteRen.Tests
                 yes(() => field<ToolStripButton>(f, "toolStripButton7").PerformClick());
                 Assert.True(focus(grid(f), iid));
                 click(f, "toolStripButton9");
-                string r = report(f);
+                string r = reporttext(f);
                 Assert.Contains("|入库单号：RK-T-59|", r);
                 Assert.Contains("|TM59|修正圆钢|", r);
                 close(f);
@@ -750,7 +739,7 @@ namespace RalteRen.Tests
                 Assert.True(focus(grid(f, "grid_d"), did));
                 click(f, logbutton, dlg => Assert.Equal("TelreTor.base_wf_log_list", dlg.GetType().FullName));
                 click(f, reportbutton);
-                string r = report(f);
+                string r = reporttext(f);
                 foreach (string text in shown) Assert.Contains(text, r);
                 close(f);
             }
@@ -822,7 +811,7 @@ namespace RalteRen.Tests
                 Assert.True(focus(grid(f), aid));
                 focus(grid(f, "grid_sup"), "contactname", "询价商71");
                 click(f, "toolStripButton12");
-                string r = report(f);
+                string r = reporttext(f);
                 Assert.Contains("|询价单号：XJ-T-71|", r);
                 Assert.Contains("|供应商：询价商71|", r);
                 Assert.Contains("|TM71|询价工字钢|", r);
@@ -943,7 +932,7 @@ namespace RalteRen.Tests
                 Assert.Equal(4m, Convert.ToDecimal(db("mm_instock", "qtyiss", iid)));
                 if (shownote)
                 {
-                    string r = report(f);
+                    string r = reporttext(f);
                     Assert.Contains("|出库单号：CK-T-78|", r);
                     Assert.Contains("|TM79|其他出库扁钢|", r);
                 }
