@@ -1209,15 +1209,17 @@ END $$
 
 -- 签发数量：出库明细(mm_outstk_d)新增、修改、删除后，其入库行(mm_instock.id = instkid)的 qtyiss 重算为
 -- 未作废明细的签发数量(issqty)之和，库存清单(v_mm_stock_list)的可发数量 canissqty = qtyacpt − qtyiss 随之减少
-CREATE OR REPLACE TRIGGER tr_mm_outstk_d_ai AFTER INSERT ON mm_outstk_d FOR EACH ROW
+DROP PROCEDURE IF EXISTS p_mm_instock_qtyiss $$
+CREATE PROCEDURE p_mm_instock_qtyiss(IN p_instkid varchar(50))
   UPDATE mm_instock i SET i.qtyiss = (SELECT sum(d.issqty) FROM mm_outstk_d d WHERE d.instkid = i.id AND ifnull(d.iscancel,'0') <> '1')
-   WHERE i.id = NEW.instkid $$
+   WHERE i.id = p_instkid $$
+CREATE OR REPLACE TRIGGER tr_mm_outstk_d_ai AFTER INSERT ON mm_outstk_d FOR EACH ROW CALL p_mm_instock_qtyiss(NEW.instkid) $$
 CREATE OR REPLACE TRIGGER tr_mm_outstk_d_au AFTER UPDATE ON mm_outstk_d FOR EACH ROW
-  UPDATE mm_instock i SET i.qtyiss = (SELECT sum(d.issqty) FROM mm_outstk_d d WHERE d.instkid = i.id AND ifnull(d.iscancel,'0') <> '1')
-   WHERE i.id IN (OLD.instkid, NEW.instkid) $$
-CREATE OR REPLACE TRIGGER tr_mm_outstk_d_ad AFTER DELETE ON mm_outstk_d FOR EACH ROW
-  UPDATE mm_instock i SET i.qtyiss = (SELECT sum(d.issqty) FROM mm_outstk_d d WHERE d.instkid = i.id AND ifnull(d.iscancel,'0') <> '1')
-   WHERE i.id = OLD.instkid $$
+BEGIN
+  CALL p_mm_instock_qtyiss(OLD.instkid);
+  CALL p_mm_instock_qtyiss(NEW.instkid);
+END $$
+CREATE OR REPLACE TRIGGER tr_mm_outstk_d_ad AFTER DELETE ON mm_outstk_d FOR EACH ROW CALL p_mm_instock_qtyiss(OLD.instkid) $$
 DELIMITER ;
 
 -- 报表 (cellreport.f_show_report / rep_report_show openparm)：每个报表一个数据源、定义和单元格模板，取当前单据的表头和明细。
