@@ -1133,7 +1133,7 @@ BEGIN
    GROUP BY e.costcode;
 
   INSERT INTO tmp_costclt
-  SELECT d.costcode, d.wbscode, '成本计划', sum(d.amount), 0
+  SELECT d.costcode, d.wbscode, '成本计划', sum(d.bugetamount), 0
     FROM cm_costplan_m p INNER JOIN cm_costplan_d d ON d.mainid = p.id
    WHERE IF(projcode <> '', p.projcode = projcode, p.comcode = comcode)
      AND p.planyear = `year` AND p.planmonth = `month`

@@ -1019,7 +1019,7 @@ WHERE i.state = '20' AND ifnull(i.qtyacpt,0) - ifnull(i.qtyiss,0) > 0;
 -- 可退料的出库明细（mm_outstk_return 的 grid_ret；出库单已核实(50)或已审核(70)）
 CREATE OR REPLACE VIEW v_mm_outstk_return_need AS
 SELECT d.id, d.mainid, '0' AS isselect, d.matecode, d.matename, d.spec, d.texture, d.unit, d.unit_p, d.cnvrate,
-  d.qaclass, d.standard, d.types, d.outstkno, d.outtype, d.outstkno AS outstkno1, d.outtype AS outtype1,
+  d.qaclass, d.standard, d.types, m.outstkno, m.outtype, m.outstkno AS outstkno1, m.outtype AS outtype1,
   m.deptcode, m.subprjunit, m.wbscode, m.costcode, m.whoget, d.instkid, d.issqty, d.qtyreleased, d.qtyreturned,
   ifnull(d.qtyreleased,0) - ifnull(d.qtyreturned,0) AS remain, 0 AS returnqty, d.keeper, d.keepcnfmdate, d.funcno, d.outprice, d.state, NULL AS whencancel, NULL AS whocancel,
   NULL AS planno, NULL AS plandetailid, d.creater, d.createdate, d.modifier, d.modifydate, d.projcode, d.comcode
@@ -1110,7 +1110,7 @@ REPLACE INTO sys_table_info (id,tablecode,tablename,tablesql,updatecolumns,pkcol
 ('ti_mm_purch_mrp_select_01','mm_purch_mrp_select_01','mm_mrp2purch','select * from mm_mrp2purch where 1=2',NULL,'id',NULL,'需求转采购表结构'),
 ('ti_mm_purch_mrp_select_02','mm_purch_mrp_select_02','mm_mrp_d','update mm_mrp_d set closeqty = ifnull(closeqty,0) + {0} where id=''{1}''',NULL,'id',NULL,'取消采购(关闭剩余数量)'),
 ('ti_mm_price_ask_edit_01','mm_price_ask_edit_01','mm_price_detail','call p_mm_price_ask_edit_01(''{0}'')',NULL,'id',NULL,'重新生成前删除询价单的报价行'),
-('ti_mm_price_price_compare','mm_price_price_compare','mm_price_detail','select n.matecode,n.matename,n.spec,n.texture,n.unit,n.unit_p,n.qty,d.price,d.price*n.qty as amount,c.contactname from mm_price_detail d inner join mm_price_need n on n.mainid=d.mainid and n.matecode=d.matecode left join mm_contact_info c on c.id=d.contactid where d.mainid=''{0}''',NULL,'id',NULL,'比价'),
+('ti_mm_price_price_compare','mm_price_price_compare','mm_price_detail','select n.matecode,m.matename,m.spec,m.texture,m.unit,m.unit_p,n.qty,d.price,d.price*n.qty as amount,c.contactname from mm_price_detail d inner join mm_price_need n on n.mainid=d.mainid and n.matecode=d.matecode left join mm_matecode m on m.matecode=n.matecode left join mm_contact_info c on c.id=d.contactid where d.mainid=''{0}''',NULL,'id',NULL,'比价'),
 ('ti_mm_instk_qty_check_a','mm_instk_qty_check_a','mm_instock','select * from mm_instock where (1=1) and ifnull(state,''0'') in (''0'',''10'',''15'')',NULL,'id',NULL,'数量验收：未验收'),
 ('ti_mm_instk_qty_check_b','mm_instk_qty_check_b','mm_instock','select * from mm_instock where (1=1) and state=''20''',NULL,'id',NULL,'数量验收：已验收'),
 ('ti_mm_instock_invoice_input_b','mm_instock_invoice_input_b','mm_instock','select * from mm_instock where state=''20'' and ifnull(invoiceno,'''')<>'''' and (1=1)',NULL,'id',NULL,'发票已录入');
@@ -1225,7 +1225,7 @@ DELIMITER ;
 -- 报表 (cellreport.f_show_report / rep_report_show openparm)：每个报表一个数据源、定义和单元格模板，取当前单据的表头和明细。
 -- 调用方给单据 id 时替换 {0}，给条件（如 mm_instock.mainid='…'）时替换 (1=1)，所以数据源中用到的表写全名
 DELETE FROM rep_template WHERE temp_id='rt_mm_instk';
-INSERT INTO rep_template (temp_id,temp_name,temp_sql,remark) VALUES ('rt_mm_instk','入库单','select mm_instk_m.instkno, mm_instk_m.instktype, mm_instk_m.suppliername, mm_instk_m.orderno, mm_instk_m.warehouse, mm_instk_m.arrivedate, mm_instock.matecode, mm_instock.matename, mm_instock.spec, mm_instock.unit, mm_instock.qtyarrived, mm_instock.qtyacpt, mm_instock.price, mm_instock.allmoney from mm_instock left join mm_instk_m on mm_instk_m.id = mm_instock.mainid where (1=1) and (''{0}'' = '''' or mm_instock.mainid = ''{0}'') order by mm_instock.rowno','入库单：表头(mm_instk_m)和入库行(mm_instock)');
+INSERT INTO rep_template (temp_id,temp_name,temp_sql,remark) VALUES ('rt_mm_instk','入库单','select mm_instk_m.instkno, mm_instk_m.instktype, mm_contact_info.contactname as suppliername, mm_instk_m.orderno, mm_instk_m.warehouse, mm_instk_m.arrivedate, mm_instock.matecode, mm_instock.matename, mm_instock.spec, mm_instock.unit, mm_instock.qtyarrived, mm_instock.qtyacpt, mm_instock.price, mm_instock.allmoney from mm_instock left join mm_instk_m on mm_instk_m.id = mm_instock.mainid left join mm_contact_info on mm_contact_info.id = mm_instk_m.supplier where (1=1) and (''{0}'' = '''' or mm_instock.mainid = ''{0}'') order by mm_instock.rowno','入库单：表头(mm_instk_m，供应商名称取往来单位)和入库行(mm_instock)');
 DELETE FROM rep_temparg WHERE temp_id='rt_mm_instk';
 DELETE FROM rep_express WHERE rep_id='rep_mm_instk';
 DELETE FROM rep_report WHERE rep_id='rep_mm_instk';

@@ -242,6 +242,7 @@ namespace RalteRen.Tests
             ServiceFixture.Scalar("insert into cm_costclt_m (id,cltyear,cltmonth,state,projcode,comcode,title) values (@p0,2031,3,'0',@p1,@p2,'归集测试')", id, proj, RalteRen.baseclass.globalvar.cct.comcode ?? "");
             ServiceFixture.Scalar("insert into mm_outstk_m (id,costcode,state,issudate,projcode) values (@p0,'0102','70','2031-03-10',@p1)", o, proj);
             ServiceFixture.Scalar("insert into mm_outstk_d (id,mainid,outamount) values (uuid(),@p0,200),(uuid(),@p0,45.5)", o);
+            string plan = newplan("TELDEVIK.cm_cost.cm_costplan", "三月成本计划", 2031, 3, null, "0102", "材料费", 300m);
             Form f = open("TELDEVIK.cm_cost.cm_cost_collect");
             Assert.True(focus(grid(f), id));
             click(f, "toolStripButton7");
@@ -252,10 +253,12 @@ namespace RalteRen.Tests
             close(f);
             Assert.Equal(1L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from cm_costclt_d where mainid=@p0", id)));
             Assert.Equal(245.5m, Convert.ToDecimal(ServiceFixture.Scalar("select actcost from cm_costclt_d where mainid=@p0 and costcode='0102'", id)));
-            Assert.Equal("材料出库", Convert.ToString(ServiceFixture.Scalar("select source from cm_costclt_d where mainid=@p0", id)));
+            Assert.Equal(300m, Convert.ToDecimal(ServiceFixture.Scalar("select plancost from cm_costclt_d where mainid=@p0", id)));
+            Assert.Equal("成本计划,材料出库", Convert.ToString(ServiceFixture.Scalar("select source from cm_costclt_d where mainid=@p0", id)));
             Assert.Equal(wc, Convert.ToString(ServiceFixture.Scalar("select wbscode from cm_costclt_d where mainid=@p0", id)));
             Assert.Equal(w, Convert.ToString(ServiceFixture.Scalar("select wbsid from cm_costclt_d where mainid=@p0", id)));
             ServiceFixture.Scalar("delete from sys_wbs where id=@p0", w);
+            remove("cm_costplan_m", plan, "cm_costplan_d");
         }
 
         [Fact]
@@ -342,6 +345,7 @@ namespace RalteRen.Tests
             d.gridview.SetFocusedRowCellValue("itemname", "挖土方");
             d.gridview.SetFocusedRowCellValue("qty", 10m);
             d.gridview.SetFocusedRowCellValue("sumprice", 12.5m);
+            type(d, "unit", "m3");
             click(f, "toolStripButton9");
             click(f, "toolStripButton6");
 
@@ -359,6 +363,7 @@ namespace RalteRen.Tests
             d = grid(f, "grid_d");
             Assert.Equal(1, d.gridview.RowCount);
             Assert.Equal("土方工程", d.gridview.GetRowCellValue(0, "subprjname"));
+            Assert.Equal("m3", d.gridview.GetRowCellValue(0, "unit"));
             Assert.Equal("钢筋", grid(f, "framegrid1").gridview.GetRowCellValue(0, "matename"));
             Assert.True(focus(grid(f), id));
             click(f, "toolStripButton8");
@@ -943,8 +948,8 @@ namespace RalteRen.Tests
 
         #endregion
 
-        /// <summary>Cost plan and cash plan share cm_costplan_m/_d: a plan, two lines (WBS, cost code, planned amount), check.</summary>
-        static void plan(string cls, string title)
+        /// <summary>A new plan of the month on the cost plan or cash plan screen, saved with its lines (WBS or null, cost code, cost name, planned amount); its id.</summary>
+        static string newplan(string cls, string title, int year, int month, params object[] lines)
         {
             Form f = open(cls);
             framegrid m = grid(f);
@@ -952,28 +957,32 @@ namespace RalteRen.Tests
             string id = focusedid(m);
             m.gridview.SetFocusedRowCellValue("planno", "JH-" + id.Substring(0, 8));
             m.gridview.SetFocusedRowCellValue("tilte", title);
-            m.gridview.SetFocusedRowCellValue("planyear", 2024);
-            m.gridview.SetFocusedRowCellValue("planmonth", 6);
+            m.gridview.SetFocusedRowCellValue("planyear", year);
+            m.gridview.SetFocusedRowCellValue("planmonth", month);
             click(f, "toolStripButton3");
+            Assert.True(focus(m, id));
+            framegrid d = grid(f, "grid_d");
+            for (int i = 0; i < lines.Length; i += 4)
+            {
+                click(f, "toolStripButton4");
+                if (lines[i] != null) d.gridview.SetFocusedRowCellValue("wbscode", lines[i]);
+                d.gridview.SetFocusedRowCellValue("costcode", lines[i + 1]);
+                d.gridview.SetFocusedRowCellValue("costname", lines[i + 2]);
+                d.gridview.SetFocusedRowCellValue("bugetamount", lines[i + 3]);
+            }
+            click(f, "toolStripButton6");
+            close(f);
+            return id;
+        }
+
+        /// <summary>Cost plan and cash plan share cm_costplan_m/_d: a plan, two lines (WBS, cost code, planned amount), check.</summary>
+        static void plan(string cls, string title)
+        {
+            string id = newplan(cls, title, 2024, 6, "W01.01", "0102", "材料费", 3000m, "W01.02", "0101", "人工费", 500m);
             Assert.Equal(title, db("cm_costplan_m", "tilte", id));
             Assert.Equal("0", db("cm_costplan_m", "state", id));
 
-            Assert.True(focus(m, id));
-            framegrid d = grid(f, "grid_d");
-            click(f, "toolStripButton4");
-            d.gridview.SetFocusedRowCellValue("wbscode", "W01.01");
-            d.gridview.SetFocusedRowCellValue("costcode", "0102");
-            d.gridview.SetFocusedRowCellValue("costname", "材料费");
-            d.gridview.SetFocusedRowCellValue("bugetamount", 3000m);
-            click(f, "toolStripButton4");
-            d.gridview.SetFocusedRowCellValue("wbscode", "W01.02");
-            d.gridview.SetFocusedRowCellValue("costcode", "0101");
-            d.gridview.SetFocusedRowCellValue("costname", "人工费");
-            d.gridview.SetFocusedRowCellValue("bugetamount", 500m);
-            click(f, "toolStripButton6");
-            close(f);
-
-            f = open(cls);
+            Form f = open(cls);
             Assert.True(focus(grid(f), id));
             Assert.Equal(2, grid(f, "grid_d").gridview.RowCount);
             click(f, "toolStripButton8");

@@ -159,6 +159,7 @@ namespace RalteRen.Tests
                 gm.gridview.SetFocusedRowCellValue("returnno", "TL-T-82");
                 click(f, "toolStripButton3");
                 Assert.True(focus(gr, od));
+                Assert.Equal("CK-T-82", gr.gridview.GetFocusedRowCellValue("outstkno1"));
                 gr.gridview.SetFocusedRowCellValue("returnqty", 2);
                 click(f, "toolStripButton7");
                 click(f, "toolStripButton6");
@@ -175,7 +176,7 @@ namespace RalteRen.Tests
                 click(f, "toolStripButton9");
                 string r = reporttext(f);
                 Assert.Contains("退库单号：TL-T-82", r);
-                Assert.Contains("|退料钢板|", r);
+                Assert.Contains("|CK-T-82|TM82|退料钢板|", r);
                 close(f);
                 Assert.Equal("70", db("mm_return_m", "state", rm));
                 Assert.Equal(2m, Convert.ToDecimal(db("mm_outstk_d", "qtyreturned", od)));
@@ -354,12 +355,13 @@ namespace RalteRen.Tests
             }, pick, edit + " did not open its picker");
         }
 
-        /// <summary>An approved purchase order of the user's project with its lines (code, quantity, price 5 each).</summary>
+        /// <summary>An approved purchase order of the user's project from a new partner 供应商56, with its lines (code, quantity, price 5 each).</summary>
         static string order(string no, params object[] codeqty)
         {
-            string om = newid();
-            sql("insert into mm_order_m (id,orderno,ordertype,state,supplier,suppliername,projcode) values (@p0,@p1,'采购订单','70','S56','供应商56',@p2)",
-                om, no, RalteRen.baseclass.globalvar.cct.projcode);
+            string om = newid(), cid = newid();
+            sql("insert into mm_contact_info (id,contactcode,contactname) values (@p0,@p1,'供应商56')", cid, "GYS" + no);
+            sql("insert into mm_order_m (id,orderno,ordertype,state,supplier,suppliername,projcode) values (@p0,@p1,'采购订单','70',@p3,'供应商56',@p2)",
+                om, no, RalteRen.baseclass.globalvar.cct.projcode, cid);
             for (int i = 0; i < codeqty.Length; i += 2)
                 sql("insert into mm_order_d (id,mainid,matecode,matename,unit,qty,price) values (@p0,@p1,@p2,'入库钢板','吨',@p3,5)", newid(), om, codeqty[i], codeqty[i + 1]);
             return om;
@@ -380,6 +382,7 @@ namespace RalteRen.Tests
                 sql("delete from mm_instk_m where id=@p0", instkid);
             }
             sql("delete from mm_order_d where mainid=@p0", om);
+            sql("delete from mm_contact_info where id in (select supplier from mm_order_m where id=@p0)", om);
             sql("delete from mm_order_m where id=@p0", om);
         }
 
@@ -401,7 +404,7 @@ namespace RalteRen.Tests
                 Assert.Equal("PO-T-56", db("mm_instk_m", "orderno", id));
                 string did = Convert.ToString(ServiceFixture.Scalar("select id from mm_instock where mainid=@p0", id));
                 Assert.Equal(4m, Convert.ToDecimal(db("mm_instock", "qtyarrived", did)));
-                Assert.Equal("S56", db("mm_instock", "contactid", did));
+                Assert.Equal(db("mm_order_m", "supplier", om), db("mm_instock", "contactid", did));
                 Assert.Equal(1L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from mm_qc_check where instkid=@p0", did)));
 
                 f = open("VELVELIA.INSTK.mm_instk_edit");
@@ -410,6 +413,7 @@ namespace RalteRen.Tests
                 click(f, "toolStripButton9");
                 string r = reporttext(f);
                 Assert.Contains("|入库单号：RK-T-56|", r);
+                Assert.Contains("|供应商：供应商56|", r);
                 Assert.Contains("|TM56|", r);
                 Assert.Contains("|4|4|5|", r);
                 close(f);
@@ -441,6 +445,7 @@ namespace RalteRen.Tests
                 yes(() => field<ToolStripButton>(f, "toolStripButton7").PerformClick());
                 close(f);
                 Assert.Equal("10", db("mm_instk_m", "state", id));
+                Assert.Equal("供应商56", db("mm_instk_m", "suppliername", id));
                 Assert.Equal("YR-T-57-0001,YR-T-57-0002",
                     ServiceFixture.Scalar("select group_concat(instkno order by instkno) from mm_instock where mainid=@p0 and state='15'", id));
                 Assert.Equal(6m, Convert.ToDecimal(ServiceFixture.Scalar("select sum(qtyarrived) from mm_instock where mainid=@p0", id)));
@@ -786,6 +791,7 @@ namespace RalteRen.Tests
             string pid = newid(), cid = newid(), aid = null;
             sql("insert into mm_contact_info (id,contactcode,contactname) values (@p0,'GYS71','询价商71')", cid);
             sql("insert into mm_purch_d (id,purchno,matecode,matename,unit,purchqty) values (@p0,'CG-T-71','TM71','询价工字钢','吨',5)", pid);
+            sql("insert into mm_matecode (id,matecode,matename,unit) values (@p0,'TM71','询价工字钢','吨')", pid);
             try
             {
                 Form f = open("VELVELIA.PURCH.mm_price_ask_edit");
@@ -809,6 +815,7 @@ namespace RalteRen.Tests
 
                 f = open("VELVELIA.PURCH.mm_price_ask_edit");
                 Assert.True(focus(grid(f), aid));
+                Assert.Equal("询价工字钢", grid(f, "grid_d").gridview.GetRowCellValue(0, "matename"));
                 focus(grid(f, "grid_sup"), "contactname", "询价商71");
                 click(f, "toolStripButton12");
                 string r = reporttext(f);
@@ -824,6 +831,7 @@ namespace RalteRen.Tests
                         sql("delete from " + t + " where mainid=@p0", aid);
                 sql("delete from mm_price_ask where id=@p0", aid);
                 sql("delete from mm_purch_d where id=@p0", pid);
+                sql("delete from mm_matecode where id=@p0", pid);
                 sql("delete from mm_contact_info where id=@p0", cid);
             }
         }
@@ -860,7 +868,8 @@ namespace RalteRen.Tests
             sql("insert into mm_price_ask (id,askno,state) values (@p0,'XJ-T-73','50')", aid);
             sql("insert into mm_contact_info (id,contactcode,contactname) values (@p0,'GYS73','报价商73')", cid);
             sql("insert into mm_price_send (id,mainid,contactid,contactname) values (@p0,@p1,@p2,'报价商73')", sid, aid, cid);
-            sql("insert into mm_price_need (id,mainid,matecode,matename,qty) values (@p0,@p1,'TM73','询价槽钢',5)", nid, aid);
+            sql("insert into mm_matecode (id,matecode,matename) values (@p0,'TM73','询价槽钢')", nid);
+            sql("insert into mm_price_need (id,mainid,matecode,qty) values (@p0,@p1,'TM73',5)", nid, aid);
             sql("insert into mm_price_detail (id,mainid,contactid,matecode,qty) values (@p0,@p1,@p2,'TM73',5)", did, aid, cid);
             try
             {
@@ -873,12 +882,14 @@ namespace RalteRen.Tests
                 f = open(cls);
                 gd = quotelines(f, aid, did);
                 Assert.Equal(12m, Convert.ToDecimal(gd.gridview.GetFocusedRowCellValue("price")));
+                Assert.Equal("询价槽钢", gd.gridview.GetFocusedRowCellValue("matename"));
                 Assert.Equal(5m, Convert.ToDecimal(db("mm_price_detail", "priceqty", did)));
                 click(f, "toolStripButton4");
                 System.Data.DataTable dt = (System.Data.DataTable)field<DevExpress.XtraPivotGrid.PivotGridControl>(f, "pivotGridControl1").DataSource;
                 Assert.Equal(1, dt.Rows.Count);
                 Assert.Equal(60m, Convert.ToDecimal(dt.Rows[0]["amount"]));
                 Assert.Equal("报价商73", dt.Rows[0]["contactname"].ToString());
+                Assert.Equal("询价槽钢", dt.Rows[0]["matename"].ToString());
                 if (more != null)
                 {
                     more(f);
@@ -890,6 +901,7 @@ namespace RalteRen.Tests
             {
                 sql("delete from mm_price_detail where id=@p0", did);
                 sql("delete from mm_price_need where id=@p0", nid);
+                sql("delete from mm_matecode where id=@p0", nid);
                 sql("delete from mm_price_send where id=@p0", sid);
                 sql("delete from mm_contact_info where id=@p0", cid);
                 sql("delete from mm_price_ask where id=@p0", aid);

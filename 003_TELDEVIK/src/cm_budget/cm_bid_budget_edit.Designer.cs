@@ -1183,7 +1183,7 @@ namespace TELDEVIK.cm_budget
             this.grid_d.U_text = "预算明细";
             this.grid_d.U_toolbar = this.frametoolbar2;
             this.grid_d.U_updatesql = " checkamount,checknote,checkprice,checkqty,itemcode,itemname,linenum,sumprice,subprjname,mainid,note,price,qty,id,rownum," +
-                "spec,units,content,amount,remark,creater,createdate,modifier,modifydate,projcode" +
+                "spec,unit,content,amount,remark,creater,createdate,modifier,modifydate,projcode" +
                 ",comcode";
             this.grid_d.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView2});

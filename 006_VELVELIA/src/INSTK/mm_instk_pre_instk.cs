@@ -943,7 +943,7 @@ namespace VELVELIA.INSTK
             this.grid_m.U_tablename = "mm_instk_m";
             this.grid_m.U_text = "入库单主信息";
             this.grid_m.U_toolbar = this.frametoolbar1;
-            this.grid_m.U_updatesql = "select supplier,modifydate,createdate,comcode,shippmentno,id,arrivedate,state,transfer,carno,confirmdate,orderno,warehouse,modifier,instkno,creater,projcode,instktype from mm_instk_m";
+            this.grid_m.U_updatesql = "select supplier,modifydate,createdate,comcode,shippmentno,id,arrivedate,state,transfer,carno,confirmdate,orderno,warehouse,modifier,instkno,creater,projcode,instktype,suppliername from mm_instk_m";
             this.grid_m.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView1});
             this.grid_m.Click += new System.EventHandler(this.grid_m_Click);
