@@ -146,7 +146,8 @@ namespace RalteRen.Tests
         public void Job82_return_lines_saved_and_confirmed()
         {
             // an issue note as verification (job 81) leaves it: state 50, 6 released from a stock line
-            string om = newid(), od = newid(), iid = newid(), rm = null;
+            string om = newid(), od = newid(), iid = newid(), cid = newid(), rm = null;
+            sql("insert into mm_matecode (id,matecode,matename,spec,texture,unit) values (@p0,'TM82','退料钢板','8mm','Q235','张')", cid);
             sql("insert into mm_instock (id,matecode,matename,qtyacpt,price,state,warehouse) values (@p0,'TM82','退料钢板',10,8,'20','W82')", iid);
             sql("insert into mm_outstk_m (id,outstkno,state) values (@p0,'CK-T-82','50')", om);
             sql("insert into mm_outstk_d (id,mainid,matecode,matename,instkid,issqty,qtyreleased,outprice,state) values (@p0,@p1,'TM82','退料钢板',@p2,6,6,8,'50')", od, om, iid);
@@ -170,7 +171,9 @@ namespace RalteRen.Tests
 
                 f = open("VELVELIA.OUTSTK.mm_outstk_return");
                 Assert.True(focus(grid(f), rm));
-                Assert.Equal(1, grid(f, "grid_d").gridview.RowCount);
+                gd = grid(f, "grid_d");
+                Assert.Equal(1, gd.gridview.RowCount);
+                Assert.Equal("退料钢板|8mm|Q235|张", string.Join("|", gd.gridview.GetRowCellValue(0, "matename"), gd.gridview.GetRowCellValue(0, "spec"), gd.gridview.GetRowCellValue(0, "texture"), gd.gridview.GetRowCellValue(0, "unit")));
                 click(f, "toolStripButton4");
                 Assert.True(focus(grid(f), rm));
                 click(f, "toolStripButton9");
@@ -193,6 +196,7 @@ namespace RalteRen.Tests
                 if (rm != null) sql("delete from mm_return_m where id=@p0", rm);
                 sql("delete from mm_outstk_d where id=@p0", od);
                 sql("delete from mm_outstk_m where id=@p0", om);
+                sql("delete from mm_matecode where id=@p0", cid);
             }
         }
 
