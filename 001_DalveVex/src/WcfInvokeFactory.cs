@@ -70,6 +70,7 @@ namespace DalveVex
                 wsb.OpenTimeout = new TimeSpan(0, 30, 0);
                 wsb.ReceiveTimeout = new TimeSpan(0, 30, 0);
                 wsb.SendTimeout = new TimeSpan(0, 30, 0);
+                bd = wsb;
             }
             else if (binding.ToLower() == "wshttpbinding")
             {
@@ -83,9 +84,10 @@ namespace DalveVex
                 wsb.OpenTimeout = new TimeSpan(0, 30, 0);
                 wsb.ReceiveTimeout = new TimeSpan(0, 30, 0);
                 wsb.SendTimeout = new TimeSpan(0, 30, 0);
+                bd = wsb;
             }
 
-            // Only the basicHttpBinding branch assigns bd; for every other name this returns null.
+            // For a name that matches none of the branches, this returns null.
             return bd;
         }
     }
