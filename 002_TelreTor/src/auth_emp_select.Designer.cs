@@ -470,8 +470,8 @@ namespace TelreTor
             this.coluserpwd.FieldName = "userpwd";
             this.coluserpwd.Name = "coluserpwd";
             this.coluserpwd.OptionsColumn.ReadOnly = true;
-            this.coluserpwd.Visible = true;
-            this.coluserpwd.VisibleIndex = 26;
+            this.coluserpwd.Visible = false;
+            this.coluserpwd.VisibleIndex = -1;
             this.coluserpwd.Width = 90;
             // 
             // frametoolbar1
