@@ -65,8 +65,10 @@ namespace TelreTor
     private void toolStripButton1_Click(object sender, EventArgs e)
     {
       // Reads the focused row, not the multi-selection; the grid allows several selected rows but
-      // only the focused one is returned. With no rows loaded the cell value is null and ToString
-      // throws.
+      // only the focused one is returned. With no rows loaded the cell value is null and the
+      // dialog stays open.
+      if (this.framegrid1.gridview.GetFocusedRowCellValue((object) "id") == null)
+        return;
       this.supplier_id = this.framegrid1.gridview.GetFocusedRowCellValue((object) "id").ToString();
       this.suppliercode = this.framegrid1.gridview.GetFocusedRowCellValue((object) "contactcode").ToString();
       this.suppliername = this.framegrid1.gridview.GetFocusedRowCellValue((object) "contactname").ToString();
@@ -80,6 +82,8 @@ namespace TelreTor
     {
       // Same result as the toolbar button; a double-click anywhere on the grid view, including
       // headers, takes the currently focused row.
+      if (this.framegrid1.gridview.GetFocusedRowCellValue((object) "id") == null)
+        return;
       this.supplier_id = this.framegrid1.gridview.GetFocusedRowCellValue((object) "id").ToString();
       this.suppliercode = this.framegrid1.gridview.GetFocusedRowCellValue((object) "contactcode").ToString();
       this.suppliername = this.framegrid1.gridview.GetFocusedRowCellValue((object) "contactname").ToString();
