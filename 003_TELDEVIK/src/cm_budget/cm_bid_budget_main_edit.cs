@@ -122,13 +122,16 @@ namespace TELDEVIK.cm_budget
             // In read-only mode the click does nothing: no number is drawn and nothing is saved.
             if (ib_caneditdata)
             {
-                // A new code is requested on every click. Saving the same row twice replaces the
-                // number shown with a fresh one each time.
-                string noheadid = gd.f_getcode("保存前");
+                // A new code is requested only when the row has no number yet. A row that already
+                // has one keeps it on every save.
+                if (string.IsNullOrEmpty(this.devtextbox1.Text))
+                {
+                    string noheadid = gd.f_getcode("保存前");
 
-                // The code must be in the "sheetno" editor before saverowdata runs, so the stored
-                // row carries it. Swapping these two steps saves the old value.
-                this.devtextbox1.Text = noheadid;
+                    // The code must be in the "sheetno" editor before saverowdata runs, so the stored
+                    // row carries it. Swapping these two steps saves the old value.
+                    this.devtextbox1.Text = noheadid;
+                }
 
                 // Reads every Tag-bound editor, so any value set above must already be in place.
                 this.baselayout1.saverowdata();
