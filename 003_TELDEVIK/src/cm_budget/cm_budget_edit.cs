@@ -246,8 +246,9 @@ namespace TELDEVIK.cm_budget
             TelreTor.pm_wbs_select f = new TelreTor.pm_wbs_select();
             f.ShowDialog();
             // With no selected rows, only the focused row gets the chosen WBS. Otherwise every
-            // selected row gets the same wbscode and wbsid. The values are written even when the
-            // dialog is closed without choosing.
+            // selected row gets the same wbscode and wbsid. Nothing is written when the dialog is
+            // closed without choosing.
+            if (string.IsNullOrEmpty(Convert.ToString(f.wbsid))) return;
             if (rows.Length < 1)
             {
                 grid_m.gridview.SetFocusedRowCellValue("wbscode", f.wbscode);
@@ -279,10 +280,10 @@ namespace TELDEVIK.cm_budget
                 v2=grid_list.gridview.GetRowCellValue(i, "itemname");
                 if (v1 == System.DBNull.Value || v1.ToString().Trim() == "")
                 {
-                    v_subprjname = v2.ToString();
+                    v_subprjname = (v2 == null || v2 == System.DBNull.Value) ? null : v2.ToString();
                     grid_list.gridview.SetRowCellValue(i, "itemname", System.DBNull.Value);
                 }
-                else
+                else if (v_subprjname != null)
                 {
                     grid_list.gridview.SetRowCellValue(i, "subprjname", v_subprjname);
                 }
