@@ -83,12 +83,14 @@ namespace TELDEVIK.cm_budget
             try
             {
                 // The order total is rebuilt from every detail row after the details are saved.
-                // For example, rows of 5.00 and 12.50 give 17.50. One row without a decimal amount
-                // aborts the sum, and the master row is then not saved.
+                // For example, rows of 5.00 and 12.50 give 17.50. A row with an empty amount
+                // counts as zero.
                 decimal amount = 0;
                 for (int i = 0; i < this.grid_d.gridview.RowCount; i++)
                 {
-                    amount += (decimal)this.grid_d.gridview.GetRowCellValue(i, "amount");
+                    object v = this.grid_d.gridview.GetRowCellValue(i, "amount");
+                    if (v == null || v == DBNull.Value) continue;
+                    amount += (decimal)v;
                 }
                 this.grid_m.gridview.SetFocusedRowCellValue("amount", amount);
                 // The update message is switched off so this second save does not prompt the user
@@ -118,6 +120,7 @@ namespace TELDEVIK.cm_budget
         private void toolStripButton8_Click(object sender, EventArgs e)
         {
             //签证确认
+            if (this.grid_m.gridview.RowCount < 1) return;
             string v_contactid = "";
             v_contactid = this.grid_m.gridview.GetFocusedRowCellValue("contactid").ToString();
 
