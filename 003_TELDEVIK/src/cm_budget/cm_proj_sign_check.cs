@@ -81,10 +81,11 @@ namespace TELDEVIK.cm_budget
                 _allamount = 0;
                 for (int i = 0; i < this.gridView2.RowCount; i++)
                 {
-                    // Header amount is the sum of the detail amounts. One empty amount fails the
-                    // cast and lands in the catch, so the header total is not updated or saved.
-                    // The details were already saved above.
-                    _allamount += (decimal)this.gridView2.GetRowCellValue(i, "amount");
+                    // Header amount is the sum of the detail amounts; an empty amount counts as
+                    // zero. Any other error is shown to the user by the catch below.
+                    object _amount = this.gridView2.GetRowCellValue(i, "amount");
+                    if (_amount == null || _amount == DBNull.Value) continue;
+                    _allamount += (decimal)_amount;
                 }
 
                 this.gridView1.SetFocusedRowCellValue("amount", _allamount);
@@ -96,6 +97,8 @@ namespace TELDEVIK.cm_budget
             }
             catch (Exception e2)
             {
+                this.grid_m.ib_showupdatemsg = true;
+                MessageBox.Show(e2.Message, "提示");
             }
         }
         //修改工程量签证单
