@@ -28,10 +28,11 @@ namespace TELDEVIK.cm_contract
         private void devTextEdit2_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             TelreTor.cm_contract_select f = new TelreTor.cm_contract_select();
-            f.ShowDialog();
+            if (f.ShowDialog() != DialogResult.OK)
+                return;
 
-            // Values are copied whatever way the dialog closed, so cancelling can overwrite or
-            // blank the fields. The hidden field tagged "mainid" receives the contract id.
+            // Values are copied only when the dialog closed with a choice.
+            // The hidden field tagged "mainid" receives the contract id.
             this.devTextEdit2.Text = f.contractno;
             this.devTextEdit14.Text = f.contractid;
             this.devTextEdit3.Text = f.contractname;
