@@ -63,6 +63,8 @@ namespace TELDEVIK.cm_contract
         private void toolStripButton4_Click(object sender, EventArgs e)//提交
         {
             if (grid_m.gridview.RowCount < 1) return;
+            string state = grid_m.gridview.GetFocusedRowCellValue("state").ToString();
+            if (state != "0" && state != "10") return;
             if (MessageBox.Show("确定要提交合同变更申请吗？", "提示", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.No)
                 return;
             // Reads the focused row; a null id, apply number or subject throws here before the
