@@ -21,6 +21,9 @@ namespace TELDEVIK.cm_contract
             // Every handler that reads the focused row first returns early on an empty grid.
             if (grid_m.gridview.RowCount < 1)
                 return;
+            string applystate = grid_m.gridview.GetFocusedRowCellValue("apply_state").ToString();
+            if (applystate != "0" && applystate != "10")
+                return;
             if (MessageBox.Show("确定要提交合同索赔申请吗？", "提示", MessageBoxButtons.YesNo) == DialogResult.No)
                 return;
             string taskid = grid_m.gridview.GetFocusedRowCellValue("id").ToString();
