@@ -34,11 +34,14 @@ namespace TELDEVIK.cm_contract
         {
             cm_contract_select sb = new cm_contract_select();
             sb.ShowDialog();
-            // The picker's contract number, id and name are copied back even if the dialog was
-            // cancelled; the id lands in the hidden mainid field.
-            devTextEdit2.Text = sb.contractno;
-            devTextEdit1.Text = sb.contractid;
-            devTextEdit3.Text = sb.contractname;
+            // The picker's contract number, id and name are copied back only when a contract was
+            // chosen; the id lands in the hidden mainid field.
+            if (!string.IsNullOrEmpty(sb.contractid))
+            {
+                devTextEdit2.Text = sb.contractno;
+                devTextEdit1.Text = sb.contractid;
+                devTextEdit3.Text = sb.contractname;
+            }
         }
 
         private void toolStripButton2_Click(object sender, EventArgs e)
