@@ -2261,7 +2261,7 @@ namespace TELDEVIK.cm_contract
             // 
             this.gridColumn3.Caption = "状态";
             this.gridColumn3.ColumnEdit = this.statedw2;
-            this.gridColumn3.FieldName = "stae";
+            this.gridColumn3.FieldName = "state";
             this.gridColumn3.Name = "gridColumn3";
             this.gridColumn3.Visible = true;
             this.gridColumn3.VisibleIndex = 2;
