@@ -58,9 +58,9 @@ namespace TELDEVIK.cm_contract
             // The focused grid row's "id" is handed to the picker; a grid with no focused row
             // makes this ToString throw.
             frn.contractid = gd.gridview.GetFocusedRowCellValue("id").ToString();
-            frn.ShowDialog();
-            // The picker's values are copied back unconditionally, so closing it without choosing
-            // still overwrites contract number, name, ids and supplier name.
+            // The picker's values are copied back only when a contract was chosen, so closing it
+            // without choosing keeps contract number, name, ids and supplier name.
+            if (frn.ShowDialog() != DialogResult.OK) return;
             this.devTextEdit2.Text = frn.contractno;
             this.devTextEdit20.Text = frn.contractid;
             this.devTextEdit1.Text = frn.contractname;
