@@ -51,12 +51,14 @@ namespace TELDEVIK.cm_contract
         private void devTextEdit1_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             cm_bid_budget_select sel = new cm_bid_budget_select();
-
             sel.ShowDialog();
 
-            // After a cancelled selection this still assigns budsheetno, which may overwrite the
-            // linked budget with whatever the selector holds; the field is tagged "parentid".
-            this.devTextEdit1.Text = sel.budsheetno;
+            // The selector leaves budsheetno empty when nothing was chosen, and then the field
+            // tagged "parentid" keeps its linked budget.
+            if (sel.budsheetno != "")
+            {
+                this.devTextEdit1.Text = sel.budsheetno;
+            }
         }
     }
 }
