@@ -66,8 +66,7 @@ namespace TELDEVIK.cm_contract
             //判断百分比是否超过百分之一百
             try
             {
-                // Text that does not parse leaves percent at 0, since the empty catch swallows the
-                // error and the loop runs as if no percentage were entered.
+                // Text that does not parse is reported to the user and no rows are added.
                 if (tb_rate.Text != "")
                 {
                     percent = decimal.Parse(tb_rate.Text);
@@ -89,6 +88,8 @@ namespace TELDEVIK.cm_contract
             }
             catch
             {
+                MessageBox.Show("百分比格式不正确", "提示");
+                return;
             }
             
 
