@@ -93,7 +93,9 @@ namespace TELDEVIK.cm_contract
                 // 100.50 + 200.25 gives an allamount of 300.75.
                 for (int i = 0; i < grid_d.gridview.RowCount; i++)
                 {
-                    allamount += (decimal)grid_d.gridview.GetRowCellValue(i, "applyamount");
+                    object v = grid_d.gridview.GetRowCellValue(i, "applyamount");
+                    if (v == null || v == DBNull.Value) continue;
+                    allamount += (decimal)v;
                 }
                 grid_m.gridview.SetFocusedRowCellValue("allamount", allamount);
 
