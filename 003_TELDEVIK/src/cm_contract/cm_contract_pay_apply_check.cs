@@ -109,9 +109,10 @@ namespace TELDEVIK.cm_contract
                 d = 0;
                 for (int i = 0; i < gridView2.RowCount; i++)
                 {
-                    // The cast throws when any line amount is null or not decimal; the catch then
-                    // skips the header total and header save without notice.
-                    d += (decimal)gridView2.GetRowCellValue(i, "applyamount");
+                    // Empty line amounts count as zero; a non-numeric amount throws and the catch
+                    // then skips the header total and header save without notice.
+                    object v = gridView2.GetRowCellValue(i, "applyamount");
+                    if (v != null && v != DBNull.Value) d += Convert.ToDecimal(v);
                 }
 
                 this.gridView1.SetFocusedRowCellValue("allamount", d);
@@ -231,6 +232,7 @@ namespace TELDEVIK.cm_contract
 
         private void toolStripButton9_Click(object sender, EventArgs e)
         {
+            if (this.gridView1.RowCount < 1) return;
             cm_contract_overwork_select f = new cm_contract_overwork_select();
             f.fg = this.grid_d;
             f.mainid = this.gridView1.GetFocusedRowCellValue("id").ToString();
