@@ -196,10 +196,11 @@ namespace TELDEVIK.cm_contract
                 decimal amount = 0;
                 for (int i = 0; i < grid_d.gridview.RowCount; i++)
                 {
-                    // Each applyamount is unboxed as decimal, so a blank amount on any line throws
-                    // and skips the header update entirely, leaving allamount unchanged. Example:
-                    // lines of 100.50 and 20.25 give an allamount of 120.75.
-                    amount += (decimal)grid_d.gridview.GetRowCellValue(i, "applyamount");
+                    // Each applyamount is added as a decimal; a blank amount on a line counts as
+                    // zero. Example: lines of 100.50 and 20.25 give an allamount of 120.75.
+                    object lineamount = grid_d.gridview.GetRowCellValue(i, "applyamount");
+                    if (lineamount != null && lineamount != DBNull.Value)
+                        amount += Convert.ToDecimal(lineamount);
                 }
 
                 grid_m.gridview.SetFocusedRowCellValue("allamount", amount);
