@@ -135,9 +135,9 @@ namespace TELDEVIK.cm_contract
             // dialog opens.
             contractselect.contractid = gd.gridview.GetFocusedRowCellValue("id").ToString();
             contractselect.contracttype = "劳务分包,工程分包,采购合同";
-			contractselect.ShowDialog();
-			// The picker's fields are copied back whether or not the user confirmed, so cancelling
-			// the dialog overwrites these boxes with whatever the picker holds at that point.
+			if (contractselect.ShowDialog() != DialogResult.OK) return;
+			// The picker's fields are copied back only when the user confirmed; cancelling the
+			// dialog leaves these boxes as they were.
 			this.devTextEdit2.Text = contractselect.contractno;
 			// devTextEdit20 is bound to mainid and holds the chosen contract id;
 			// devTextEdit22_ButtonClick relies on it being filled before a labour sheet can be
@@ -233,6 +233,9 @@ namespace TELDEVIK.cm_contract
             cm_proj_sub_worker_select sub_select = new cm_proj_sub_worker_select();
             sub_select.contractid = this.devTextEdit20.Text;
             sub_select.ShowDialog();
+            // The picker closes without setting DialogResult; an empty sheetno means nothing was
+            // chosen, and the sheet and amount are then left as they were.
+            if (sub_select.sheetno == "") return;
             this.devTextEdit22.Text = sub_select.sheetno;
             // Setting the contract amount from the sheet total raises devTextEdit11's
             // EditValueChanged, which refreshes the totals without an explicit call here.
