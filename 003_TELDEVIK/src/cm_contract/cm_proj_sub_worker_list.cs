@@ -86,7 +86,7 @@ namespace TELDEVIK.cm_contract
         {
             // The list loads only sheets in states 0 and 10, the editable ones; other buttons
             // reload with the same filter so finished sheets drop out.
-            grid_m.retrieve("0,10");
+            grid_m.retrieve("'0','10'");
             statedw.DataSource = dbclient.getstatetable();
             statedw.DisplayMember = "name";
             statedw.ValueMember = "code";
@@ -179,9 +179,11 @@ namespace TELDEVIK.cm_contract
                  decimal f_amou = 0;
                 for (int i=0; i < grid_d.gridview.RowCount; i++)
                 {
-                    // The cast needs each amount cell to hold a decimal. An empty cell throws
-                    // here, so the header total is neither set nor saved.
-                    f_amou += (decimal)grid_d.gridview.GetRowCellValue(i, "amount");
+                    // The cast needs each amount cell to hold a decimal. An empty cell counts
+                    // as zero.
+                    object v_amou = grid_d.gridview.GetRowCellValue(i, "amount");
+                    if (v_amou != null && v_amou != DBNull.Value)
+                        f_amou += (decimal)v_amou;
                 }
                 grid_m.gridview.SetFocusedRowCellValue("amount", f_amou);
                 // The header save runs without its message so the user sees only the detail save's
@@ -219,7 +221,7 @@ namespace TELDEVIK.cm_contract
             // leaves the 0/10 list.
             grid_m.gridview.SetFocusedRowCellValue("state", "70");
             grid_m.f_update();
-            grid_m.retrieve("0,10");
+            grid_m.retrieve("'0','10'");
         }
 
         private void gridView2_FocusedColumnChanged(object sender, FocusedColumnChangedEventArgs e)
@@ -262,6 +264,7 @@ namespace TELDEVIK.cm_contract
             // together.
             f.contracttype = "劳务分包,工程分包";
             f.ShowDialog();
+            if (string.IsNullOrEmpty(Convert.ToString(f.contractid))) return;
             grid_m.gridview.SetFocusedRowCellValue("contractno", f.contractno);
             grid_m.gridview.SetFocusedRowCellValue("contractid", f.contractid);
             grid_m.gridview.SetFocusedRowCellValue("contactid",f.selfcontactid);
@@ -294,6 +297,7 @@ namespace TELDEVIK.cm_contract
             // This picks a supplier directly, setting the contact name and id without a contract.
             mm_supplier_select f = new mm_supplier_select();
             f.ShowDialog();
+            if (string.IsNullOrEmpty(Convert.ToString(f.supplier_id))) return;
             grid_m.gridview.SetFocusedRowCellValue("contactname", f.suppliername);
             grid_m.gridview.SetFocusedRowCellValue("contactid", f.supplier_id);
 
