@@ -102,9 +102,10 @@ namespace TELDEVIK.cm_contract
                 decimal amount= 0;
                 for (int i = 0; i < this.grid_d.gridview.RowCount; i++)
                 {
-                    // A row whose amount is not a boxed decimal throws here, and the header total
-                    // is then not written.
-                    amount = amount + (decimal)this.grid_d.gridview.GetRowCellValue(i, "amount");
+                    // An empty amount counts as zero; any other value that is not a boxed decimal
+                    // throws here, and the header total is then not written.
+                    object v = this.grid_d.gridview.GetRowCellValue(i, "amount");
+                    if (v != null && v != DBNull.Value) amount = amount + (decimal)v;
                 }
                 this.grid_m.gridview.SetFocusedRowCellValue("amount", amount);
 
@@ -116,7 +117,10 @@ namespace TELDEVIK.cm_contract
 
             }
             catch (Exception w)
-            { }  
+            {
+                this.grid_m.ib_showupdatemsg = true;
+                MessageBox.Show(w.Message, "提示");
+            }  
 
         }
 
@@ -177,10 +181,9 @@ namespace TELDEVIK.cm_contract
             TelreTor.cm_contract_select f = new TelreTor.cm_contract_select();
             // Both subcontract types are passed as one comma-separated string.
             f.contracttype = "劳务分包,工程分包";
-            f.ShowDialog();
+            if (f.ShowDialog() != DialogResult.OK) return;
 
-            // These four fields are written however the dialog closed, so cancelling copies
-            // whatever the picker still holds.
+            // These four fields are written only when the picker closes with OK.
             this.grid_m.gridview.SetFocusedRowCellValue("contractno", f.contractno);
             this.grid_m.gridview.SetFocusedRowCellValue("contractid", f.contractid);
             this.grid_m.gridview.SetFocusedRowCellValue("contactid", f.selfcontactid);
@@ -208,7 +211,7 @@ namespace TELDEVIK.cm_contract
         private void bt_contact_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             TelreTor.mm_supplier_select f= new mm_supplier_select();
-            f.ShowDialog();
+            if (f.ShowDialog() != DialogResult.OK) return;
 
             // The supplier picker replaces the contact that the contract picker set.
             this.grid_m.gridview.SetFocusedRowCellValue("contactname", f.suppliername);
