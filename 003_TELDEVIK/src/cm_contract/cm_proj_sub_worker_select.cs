@@ -56,13 +56,16 @@ namespace TELDEVIK.cm_contract
                 if (sheetno.Length > 1)
                     sheetno = sheetno.Substring(1);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                sheetno = "";
+                allamt = 0;
+                MessageBox.Show(ex.Message, "提示");
+                return;
 
 
             }
-            // The window closes whether or not the loop failed, so the caller reads whatever was
-            // gathered up to that point.
+            // The window closes only when every selected row was read; on failure it stays open.
             this.Close();
 
 
@@ -93,8 +96,11 @@ namespace TELDEVIK.cm_contract
 
         private void toolStripButton8_Click(object sender, EventArgs e)
         {
-            // Throws if no row is focused, since the id cell value would be null.
-            string id = grid_m.gridview.GetFocusedRowCellValue("id").ToString();
+            // Does nothing if no row is focused, since the id cell value would be null.
+            object idvalue = grid_m.gridview.GetFocusedRowCellValue("id");
+            if (idvalue == null)
+                return;
+            string id = idvalue.ToString();
             rep_report_show f = new rep_report_show();
             f.reportwhere = id;
             f.openparm = "r_cm_projworkercnf_report";
