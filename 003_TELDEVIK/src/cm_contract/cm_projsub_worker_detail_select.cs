@@ -61,8 +61,9 @@ namespace TELDEVIK.cm_contract
 
 
                 // decimal.Parse throws on a null or non-numeric cell, so every selected row needs
-                // thisqty, remain and price filled.
-                thisqty = decimal.Parse(framegrid1.gridview.GetRowCellValue(rows[i], "thisqty").ToString());
+                // remain and price filled.
+                string qtytext = Convert.ToString(framegrid1.gridview.GetRowCellValue(rows[i], "thisqty"));
+                thisqty = qtytext.Trim() == "" ? 0 : decimal.Parse(qtytext);
                 remain = decimal.Parse(framegrid1.gridview.GetRowCellValue(rows[i], "remain").ToString());
                 // A blank or zero "this time" quantity means take all that remains, and anything
                 // above remain is capped to it. Example: thisqty 0 with remain 12.5 gives 12.5;
