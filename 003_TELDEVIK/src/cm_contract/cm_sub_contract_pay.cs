@@ -102,7 +102,7 @@ namespace TELDEVIK.cm_contract
             // the row changes here. It must happen before f_update so the new state is saved.
             grid_m.gridview.SetFocusedRowCellValue("state", "70");
             grid_m.f_update();
-            grid_m.retrieve("0,10");
+            grid_m.retrieve("'0','10'");
         }
 
         /// <summary>
