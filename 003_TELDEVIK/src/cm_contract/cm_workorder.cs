@@ -101,9 +101,10 @@ namespace TELDEVIK.cm_contract
                 for (int i = 0; i < gridView2.RowCount; i++)
                 {
                     // The sum is taken after the detail save, so budamount reflects what was just
-                    // saved; an empty or non-decimal amount cell throws and the catch skips both
-                    // the total and the master save.
-                    lcvalue += (decimal)gridView2.GetRowCellValue(i, "amount");
+                    // saved; an empty amount cell counts as zero, and a non-decimal one throws and
+                    // the catch reports it and skips both the total and the master save.
+                    object lcamount = gridView2.GetRowCellValue(i, "amount");
+                    if (lcamount != null && lcamount != DBNull.Value) lcvalue += (decimal)lcamount;
                 }
                 gridView1.SetFocusedRowCellValue("budamount", lcvalue);
 
@@ -111,6 +112,7 @@ namespace TELDEVIK.cm_contract
             }
             catch (Exception e2)
             {
+                MessageBox.Show(e2.Message, "提示");
             }
 
 
@@ -173,8 +175,9 @@ namespace TELDEVIK.cm_contract
         private void repositoryItemButtonEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             cm_contract_select ls_contract = new cm_contract_select();
-            // The contract fields below are copied even if the dialog was closed without a choice.
+            // The contract fields below are copied only when a contract was chosen in the dialog.
             ls_contract.ShowDialog();
+            if (string.IsNullOrEmpty(ls_contract.contractid)) return;
 
             gridView1.SetFocusedRowCellValue("contractno", ls_contract.contractno);
             gridView1.SetFocusedRowCellValue("contractid", ls_contract.contractid);
