@@ -170,8 +170,8 @@ namespace TELDEVIK.cm_contract
         {
             TelreTor.cm_contract_select wcsel = new cm_contract_select();
             wcsel.ShowDialog();
-            // The contract fields are copied from the picker whether or not a selection was made
-            // in it.
+            // The contract fields are copied from the picker only when a selection was made in it.
+            if (string.IsNullOrEmpty(wcsel.contractid)) return;
             grid_m.gridview.SetFocusedRowCellValue("contractno", wcsel.contractno);
             grid_m.gridview.SetFocusedRowCellValue("contractid", wcsel.contractid);
             grid_m.gridview.SetFocusedRowCellValue("supplierid", wcsel.selfcontactid);
