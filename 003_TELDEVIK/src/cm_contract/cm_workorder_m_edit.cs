@@ -49,10 +49,13 @@ namespace TELDEVIK.cm_contract
 
         private void devTextEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            // The picker's fields are copied even if the dialog is dismissed without a choice, so
-            // cancelling can overwrite the contract fields with whatever the picker holds.
+            // The picker's fields are copied only when a contract was chosen in the dialog.
             TelreTor.cm_contract_select fm = new TelreTor.cm_contract_select();  
             fm.ShowDialog();
+            if (string.IsNullOrEmpty(fm.contractid))
+            {
+                return;
+            }
             devTextEdit1.Text = fm.contractno;
             devTextEdit18.Text = fm.contractid;
             devTextEdit5.Text = fm.selfcontactid;//合同于本单位/分包合同 id
