@@ -188,14 +188,14 @@ namespace TELDEVIK.cm_contract
         }
 
         /// <summary>
-        /// Copies the chosen contract and its supplier onto the focused order row. The values are
-        /// written even when the dialog is closed without a choice, so whatever ce holds then
-        /// replaces the row's current contract fields.
+        /// Copies the chosen contract and its supplier onto the focused order row. When the dialog
+        /// is closed without a choice, the row's current contract fields are kept.
         /// </summary>
         private void repositoryItemButtonEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             cm_contract_select ce = new cm_contract_select();
             ce.ShowDialog();
+            if (string.IsNullOrEmpty(ce.contractid)) return;
             grid_m.gridview.SetFocusedRowCellValue("contractno", ce.contractno);
             grid_m.gridview.SetFocusedRowCellValue("contractid", ce.contractid);
             grid_m.gridview.SetFocusedRowCellValue("supplierid", ce.selfcontactid);
