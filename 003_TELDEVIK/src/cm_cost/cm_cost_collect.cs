@@ -112,6 +112,10 @@ namespace TELDEVIK.cm_cost
         /// </summary>
         private void toolStripButton7_Click(object sender, EventArgs e)
         {
+            if (grid_m.gridview.RowCount < 1)
+            {
+                return;
+            }
             string cltyear = grid_m.gridview.GetFocusedRowCellValue("cltyear").ToString();
             string cltmonth = grid_m.gridview.GetFocusedRowCellValue("cltmonth").ToString();
             string comcode = grid_m.gridview.GetFocusedRowCellValue("comcode").ToString();
@@ -225,6 +229,10 @@ namespace TELDEVIK.cm_cost
 
             TelreTor.pm_wbs_select wsform=new TelreTor.pm_wbs_select();
             wsform.ShowDialog();
+            if (string.IsNullOrEmpty(wsform.wbsid))
+            {
+                return;
+            }
 
             // With no multi-selection, only the focused detail row receives the element.
             if (selectedrows.Length<1)
