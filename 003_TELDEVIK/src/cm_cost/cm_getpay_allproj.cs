@@ -11,7 +11,7 @@ namespace TELDEVIK.cm_cost
 {
     /// <summary>
     /// Pivot view of amounts per project, with main category outside subcategory across the
-    /// columns, filled once when the form loads.
+    /// columns, filled when the form loads and again when the refresh button is clicked.
     /// </summary>
     public class cm_getpay_allproj : RalteRen.form.F_SHEET_LIST
     {
@@ -238,6 +238,7 @@ namespace TELDEVIK.cm_cost
             this.toolStripButton1.Name = "toolStripButton1";
             this.toolStripButton1.Size = new System.Drawing.Size(49, 22);
             this.toolStripButton1.Text = "刷新";
+            this.toolStripButton1.Click += new System.EventHandler(this.button1_Click);
             // 
             // toolStripButton2
             // 
