@@ -147,6 +147,10 @@ namespace TORRIZA
 		}
 		private void gridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
 		{
+			if (this.grid_m.gridview.RowCount < 1 || this.grid_m.gridview.GetFocusedRowCellValue("id") == null)
+			{
+				return;
+			}
 			string value = this.grid_m.gridview.GetFocusedRowCellValue("id").ToString();
 			string value2 = this.grid_m.gridview.GetFocusedRowCellValue("comcode").ToString();
 			string value3 = this.grid_m.gridview.GetFocusedRowCellValue("projcode").ToString();
