@@ -111,8 +111,10 @@ namespace TORRIZA
         {
             hr_dept_emplist sel = new hr_dept_emplist();
             sel.ShowDialog();
-            // Copies the picker's fields even if the dialog is closed without a choice, so the row
-            // gets whatever sel holds at that point.
+            // The picker sets no DialogResult; an empty empid means no employee was chosen, and
+            // then the row is left as is.
+            if (string.IsNullOrEmpty(sel.empid))
+                return;
             grid_m.gridview.SetFocusedRowCellValue("empid", sel.empid);
             grid_m.gridview.SetFocusedRowCellValue("empname", sel.empname);
             grid_m.gridview.SetFocusedRowCellValue("deptcode", sel.deptcode);
