@@ -19,6 +19,8 @@ namespace TORRIZA
         {
             mm_supplier_select sa = new mm_supplier_select();
             sa.ShowDialog();
+            if (string.IsNullOrEmpty(Convert.ToString(sa.supplier_id)))
+                return;
             // The selector's id and name are copied into the hidden contactid column and the shown
             // aboutcontact column after the dialog closes.
             grid_m.gridview.SetFocusedRowCellValue("contactid", sa.supplier_id);
@@ -115,13 +117,12 @@ namespace TORRIZA
         {
             if (grid_m.gridview.RowCount < 1)
                 return;
-            // Attachments reload only for header rows in state 0 or 10; for any other state the
-            // list still shows the previously focused row's files.
+            // Attachments reload for every focused header row, whatever its state.
+            string s_mainid = grid_m.gridview.GetFocusedRowCellValue("id").ToString();
+            u_FILE_UP1.f_getfiles(s_mainid);
             string s_state = grid_m.gridview.GetFocusedRowCellValue("state").ToString();
             if (s_state != "0" && s_state != "10")
                 return;
-            string s_mainid = grid_m.gridview.GetFocusedRowCellValue("id").ToString();
-            u_FILE_UP1.f_getfiles(s_mainid);
         }
     }
 }
