@@ -24,9 +24,9 @@ namespace TORRIZA
         {
             TelreTor.mm_supplier_select f = new TelreTor.mm_supplier_select();
             f.ShowDialog();
+            if (string.IsNullOrEmpty(f.supplier_id)) return;
 
-            // The supplier dialog's values are copied whether or not the user made a choice, so
-            // closing it without one can overwrite the contact.
+            // The supplier dialog's values are copied only when the user made a choice.
             grid_m.gridview.SetFocusedRowCellValue("contactid",f.supplier_id);
             grid_m.gridview.SetFocusedRowCellValue("aboutcontact", f.suppliername);
         
@@ -72,8 +72,10 @@ namespace TORRIZA
 
         private void toolStripButton4_Click(object sender, EventArgs e)
         {
-            // Approval sets state "50" on the focused row and saves straight away, with no check
-            // of the current state.
+            // Approval sets state "50" on the focused row and saves straight away; only records
+            // in state "0" or "10" may be approved.
+            if (grid_m.gridview.RowCount < 1) return;
+            if ((grid_m.gridview.GetFocusedRowCellValue("state")).ToString() != "0" && (grid_m.gridview.GetFocusedRowCellValue("state")).ToString() != "10") return;
             grid_m.gridview.SetFocusedRowCellValue("state", "50");
             grid_m.f_update();
 
@@ -138,11 +140,10 @@ namespace TORRIZA
         private void gridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
             if (grid_m.gridview.RowCount < 1) return;
-            // Attached files are reloaded only for records in state "0" or "10", so focusing a
-            // record in another state keeps showing the previous record's files.
-            if ((grid_m.gridview.GetFocusedRowCellValue("state")).ToString() != "0" && (grid_m.gridview.GetFocusedRowCellValue("state")).ToString() != "10") return;
+            // Attached files are reloaded for the focused record whatever its state.
             string strsheetid = grid_m.gridview.GetFocusedRowCellValue("id").ToString();
             u_FILE_UP1.f_getfiles(strsheetid);
+            if ((grid_m.gridview.GetFocusedRowCellValue("state")).ToString() != "0" && (grid_m.gridview.GetFocusedRowCellValue("state")).ToString() != "10") return;
         }
 
         private void toolStripButton9_Click(object sender, EventArgs e)
