@@ -24,8 +24,11 @@ namespace TORRIZA
             supplier.ShowDialog();
             // contactid sits in a layout item that is never shown, so this picker is the only
             // place on the form that sets it.
-            devTextEdit21.Text = supplier.supplier_id;
-            devTextEdit2.Text = supplier.suppliername;
+            if (!string.IsNullOrEmpty(supplier.supplier_id))
+            {
+                devTextEdit21.Text = supplier.supplier_id;
+                devTextEdit2.Text = supplier.suppliername;
+            }
         }
 
         private void devTextEdit5_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -34,8 +37,11 @@ namespace TORRIZA
             fm_costsubject_select costsubject = new fm_costsubject_select();
             costsubject.ShowDialog();
             // Both cost fields are read-only, so they change only through this picker.
-            devTextEdit6.Text = costsubject.costname;
-            devTextEdit5.Text = costsubject.costcode;
+            if (!string.IsNullOrEmpty(costsubject.costcode))
+            {
+                devTextEdit6.Text = costsubject.costname;
+                devTextEdit5.Text = costsubject.costcode;
+            }
         }
 
         private void fm_outmoney_main_edit_Load(object sender, EventArgs e)
