@@ -88,9 +88,14 @@ namespace SYMEZA
 
         private void toolStripButton4_Click(object sender, EventArgs e)
         {
-            // Throws if no row is focused or the focused row's state is DBNull-free null; ToString
+            // Returns without opening the dialog if no row is focused or the state is null; ToString
             // on a DBNull gives an empty string, which falls to read-only.
-            string str = this.grid_m.gridview.GetFocusedRowCellValue("state").ToString();
+            object state = this.grid_m.gridview.GetFocusedRowCellValue("state");
+            if (state == null)
+            {
+                return;
+            }
+            string str = state.ToString();
             bool ib_caneditdata = false;
             // Only states "0" and "10" open the edit dialog with editing allowed; any other state,
             // including an empty one, opens it read-only.
