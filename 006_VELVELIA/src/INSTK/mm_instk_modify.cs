@@ -307,6 +307,8 @@ namespace VELVELIA.INSTK
 
         private void toolStripButton7_Click(object sender, EventArgs e)
         {
+            if (grid_m.gridview.RowCount < 1)
+                return;
 
             #region 检查
             int errno = 0;
@@ -318,11 +320,12 @@ namespace VELVELIA.INSTK
                 if (MessageBox.Show("供应商未选择，是否继续保存?", "提示", MessageBoxButtons.YesNo) == DialogResult.No)
                     return;
             }
-            // Only a null price counts here. A price of zero, or a DBNull cell, is not counted by
-            // this check.
+            // An empty price (null or DBNull) or a price of zero is counted by this check.
             for (int i = 0; i < grid_d.gridview.RowCount; i++)
             {
-                if (grid_d.gridview.GetRowCellValue(i, "price") == null)
+                object price = grid_d.gridview.GetRowCellValue(i, "price");
+                decimal p;
+                if (price == null || price == DBNull.Value || !decimal.TryParse(price.ToString(), out p) || p == 0)
                 {
                     errno++;
                 }
@@ -366,7 +369,7 @@ namespace VELVELIA.INSTK
             // null first cell gives an empty supplier.
             if (e.Column.FieldName == "orderno")
             {
-                string orderno = (e.Value).ToString();
+                string orderno = Convert.ToString(e.Value);
                 // This reads row 0 of the lookup result, so the query must return at least one row
                 // for the chosen order number.
                 object obj = dbclient.getdt("mm_instk_edit_01", orderno).Rows[0][0];
@@ -426,7 +429,10 @@ namespace VELVELIA.INSTK
         /// </summary>
         private void gridView2_FocusedColumnChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedColumnChangedEventArgs e)
         {
-            if (e.FocusedColumn.FieldName == "price"|| e.FocusedColumn.FieldName == "qtyarrived")
+            // The arrived branch fills qtyacpt from qtyarrived only while qtyacpt is empty, so an
+            // accepted quantity typed by the user is kept.
+            if ((e.FocusedColumn.FieldName == "price"|| e.FocusedColumn.FieldName == "qtyarrived")
+                && Convert.IsDBNull(gridView2.GetRowCellValue(gridView2.FocusedRowHandle, "qtyacpt")))
             {
                 // The decimal casts throw when a cell is empty or not a decimal. The empty catch
                 // then leaves the row as it was, so partly filled rows are skipped quietly.
