@@ -44,9 +44,9 @@ namespace VELVELIA.INSTK
             for (int i = 0; i < framegrid1.gridview.RowCount; i++)
             {
                 string thisqty = framegrid1.gridview.GetRowCellValue(i, "thisqty").ToString();
-                // Only lines with an entered quantity are turned into stock-in lines; empty cells
-                // are skipped.
-                if (thisqty.Length>0)
+                // Only lines with an entered quantity above zero are turned into stock-in lines;
+                // empty cells and zero are skipped.
+                if (thisqty.Length>0 && decimal.Parse(thisqty) > 0)
                 {
                     // If a row cannot be added, the whole confirm stops here and nothing is saved,
                     // including lines already added in this pass.
@@ -96,7 +96,7 @@ namespace VELVELIA.INSTK
             }
             // Stock-in lines are saved first, then the quality-check rows that point to them by
             // instkid.
-            gd.f_update();
+            if (gd.f_update() < 0) return;
             dbclient.updatedata(dt_qc,"mm_qc_check");
             // Reloads the list for the same order number after saving.
             framegrid1.retrieve(orderno);
