@@ -86,9 +86,9 @@ namespace VELVELIA.INSTK {
             framegrid1.gridview.PostEditor();
             for (int i = 0; i < framegrid1.gridview.RowCount; i++) {
                 string thisQtyStr = framegrid1.gridview.GetRowCellValue(i, "thisqty").ToString();
-                // Rows with an empty quantity are skipped. Any other text is handed to
-                // decimal.Parse.
-                if (thisQtyStr.Length > 0) {
+                // Rows with an empty quantity or a quantity of zero or less are skipped. Any other
+                // text is handed to decimal.Parse.
+                if (thisQtyStr.Length > 0 && decimal.Parse(thisQtyStr) > 0) {
                     // A negative result stops the whole pass before either save.
                     if (gd.f_addrow() < 0)
                         return;
@@ -141,8 +141,9 @@ namespace VELVELIA.INSTK {
                     #endregion
                 }
             }
-            // Receipt lines are saved before the QC records that point at them.
-            gd.f_update();
+            // Receipt lines are saved before the QC records that point at them. If the receipt
+            // lines are not saved, the QC records are not saved either.
+            if (gd.f_update() < 0) return;
             //保存质检数据
             dbclient.updatedata(dt_qc, "mm_qc_check");
 
