@@ -31,7 +31,9 @@ namespace VELVELIA.INSTK
         {
             // Values are read by field name from the focused row. Those names must match the
             // FieldName of the grid columns, so the hidden "id" and "supplier" columns must stay
-            // in the view. With no focused row, ToString throws.
+            // in the view. With no focused data row, nothing is selected and the form stays open.
+            if (((DevExpress.XtraGrid.Views.Base.ColumnView)this.framegrid1.gridview).GetFocusedRowCellValue("orderno") == null)
+                return;
             this.orderno = ((DevExpress.XtraGrid.Views.Base.ColumnView)this.framegrid1.gridview).GetFocusedRowCellValue("orderno").ToString();
             this.supplierid = ((DevExpress.XtraGrid.Views.Base.ColumnView)this.framegrid1.gridview).GetFocusedRowCellValue("supplier").ToString();
             this.id = ((DevExpress.XtraGrid.Views.Base.ColumnView)this.framegrid1.gridview).GetFocusedRowCellValue("id").ToString();
