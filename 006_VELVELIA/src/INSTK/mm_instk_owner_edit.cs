@@ -27,7 +27,8 @@ namespace VELVELIA.INSTK
         {
             var ff = new mm_instk_order_remain();
             ff.gd = grid_d;
-            // This throws when no header row is focused, because the cell value is null.
+            // Nothing is done when no header row is focused, because the cell value is null.
+            if (grid_m.gridview.GetFocusedRowCellValue("orderno") == null) return;
             ff.orderno = grid_m.gridview.GetFocusedRowCellValue("orderno").ToString();
             ff.mainid = grid_m.gridview.GetFocusedRowCellValue("id").ToString();
             if (ff.ShowDialog() == DialogResult.OK)
@@ -143,9 +144,9 @@ namespace VELVELIA.INSTK
                 } 
                 gridView2.SetRowCellValue(i, "keeper", grid_d.cct.username);
                 gridView2.SetRowCellValue(i, "state", "20");
-                // factrate is reset to 1 on every line, overriding any ratio computed from an
-                // edited factweight.
-                gridView2.SetRowCellValue(i, "factrate", 1); 
+                // factrate defaults to 1 only on lines that have no ratio yet.
+                if (Convert.IsDBNull(gridView2.GetRowCellValue(i, "factrate")))
+                    gridView2.SetRowCellValue(i, "factrate", 1); 
                 gridView2.SetRowCellValue(i, "keepcnfmdate", DateTime.Now);
                 gridView2.SetRowCellValue(i, "iscnf", '1');
             }
@@ -199,9 +200,10 @@ namespace VELVELIA.INSTK
         private void gridView2_FocusedColumnChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedColumnChangedEventArgs e)
         {
             // The same recalculation runs when focus moves onto or off these columns, so the
-            // amount is refreshed without a value change. Because the arrived branch runs first,
-            // qtyacpt always ends up equal to qtyarrived here.
-            if (e.FocusedColumn.FieldName == "price" || e.FocusedColumn.FieldName == "qtyarrived")
+            // amount is refreshed without a value change. The arrived branch fills qtyacpt from
+            // qtyarrived only while qtyacpt is empty.
+            if ((e.FocusedColumn.FieldName == "price" || e.FocusedColumn.FieldName == "qtyarrived")
+                && Convert.IsDBNull(gridView2.GetRowCellValue(gridView2.FocusedRowHandle, "qtyacpt")))
             {
                 try
                 {
@@ -242,6 +244,8 @@ namespace VELVELIA.INSTK
 
         private void toolStripButton10_Click(object sender, EventArgs e)
         {
+            // Nothing is done when no header row is focused, because the cell values are null.
+            if (grid_m.gridview.GetFocusedRowCellValue("id") == null) return;
             var tt = new VELVELIA.BASESET.mm_base_matecode_select();   
             //物料选择 
             tt.StartPosition = FormStartPosition.CenterScreen;
@@ -256,9 +260,10 @@ namespace VELVELIA.INSTK
 
             for (int i = 0; i < tt.codes.Count; i++)
             {
-                // The row handle is not used; values go to the focused row, which relies on
-                // f_addrow focusing the new row.
+                // Values go to the focused row, which relies on f_addrow focusing the new row. If
+                // no row is added, the loop stops.
                 int row = grid_d.f_addrow();
+                if (row < 0) break;
                 gridView2.SetFocusedRowCellValue("matecode", tt.codes[i].matecode);
                 gridView2.SetFocusedRowCellValue("matename", tt.codes[i].matename);
                 gridView2.SetFocusedRowCellValue("spec", tt.codes[i].spec);
@@ -282,9 +287,9 @@ namespace VELVELIA.INSTK
                 // leaves the amount unchanged.
                 try
                 {
-                    // The row is read through FocusedRowHandle, not e.RowHandle, so a change made
-                    // with SetRowCellValue on some other row recalculates the focused row instead.
-                    int rh = gridView2.FocusedRowHandle;
+                    // The row is read through e.RowHandle, so a change made with SetRowCellValue
+                    // on another row recalculates that row.
+                    int rh = e.RowHandle;
                     decimal nums = (decimal)gridView2.GetRowCellValue(rh, "qtyarrived");
                     decimal price = (decimal)gridView2.GetRowCellValue(rh, "price");
                     gridView2.SetRowCellValue(rh, "allmoney", nums * price);
@@ -303,7 +308,7 @@ namespace VELVELIA.INSTK
             {
                 try
                 {
-                    int cmc = gridView2.FocusedRowHandle;
+                    int cmc = e.RowHandle;
                     decimal nums = (decimal)gridView2.GetRowCellValue(cmc, "qtyacpt");
                     decimal price = (decimal)gridView2.GetRowCellValue(cmc, "price");
                     gridView2.SetRowCellValue(cmc, "allmoney", nums * price);
@@ -317,7 +322,7 @@ namespace VELVELIA.INSTK
 
             if (e.Column.FieldName == "factweight")
             {
-                int ix = gridView2.FocusedRowHandle;
+                int ix = e.RowHandle;
                 object sss = gridView2.GetRowCellValue(ix, "qtyacpt");
                 // With no accepted quantity yet, the received quantity is copied into qtyacpt and
                 // the ratio is taken as 1.
