@@ -234,7 +234,7 @@ WHERE a.id = b.mainid  AND b.contactid = c.id AND b.isselect = '1' and (1=1)";
 			// colnote
 			// 
 			this.colnote.Caption = "备注";
-			this.colnote.FieldName = "remark";
+			this.colnote.FieldName = "note";
 			this.colnote.Name = "colnote";
 			this.colnote.OptionsColumn.AllowEdit = false;
 			this.colnote.OptionsColumn.ReadOnly = true;
