@@ -71,14 +71,13 @@ namespace VELVELIA.ORDER
             for (int i = 0; i < rows.Length; i++)
             {
                 object thisqty = framegrid1.gridview.GetRowCellValue(rows[i], "thisqty");
-                // Rows whose thisqty is DBNull are skipped entirely. Only a stored zero or
-                // negative value falls back to remain.
-                if (!Convert.IsDBNull(thisqty))
+                // Rows whose thisqty is DBNull or blank, and a stored zero or negative value,
+                // fall back to remain.
                 {
-                    string sthisqty = thisqty.ToString();
+                    string sthisqty = Convert.ToString(thisqty);
                     // decimal.Parse throws on text that is not a number, which ends the loop
                     // before anything is saved.
-                    decimal dthisqty = decimal.Parse(sthisqty);
+                    decimal dthisqty = sthisqty.Trim() == "" ? 0 : decimal.Parse(sthisqty);
                     // With remain 50, a thisqty of 0 becomes 50.
                     if (dthisqty <= 0) dthisqty = decimal.Parse(framegrid1.gridview.GetRowCellValue(rows[i], "remain").ToString());
 
