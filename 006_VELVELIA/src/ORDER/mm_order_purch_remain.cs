@@ -106,7 +106,7 @@ namespace VELVELIA.ORDER
                 if (framegrid1.gridview.GetRowCellValue(intRowIndex[i], "thisqty") != null)
                 {
                     String strtSt = framegrid1.gridview.GetRowCellValue(intRowIndex[i], "thisqty").ToString();
-                    decimal thisqty = decimal.Parse(strtSt);
+                    decimal thisqty = strtSt.Trim() == "" ? 0 : decimal.Parse(strtSt);
                     // Zero or a negative entry means "take everything left": with thisqty 0 and
                     // remain 25, the line is ordered at 25.
                     if (thisqty <= 0) thisqty = decimal.Parse(framegrid1.gridview.GetRowCellValue(intRowIndex[i], "remain").ToString());
