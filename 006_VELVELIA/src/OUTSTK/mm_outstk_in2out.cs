@@ -1479,6 +1479,8 @@ namespace VELVELIA.OUTSTK
 		
 			// Validation runs in this order: department, WBS, cost code, then at least one detail
 			// line. The first missing item stops the approval request.
+			if(this.grid_m.gridview.RowCount<1)
+				return;
 			string id=this.grid_m.gridview.GetFocusedRowCellValue("id").ToString();
 			object  cvalue=this.grid_m.gridview.GetFocusedRowCellValue("deptcode");
 			if(System.Convert.IsDBNull(cvalue))
@@ -1527,6 +1529,8 @@ namespace VELVELIA.OUTSTK
 		private void toolStripButton7_Click(object sender, System.EventArgs e)
 		{
 
+			if(this.grid_m.gridview.RowCount<1)
+				return;
 			string mainid=this.grid_m.gridview.GetFocusedRowCellValue("id").ToString();
 			object    cvalue;
 			int cn=0;
@@ -1563,7 +1567,7 @@ namespace VELVELIA.OUTSTK
 
 			// Changes are accepted locally only when the service reports a positive code.
 			// Otherwise the rows stay pending, so the next save resends them.
-			if(c.cur_sql_errorcode>0)
+			if(c!=null && c.cur_sql_errorcode>0)
 				this.grid_d.U_DT.AcceptChanges();
 		}
 
@@ -1580,6 +1584,8 @@ namespace VELVELIA.OUTSTK
 				// f_addrow focuses the new row, and the SetFocusedRowCellValue calls that follow
 				// rely on that focus.
 				int rh=this.grid_d.f_addrow();
+				if(rh<0)
+					break;
 				this.grid_d.gridview.SetFocusedRowCellValue("id",pid);
 				// Numbering restarts at 1 on each pick, regardless of rows already in the grid.
 				this.grid_d.gridview.SetFocusedRowCellValue("rowno",i+1);
