@@ -118,8 +118,12 @@ namespace VELVELIA.PURCH
         //查看询价单
         private void toolStripButton12_Click(object sender, EventArgs e)
         {
-                string mainid = grid_m.gridview.GetFocusedRowCellValue("id").ToString();
-                string contactid = grid_sup.gridview.GetFocusedRowCellValue("contactid").ToString();
+                object mainval = grid_m.gridview.GetFocusedRowCellValue("id");
+                object contactval = grid_sup.gridview.GetFocusedRowCellValue("contactid");
+                if (mainval == null || contactval == null)
+                { return; }
+                string mainid = mainval.ToString();
+                string contactid = contactval.ToString();
                 // Single quotes are doubled because both ids are placed inside SQL string
                 // literals.
                 cellreport1.f_show_report("r_mm_ask_price", "mm_price_detail.contactid='" + contactid.Replace("'", "''") + "' and mm_price_detail.mainid='" + mainid.Replace("'", "''") + "'");
@@ -147,6 +151,7 @@ namespace VELVELIA.PURCH
                 }
             }
             
+            if (grid_m.gridview.GetFocusedRowCellValue("id") == null) return;
             string mainid = grid_m.gridview.GetFocusedRowCellValue("id").ToString();
            // Runs the named statement for the focused sheet before any new rows are added, so it
            // must stay ahead of the loop.
