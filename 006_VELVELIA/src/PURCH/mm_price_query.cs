@@ -85,6 +85,7 @@ namespace VELVELIA.PURCH
         /// </summary>
         private void toolStripButton4_Click(object sender, EventArgs e)
         {
+            if (grid_m.gridview.GetFocusedRowCellValue("id") == null) return;
             String id = grid_m.gridview.GetFocusedRowCellValue("id").ToString();
             // The result table must have the columns the pivot fields bind to by FieldName:
             // matecode, matename, spec, texture, unit, unit_p, qty, price, amount and contactname.
