@@ -136,6 +136,7 @@ namespace VELVELIA.PURCH
             for (int i = 0; i < f.codes.Count; i++)
             {
                 int ret = this.grid_d.f_addrow();
+                if (ret < 0) break;
                 this.grid_d.gridview.SetFocusedRowCellValue("matecode", f.codes[i].matecode);
                 this.grid_d.gridview.SetFocusedRowCellValue("matename", f.codes[i].matename);
                 this.grid_d.gridview.SetFocusedRowCellValue("spec", f.codes[i].spec);
@@ -150,6 +151,7 @@ namespace VELVELIA.PURCH
         /// <param name="e"></param>
         private void toolStripButton10_Click(object sender, EventArgs e)
         {
+            if (grid_main.gridview.GetFocusedRowCellValue("id") == null) return;
             mm_purch_mrp_select f = new mm_purch_mrp_select();
             // The picker writes into this detail grid for the focused header, so a header must be
             // focused.
