@@ -74,6 +74,8 @@ namespace VELVELIA.RENT
 
         private void toolStripButton9_Click(object sender, EventArgs e)
         {
+            if (this.bgWorker1.IsBusy)
+                return;
             this.bgWorker1.RunWorkerAsync();
         }
 
@@ -129,8 +131,10 @@ namespace VELVELIA.RENT
                 grid_m.f_update();
                 this.grid_m.ib_showupdatemsg = true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                this.grid_m.ib_showupdatemsg = true;
+                MessageBox.Show(ex.Message, "提示");
             }
             
         }
@@ -151,8 +155,12 @@ namespace VELVELIA.RENT
         private void bgWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
             // Save the header first so the server procedure reads the row as it is on screen.
-            this.grid_m.f_update();
-            string mainid = grid_m.gridview.GetFocusedRowCellValue("id").ToString();
+            string mainid = null;
+            this.Invoke((MethodInvoker)delegate
+            {
+                this.grid_m.f_update();
+                mainid = grid_m.gridview.GetFocusedRowCellValue("id").ToString();
+            });
             // The header id is passed as @orderid. Parameter values are joined with commas, so
             // neither value may contain a comma.
             dbclient.executeproc("p_mm_calc_rentmoney", "@orderid,@username", mainid + "," + this.Curcontext.username);
@@ -160,6 +168,11 @@ namespace VELVELIA.RENT
 
         private void bgWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, "提示");
+                return;
+            }
             // Reload the detail grid so it shows the lines the server procedure computed.
             grid_m.f_showchildgrid();
             MessageBox.Show("计算完成！", "提示");
