@@ -168,6 +168,7 @@ namespace VELVELIA.RENT
 			for (int i = 0; i < uo.codes.Count; i++)
 			{
 				int aa = grid_d.f_addrow();
+				if (aa < 0) return;
 				grid_d.gridview.SetFocusedRowCellValue("matecode", uo.codes[i].matecode);
 				grid_d.gridview.SetFocusedRowCellValue("matename", uo.codes[i].matename);
 				grid_d.gridview.SetFocusedRowCellValue("spec", uo.codes[i].spec);
