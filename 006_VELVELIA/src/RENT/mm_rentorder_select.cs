@@ -33,6 +33,8 @@ namespace VELVELIA.RENT
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
             // These keys must match the grid columns' FieldName values.
+            if (this.framegrid1.gridview.GetFocusedRowCellValue("orderno") == null)
+                return;
             orderno = this.framegrid1.gridview.GetFocusedRowCellValue("orderno").ToString();
             supplierid = this.framegrid1.gridview.GetFocusedRowCellValue("supplier").ToString();
             id = this.framegrid1.gridview.GetFocusedRowCellValue("id").ToString();
