@@ -74,6 +74,7 @@ namespace LORVOLOR.concrete
         {
             // Reads from the focused row only; with MultiSelect on, other selected rows are
             // ignored. The keys must match the columns' FieldName values.
+            if (((GridView)framegrid1.gridview).GetFocusedRowCellValue("sheetno") == null) return;
             mixno = ((GridView)framegrid1.gridview).GetFocusedRowCellValue("sheetno").ToString();
             congrade = ((GridView)framegrid1.gridview).GetFocusedRowCellValue("concretegrade").ToString();
             // OK tells the caller that mixno and congrade are filled. If the form is closed any
@@ -86,6 +87,7 @@ namespace LORVOLOR.concrete
         {
             // Same steps as the toolbar button. Keep the two handlers in step so both ways of
             // choosing return the same values.
+            if (((GridView)framegrid1.gridview).GetFocusedRowCellValue("sheetno") == null) return;
             mixno = ((GridView)framegrid1.gridview).GetFocusedRowCellValue("sheetno").ToString();
             congrade = ((GridView)framegrid1.gridview).GetFocusedRowCellValue("concretegrade").ToString();
             DialogResult = DialogResult.OK;
