@@ -68,10 +68,13 @@ namespace LORVOLOR
             {
                 // The generated code is written into devTextEdit2 (Tag "risk_code") before
                 // saverowdata runs, so the stored row carries it; reversing these two steps would
-                // save the row with the old or empty code. The code is fetched on every save, so
-                // an existing record also gets a fresh code each time.
-                string ls_code=this.gd.f_getcode("保存前");
-                this.devTextEdit2.Text = ls_code;
+                // save the row with the old or empty code. The code is fetched only when the field
+                // is empty, so an existing record keeps its code.
+                if (string.IsNullOrEmpty(this.devTextEdit2.Text))
+                {
+                    string ls_code=this.gd.f_getcode("保存前");
+                    this.devTextEdit2.Text = ls_code;
+                }
                 this.baselayout1.saverowdata();
             }
         }
