@@ -190,8 +190,8 @@ namespace LORVOLOR
             this.schedulerStorage1.AppointmentDependencies.CustomFieldMappings.Add(new DevExpress.XtraScheduler.AppointmentDependencyCustomFieldMapping("taskid", "mainid", DevExpress.XtraScheduler.FieldValueType.String));
             this.schedulerStorage1.AppointmentDependencies.CustomFieldMappings.Add(new DevExpress.XtraScheduler.AppointmentDependencyCustomFieldMapping("befid", "beforeid", DevExpress.XtraScheduler.FieldValueType.String));
             this.schedulerStorage1.AppointmentDependencies.CustomFieldMappings.Add(new DevExpress.XtraScheduler.AppointmentDependencyCustomFieldMapping("retype", "pre_type", DevExpress.XtraScheduler.FieldValueType.String));
-            this.schedulerStorage1.AppointmentDependencies.Mappings.DependentId = "beforeid";
-            this.schedulerStorage1.AppointmentDependencies.Mappings.ParentId = "mainid";
+            this.schedulerStorage1.AppointmentDependencies.Mappings.DependentId = "mainid";
+            this.schedulerStorage1.AppointmentDependencies.Mappings.ParentId = "beforeid";
             this.schedulerStorage1.AppointmentDependencies.Mappings.Type = "pre_type";
             this.schedulerStorage1.Appointments.CustomFieldMappings.Add(new DevExpress.XtraScheduler.AppointmentCustomFieldMapping("taskname", "taskname", DevExpress.XtraScheduler.FieldValueType.String));
             this.schedulerStorage1.Appointments.CustomFieldMappings.Add(new DevExpress.XtraScheduler.AppointmentCustomFieldMapping("taskcode", "taskcode", DevExpress.XtraScheduler.FieldValueType.String));
