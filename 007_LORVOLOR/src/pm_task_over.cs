@@ -17,6 +17,13 @@ namespace LORVOLOR
             InitializeComponent();
         }
 
+        private static decimal ToDecimalOrZero(object value)
+        {
+            if (value == null || System.Convert.IsDBNull(value) || (value is string && ((string)value).Length == 0))
+                return 0m;
+            return System.Convert.ToDecimal(value);
+        }
+
         private void pm_risk_list_Load(object sender, EventArgs e)
         {
             grid_m.retrieve();
@@ -64,20 +71,15 @@ namespace LORVOLOR
             for (findrow = 0; findrow < grid_d_prj.gridview.RowCount; findrow++)
             {
                 o2 = grid_d_prj.gridview.GetRowCellValue(findrow, "finish_qty");
-                // These direct decimal casts throw if target_qty or unit_price is DBNull, even on
-                // rows whose finish_qty is already filled.
-                target_qty = (decimal)grid_d_prj.gridview.GetRowCellValue(findrow, "target_qty");
-                unit_price = (decimal)grid_d_prj.gridview.GetRowCellValue(findrow, "unit_price");
+                // An empty target_qty or unit_price counts as zero.
+                target_qty = ToDecimalOrZero(grid_d_prj.gridview.GetRowCellValue(findrow, "target_qty"));
+                unit_price = ToDecimalOrZero(grid_d_prj.gridview.GetRowCellValue(findrow, "unit_price"));
                 if (System.Convert.IsDBNull(o2))
                 {
                     grid_d_prj.gridview.SetRowCellValue(findrow, "finish_qty", target_qty);
                     grid_d_prj.gridview.SetRowCellValue(findrow, "finish_cost", Math.Round(target_qty * unit_price, 2, MidpointRounding.AwayFromZero));
                 }
             }
-            // State "90" is the completed state; gridView1_FocusedRowChanged checks the same value
-            // to lock both detail grids.
-            grid_m.gridview.SetFocusedRowCellValue("state", "90");
-            grid_m.gridview.SetFocusedRowCellValue("realend", DateTime.Now);
             // The detail save runs quietly here because it is one step of completion rather than a
             // save the user asked for.
             grid_d_prj.ib_showupdatemsg = false;
@@ -87,6 +89,10 @@ namespace LORVOLOR
             if (grid_d_prj.f_update() < 0)
                 return;
 
+            // State "90" is the completed state; gridView1_FocusedRowChanged checks the same value
+            // to lock both detail grids.
+            grid_m.gridview.SetFocusedRowCellValue("state", "90");
+            grid_m.gridview.SetFocusedRowCellValue("realend", DateTime.Now);
             grid_m.f_update();
         }
 
@@ -152,14 +158,14 @@ namespace LORVOLOR
         {
             if (e.Column.FieldName == "realqty")
             {
-                Decimal price = (Decimal) gridView5.GetFocusedRowCellValue("price");
-                Decimal qty = (Decimal) e.Value;
+                Decimal price = ToDecimalOrZero(gridView5.GetFocusedRowCellValue("price"));
+                Decimal qty = ToDecimalOrZero(e.Value);
                 gridView5.SetFocusedRowCellValue("realamount", Math.Round(price*qty, 2, MidpointRounding.AwayFromZero));
             }
             if (e.Column.FieldName == "planqty")
             {
-                Decimal price = (Decimal) gridView5.GetFocusedRowCellValue("price");
-                Decimal qty = (Decimal) e.Value;
+                Decimal price = ToDecimalOrZero(gridView5.GetFocusedRowCellValue("price"));
+                Decimal qty = ToDecimalOrZero(e.Value);
                 gridView5.SetFocusedRowCellValue("planamount", Math.Round(price*qty, 2, MidpointRounding.AwayFromZero));
             }
         }
@@ -169,7 +175,10 @@ namespace LORVOLOR
         private void toolStripButton8_Click(object sender, EventArgs e)
         {
             //查看报表
-            String mainid = grid_m.gridview.GetFocusedRowCellValue("id").ToString();
+            object focusedId = grid_m.gridview.GetFocusedRowCellValue("id");
+            if (focusedId == null)
+                return;
+            String mainid = focusedId.ToString();
             cellreport1.f_show_report("r_pm_taskwork_report",mainid);
             // Index 2 selects the tab page holding the report view.
             zhhhtabcontrol2.SelectedTabPageIndex = 2;
