@@ -120,6 +120,13 @@ namespace LORVOLOR
 			InitializeComponent();
 		}
 
+		private static decimal ToDecimalOrZero(object value)
+		{
+			if (value == null || System.Convert.IsDBNull(value) || (value is string && ((string)value).Length == 0))
+				return 0m;
+			return System.Convert.ToDecimal(value);
+		}
+
 		private void pm_risk_list_Load(object sender, System.EventArgs e)
 		{
 			// Loading the master grid also drives the two detail grids, which are tied to it
@@ -170,10 +177,9 @@ namespace LORVOLOR
             for (int i = 0; i < this.grid_d_prj.gridview.RowCount; i++)
             {
                 finish_qty = this.grid_d_prj.gridview.GetRowCellValue(i, "finish_qty");
-                // The direct casts assume target_qty and unit_price are never null on any line. If
-                // a line holds DBNull, the cast throws and the task is left unmarked.
-                target_qty = ((decimal)this.grid_d_prj.gridview.GetRowCellValue(i, "target_qty"));
-                un_price = ((decimal)this.grid_d_prj.gridview.GetRowCellValue(i, "unit_price"));
+                // An empty target_qty or unit_price counts as zero.
+                target_qty = ToDecimalOrZero(this.grid_d_prj.gridview.GetRowCellValue(i, "target_qty"));
+                un_price = ToDecimalOrZero(this.grid_d_prj.gridview.GetRowCellValue(i, "unit_price"));
                 // Only rows with a database-null finish_qty are filled in. A quantity the user
                 // already entered is kept, and its finish_cost is not recalculated from the price.
                 if (System.Convert.IsDBNull(finish_qty))
@@ -188,18 +194,17 @@ namespace LORVOLOR
             
 
 
-            // Here "90" is the completed state. The focused-row handler checks for the same string
-            // to lock the detail grids, so the two values must change together.
-            this.grid_m.gridview.SetFocusedRowCellValue("state", "90");
-            this.grid_m.gridview.SetFocusedRowCellValue("realend", System.DateTime.Now);
-          
                 // This turns off the detail grid's own save message for this save.
                 this.grid_d_prj.ib_showupdatemsg = false;
-                // The quantity lines are saved first, and the task row is saved only if that save
-                // returns a non-negative result. This way a task is not stored as complete while
-                // its filled-in quantities failed to save.
+                // The quantity lines are saved first, and the task row is marked and saved only if
+                // that save returns a non-negative result. This way a task is not stored as complete
+                // while its filled-in quantities failed to save.
                 if (this.grid_d_prj.f_update() >= 0)
                 {
+                    // Here "90" is the completed state. The focused-row handler checks for the same
+                    // string to lock the detail grids, so the two values must change together.
+                    this.grid_m.gridview.SetFocusedRowCellValue("state", "90");
+                    this.grid_m.gridview.SetFocusedRowCellValue("realend", System.DateTime.Now);
                     this.grid_m.f_update();
                 }
           
@@ -234,10 +239,10 @@ namespace LORVOLOR
 
 		private void gridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
 		{
-            // A null state value would throw on ToString. A completed task has both detail grids
-            // made read-only so its finished figures cannot be edited, and any other state makes
-            // them editable again.
-            if (this.grid_m.gridview.GetFocusedRowCellValue("state").ToString() == "90")
+            // A null state value, as when no row is focused, is read as an empty string. A completed
+            // task has both detail grids made read-only so its finished figures cannot be edited,
+            // and any other state makes them editable again.
+            if (System.Convert.ToString(this.grid_m.gridview.GetFocusedRowCellValue("state")) == "90")
             {   //已完工
                 this.grid_d_prj.f_set_columnreadonly(true);
                 this.grid_d_sr.f_set_columnreadonly(true);
@@ -259,16 +264,16 @@ namespace LORVOLOR
 			if (e.Column.FieldName == "realqty")
 			{
 				// price is read from the focused row, which is assumed to be the row whose cell
-				// changed. A null price or a null edited value throws on the decimal cast.
-				decimal price =(decimal)this.gridView5.GetFocusedRowCellValue("price");
-				decimal qty=(decimal)e.Value;
+				// changed. An empty price or edited value counts as zero.
+				decimal price =ToDecimalOrZero(this.gridView5.GetFocusedRowCellValue("price"));
+				decimal qty=ToDecimalOrZero(e.Value);
 				this.gridView5.SetFocusedRowCellValue("realamount", Math.Round(price*qty,2,MidpointRounding.AwayFromZero));
 
 			}
 			if (e.Column.FieldName == "planqty")
 			{
-				decimal price =(decimal)this.gridView5.GetFocusedRowCellValue("price");
-				decimal qty=(decimal)e.Value;
+				decimal price =ToDecimalOrZero(this.gridView5.GetFocusedRowCellValue("price"));
+				decimal qty=ToDecimalOrZero(e.Value);
 				this.gridView5.SetFocusedRowCellValue("planamount", Math.Round(price*qty,2,MidpointRounding.AwayFromZero));
 
 			}
@@ -277,6 +282,8 @@ namespace LORVOLOR
 		private void toolStripButton8_Click(object sender, System.EventArgs e)
 		{
 			//查看报表
+			if (this.grid_m.gridview.RowCount < 1)
+				return;
 			string ls_taskid = this.grid_m.gridview.GetFocusedRowCellValue("id").ToString();
 			cellreport1.f_show_report("r_pm_taskwork_report",ls_taskid);
 
