@@ -124,7 +124,7 @@ namespace LORVOLOR
             // read an id from the parent row.
             for (int i = 0; i < rc; i++)
             {
-                if (this.framegrid1.gridview.GetRowCellValue(i, "id") == null)
+                if (Convert.ToString(this.framegrid1.gridview.GetRowCellValue(i, "id")) == "")
                 {
                     this.framegrid1.gridview.SetRowCellValue(i, "id", Guid.NewGuid().ToString());
                 }
