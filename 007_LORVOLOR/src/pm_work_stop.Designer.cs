@@ -599,7 +599,7 @@ namespace LORVOLOR
             this.u_FILE_UP1.TabIndex = 0;
             this.u_FILE_UP1.U_parentgrid = this.grid_m;
             this.u_FILE_UP1.U_pkcolumn = "id";
-            this.u_FILE_UP1.u_tablename = "pm_work_plan";
+            this.u_FILE_UP1.u_tablename = "pm_work_stop";
             this.u_FILE_UP1.u_typecode = "pm";
             // 
             // toolStripButton4
