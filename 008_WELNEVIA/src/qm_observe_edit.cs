@@ -72,10 +72,13 @@ namespace WELNEVIA
             // nothing is written.
             if (ib_caneditdata)
             {
-                // The number is fetched on every permitted save and overwrites whatever the sheet
-                // number box held, including a number already loaded for an existing record.
-                string kksj = gd.f_getcode("保存前");
-                devTextEdit2.Text = kksj;
+                // The number is fetched only when the sheet number box is empty, so a number
+                // already loaded for an existing record is kept.
+                if (string.IsNullOrEmpty(devTextEdit2.Text))
+                {
+                    string kksj = gd.f_getcode("保存前");
+                    devTextEdit2.Text = kksj;
+                }
                 // The number is written into the box before saving so that the row save picks it
                 // up with the other fields.
                 this.baselayout1.saverowdata();
