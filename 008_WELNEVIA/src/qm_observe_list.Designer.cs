@@ -310,7 +310,7 @@ namespace WELNEVIA
             this.u_FILE_UP1.TabIndex = 0;
             this.u_FILE_UP1.U_parentgrid = this.grid_m;
             this.u_FILE_UP1.U_pkcolumn = "id";
-            this.u_FILE_UP1.u_tablename = "qm_ncr";
+            this.u_FILE_UP1.u_tablename = "qm_observe";
             this.u_FILE_UP1.u_typecode = "qm";
             // 
             // grid_m
