@@ -94,9 +94,11 @@ namespace ALLAVIA
 			string ls_state="";
 			bool lb_edit=false;
 
-			// GetFocusedRowCellValue returns null when no row is focused (empty grid), so ToString
-			// here would throw; a null or DBNull state never reaches the check below.
-			ls_state=grid_m.gridview.GetFocusedRowCellValue("state").ToString();
+			// GetFocusedRowCellValue returns null when no row is focused (empty grid), so there is
+			// no row to edit; a DBNull state reads as empty and is not editable.
+			object lo_state=grid_m.gridview.GetFocusedRowCellValue("state");
+			if (lo_state == null) return;
+			ls_state=lo_state.ToString();
 			// Only states "0" and "10" open the dialog as editable; any other state still opens
 			// it, but with ib_caneditdata false.
 			if( ls_state=="0" || ls_state=="10")
