@@ -29,10 +29,10 @@ namespace RalteRen.baseclass
             cct.clienttype=globalvar.networktype;
             SolnoTorClient ec = new SolnoTorClient();
            cc = ec.service_router(cct);           
-            if (cct.cur_sql_errorcode < 0)
+            if (cc.cur_sql_errorcode < 0)
             {
 
-                MessageBox.Show("查询错误！" + cct.cur_sql_msg, "提示");
+                MessageBox.Show("查询错误！" + cc.cur_sql_msg, "提示");
                 return null;
             }
             return cc;
