@@ -429,6 +429,8 @@ namespace RalteRen.baseclass
             ds.Tables.Add(cdt);
 
             cctemp = updatedata(ds,tablename,updatecolumns,wcfurl);
+            if (cctemp == null)
+                return null;
             if (cctemp.cur_sql_errorcode < 0)
             {
                 MessageBox.Show("更新错误！" + cctemp.cur_sql_msg, "提示");
@@ -900,10 +902,10 @@ namespace RalteRen.baseclass
 
 
             f_idx = lsql.IndexOf(" from ");
-            f_idx2 = lsql.IndexOf(" where", f_idx);
-            f_idx3 = lsql.IndexOf(" join ", f_idx);
             if (f_idx < 6)
                 return "";
+            f_idx2 = lsql.IndexOf(" where", f_idx);
+            f_idx3 = lsql.IndexOf(" join ", f_idx);
             if (f_idx3 > 0)
                 f_idx4 = lsql.IndexOf(" on ", f_idx3);
             if (f_idx2 > 0)
