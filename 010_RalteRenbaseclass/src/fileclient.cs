@@ -52,13 +52,14 @@ namespace RalteRen.baseclass
             int bklength = int.Parse(breaktranslength);
 
             TimeSpan ts = DateTime.Now.Subtract(remotemodifytime);
-            timelen = ts.Minutes;
+            timelen = (int)ts.TotalMinutes;
             decimal decTimele = Math.Round((decimal)fin.Length / 1024 / nettransrate / 60, 0);
             llen = (int)fin.Length;
 
             if (fin.Length > 1048576 * bklength && timelen < decTimele)
             {
                 len = (int)remotelen;
+                fin.Seek(len, SeekOrigin.Begin);
             }
            
 
@@ -150,7 +151,7 @@ namespace RalteRen.baseclass
             string remotefullname = fc.fullname;       
 
             TimeSpan ts = DateTime.Now.Subtract(localmodifytime);
-            timelen = ts.Minutes;
+            timelen = (int)ts.TotalMinutes;
             decimal decTimele = (decimal)Math.Round((double)output.Length / 1024 / nettransrate / 60, 0);
            
             if (remotefilelength > 1048576 * bklength && timelen < decTimele)
