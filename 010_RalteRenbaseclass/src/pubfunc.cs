@@ -258,6 +258,10 @@ namespace RalteRen.baseclass
                 filename = sfd.FileName;
 
             }
+            else
+            {
+                return new DataTable("dt");
+            }
 
 
 
