@@ -53,7 +53,7 @@ namespace RalteRen.DBhelp
                 da.Fill(dt);
                 con.Close();
            
-                for (int i = 0; i < dt.Columns.Count - 1; i++)
+                for (int i = 0; i < dt.Columns.Count; i++)
                 {
                     dt.Columns[i].ColumnName = dt.Columns[i].ColumnName.ToLower();
                 }
@@ -62,6 +62,7 @@ namespace RalteRen.DBhelp
             catch (Exception ex)
             {
                
+                con.Close();
                 errorlog(sql, ex.Message,cct);
                 dt = null;
                
@@ -103,7 +104,7 @@ namespace RalteRen.DBhelp
                 con.Close();
                 cct.cur_sql_rows = dt.Rows.Count;
                 //列小写
-                for (int i = 0; i < dt.Columns.Count - 1; i++)
+                for (int i = 0; i < dt.Columns.Count; i++)
                 {
                     dt.Columns[i].ColumnName = dt.Columns[i].ColumnName.ToLower();
                 }
@@ -137,6 +138,7 @@ namespace RalteRen.DBhelp
                 cct.cur_errorsql = RalteRen.global.CEncoder.Encode(cur_sql);
                 cct.datatype = "NA";
                 cct.cur_datatable = null;
+                con.Close();
 
             }
             return cct;
@@ -176,7 +178,7 @@ namespace RalteRen.DBhelp
                 con.Close();
                 cct.cur_sql_rows = ds.Tables[0].Rows.Count;
                 //列小写
-                for (int i = 0; i < ds.Tables[0].Columns.Count - 1; i++)
+                for (int i = 0; i < ds.Tables[0].Columns.Count; i++)
                 {
                     ds.Tables[0].Columns[i].ColumnName = ds.Tables[0].Columns[i].ColumnName.ToLower();
                 }
@@ -207,6 +209,7 @@ namespace RalteRen.DBhelp
                 cct.cur_sql_errorcode = -1;
                 cct.cur_errorsql = RalteRen.global.CEncoder.Encode(cur_sql);
                 cct.datatype = "NA";
+                con.Close();
                 errorlog(cur_sql, ex.Message, cct);
                
             
@@ -216,6 +219,7 @@ namespace RalteRen.DBhelp
         public static string executescalar(string sql)
         {
             object result = "";
+            SqlConnection con = null;
             if (sql == "")
             {
                 return "";
@@ -225,7 +229,7 @@ namespace RalteRen.DBhelp
 
             try
             {
-                SqlConnection con = new SqlConnection(s_connect);
+                con = new SqlConnection(s_connect);
                 SqlCommand cmd = new SqlCommand();
                 con.Open();
                 cmd.Connection = con;
@@ -239,6 +243,7 @@ namespace RalteRen.DBhelp
             catch (Exception ex)
             {
                
+                if (con != null) con.Close();
                 writelog(sql, ex.Message);
                 result = null;
             }
@@ -254,22 +259,24 @@ namespace RalteRen.DBhelp
         {
             RalteRen.global.CurContext result = new global.CurContext();
             int upcount = 0;
+            SqlConnection con = null;
+            SqlTransaction trans = null;
             if (sql == "") {
                 result.cur_sql_msg = "sql语句为空！";
                 result.cur_sql_errorcode = -1;
                 return result;
             }
-            string[] sqls = sql.Split(';');
+            string[] sqls = SplitSql(sql);
 
             f_connect_db();
            
             try
             {
-                SqlConnection con = new SqlConnection(s_connect);
+                con = new SqlConnection(s_connect);
                 SqlCommand cmd = new SqlCommand();
                 con.Open();
                 cmd.Connection = con;
-                SqlTransaction trans = con.BeginTransaction();
+                trans = con.BeginTransaction();
                 cmd.Transaction = trans;
                 bool ifsucc = true;
                 for (int i = 0; i < sqls.Length;i++)
@@ -300,6 +307,11 @@ namespace RalteRen.DBhelp
             catch (Exception ex)
             {
                
+                if (trans != null && trans.Connection != null)
+                {
+                    try { trans.Rollback(); } catch (Exception) { }
+                }
+                if (con != null) con.Close();
                 writelog(sql, ex.Message);
                 result.cur_sql_rows = -1;
                 result.cur_sql_errorcode = -1;
@@ -378,6 +390,7 @@ namespace RalteRen.DBhelp
             catch (Exception ex)
             {
               
+                con.Close();
                 errorlog(selectstr, ex.Message, cct);
                 cct.cur_sql_msg = ex.Source + "消息：" + ex.Message;
                 cct.cur_sql_errorcode = -1;
@@ -430,6 +443,7 @@ namespace RalteRen.DBhelp
             catch (Exception ex)
             {
                 result=-1;
+                con.Close();
                 writelog(ex.Source + "消息：" + ex.Message, "更新数据错误");
 
             }
@@ -479,6 +493,7 @@ namespace RalteRen.DBhelp
             }
             catch (Exception ex)
             {
+                con.Close();
                 writelog(ex.Source + "消息：" + ex.Message, "更新数据错误");
                 res.cur_sql_errorcode = -1;
                 res.cur_tablename = tablename;
@@ -534,13 +549,15 @@ namespace RalteRen.DBhelp
                     j++;
                     if (i == 1000)
                     {
-                        executesql(sqltext);
+                        RalteRen.global.CurContext exres = executesql(sqltext);
+                        if (exres.cur_sql_errorcode < 0) throw new Exception(exres.cur_sql_msg);
                         sqltext = "";
                         i = 0;
                     }
                     if(i<1000 && j==mydt.Rows.Count)
                     {
-                        executesql(sqltext);
+                        RalteRen.global.CurContext exres = executesql(sqltext);
+                        if (exres.cur_sql_errorcode < 0) throw new Exception(exres.cur_sql_msg);
                         sqltext = "";
                     }
                 }
@@ -607,14 +624,14 @@ namespace RalteRen.DBhelp
             //判断ordercolum是否在这句sql语句中
             if (string.IsNullOrEmpty(ordercolum))
             {
-                ordercolum = " rowid ";
+                ordercolum = " (SELECT NULL) ";
             }
             else
             {
                 int ids=sql.IndexOf(ordercolum);
                 if (ids < 5)
                 {
-                    ordercolum = " rowid ";
+                    ordercolum = " (SELECT NULL) ";
                 }
                 else
                 {
@@ -622,8 +639,8 @@ namespace RalteRen.DBhelp
                 }
             }
             newsql = "SELECT INNER_TBL.*\r\n" +
-                    "            FROM  count(1) OVER() AS rowscount , t.*    from ( " + sql + ")   ORDER BY " + ordercolum + " t ) INNER_TBL "
-                    + "  limit " + (pagerows * (pagenum - 1)).ToString() + " , " + pagerows.ToString();
+                    "            FROM (SELECT count(1) OVER() AS rowscount , ROW_NUMBER() OVER(ORDER BY " + ordercolum + ") AS rownumno, t.*    from ( " + sql + ") t ) INNER_TBL "
+                    + "  WHERE rownumno > " + (pagerows * (pagenum - 1)).ToString() + " AND rownumno <= " + (pagerows * pagenum).ToString();
 
             return newsql;
         }
@@ -636,7 +653,7 @@ namespace RalteRen.DBhelp
         /// <param name="dt"></param>
         public static void convertcolumn(DataTable dt)
         {
-            for (int i = 0; i < dt.Columns.Count - 1; i++)
+            for (int i = 0; i < dt.Columns.Count; i++)
             {
                 dt.Columns[i].ColumnName = dt.Columns[i].ColumnName.ToLower();
             }
@@ -651,9 +668,9 @@ namespace RalteRen.DBhelp
                 for (int j = 0; j < dt.Columns.Count; j++)
                 {
                     jsonBuilder.Append("\"");
-                    jsonBuilder.Append(dt.Columns[j].ColumnName);
+                    jsonBuilder.Append(JsonEscape(dt.Columns[j].ColumnName));
                     jsonBuilder.Append("\":\"");
-                    jsonBuilder.Append(dt.Rows[i][j].ToString());
+                    jsonBuilder.Append(JsonEscape(dt.Rows[i][j].ToString()));
                     jsonBuilder.Append("\",");
                 }
                 if (dt.Columns.Count > 0)
@@ -667,7 +684,7 @@ namespace RalteRen.DBhelp
             {
                 jsonBuilder.Remove(jsonBuilder.Length - 1, 1);
             }
-            return jsonBuilder.ToString().Replace("\\", "\\\\").Replace("\t", "\\t").Replace("\r\n", "\\r\\n");
+            return jsonBuilder.ToString();
         }
         public static void errorlog(string errsql, string errmsg, RalteRen.global.CurContext cct)
         {
@@ -683,6 +700,44 @@ namespace RalteRen.DBhelp
             sql = sql + "'" + id + "','" + acurtabler + "','" + errmsg + "','" + tmpsql + "')";
             executesql(sql);
 
+        }
+        private static string JsonEscape(string s)
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (char c in s)
+            {
+                switch (c)
+                {
+                    case '\\': sb.Append("\\\\"); break;
+                    case '"': sb.Append("\\\""); break;
+                    case '\r': sb.Append("\\r"); break;
+                    case '\n': sb.Append("\\n"); break;
+                    case '\t': sb.Append("\\t"); break;
+                    default:
+                        if (c < ' ') sb.Append("\\u").Append(((int)c).ToString("x4"));
+                        else sb.Append(c);
+                        break;
+                }
+            }
+            return sb.ToString();
+        }
+        private static string[] SplitSql(string sql)
+        {
+            List<string> parts = new List<string>();
+            StringBuilder cur = new StringBuilder();
+            bool inquote = false;
+            foreach (char c in sql)
+            {
+                if (c == '\'') inquote = !inquote;
+                if (c == ';' && !inquote)
+                {
+                    parts.Add(cur.ToString());
+                    cur.Clear();
+                }
+                else cur.Append(c);
+            }
+            parts.Add(cur.ToString());
+            return parts.ToArray();
         }
         public static void writelog(string errsql, string errmsg)
         {
@@ -721,7 +776,7 @@ namespace RalteRen.DBhelp
                     sqltxt = sqltxt + "'" + vals[i].Replace("'", "''") + "',";
                 }
                 sqltxt = sqltxt.Substring(0, sqltxt.Length - 1);
-                sqltxt += ") as fv from dual";
+                sqltxt += ") as fv";
                 resobj.cur_sqltext = sqltxt;
                 DataTable dt = QueryTable(sqltxt);
                 resobj.returnvalues = dt.Rows[0][0].ToString();
