@@ -65,6 +65,7 @@ namespace RalteRen.DBhelp {
             }
             catch(Exception ep)
             {
+                oraclecon.Close();
                 writelog(ep.Message, "getdt错误日志：");                   
                 dt=null;
             }
@@ -116,6 +117,7 @@ namespace RalteRen.DBhelp {
             }
             catch (Exception ep)
             {
+                oraclecon.Close();
                 errorlog(wsql, ep.Message, cct);
                 cct.cur_sql_msg = ep.Message;
                 cct.cur_sql_errorcode = -1;
@@ -171,6 +173,7 @@ namespace RalteRen.DBhelp {
            }
             catch (Exception ep)
             {
+                oraclecon.Close();
                 cct.cur_sql_msg = ep.Message;
                 cct.cur_sql_errorcode = -1;
                 cct.cur_errorsql = CEncoder.Encode(wsql);
@@ -189,9 +192,9 @@ namespace RalteRen.DBhelp {
                 return "";
             }
             f_connect_db();
+            var oraclecon = new orclient(s_connect);
             try
             {
-                var oraclecon = new orclient(s_connect);
                 OracleCommand oraclecom = new OracleCommand();
                 oraclecon.Open();
                 oraclecom.Connection = oraclecon;
@@ -204,6 +207,7 @@ namespace RalteRen.DBhelp {
             }
             catch (Exception ep)
             {
+                oraclecon.Close();
                 writelog(sql, ep.Message);
                 returnobj = null;
             }
@@ -222,11 +226,11 @@ namespace RalteRen.DBhelp {
                 returncct.cur_sql_errorcode = -1;
                 return returncct;
             }
-            string[] sqlarray = sql.Split(';');
+            string[] sqlarray = splitsql(sql);
             f_connect_db();
+            var oraclecon = new orclient(s_connect);
             try
             {
-                var oraclecon = new orclient(s_connect);
                 OracleCommand oraclecom = new OracleCommand();
                 oraclecon.Open();
                 oraclecom.Connection = oraclecon;
@@ -256,6 +260,7 @@ namespace RalteRen.DBhelp {
             }
             catch (Exception ep)
             {
+                oraclecon.Close();
                 writelog(sql, ep.Message);
                 returncct.cur_sql_rows = -1;
                 returncct.cur_sql_errorcode = -1;
@@ -338,6 +343,7 @@ namespace RalteRen.DBhelp {
             }
             catch (Exception ep)
             {
+                oraclecon.Close();
                 errorlog(schemasql, ep.Message, cct);
                 cct.cur_sql_msg = ep.Source + "消息：" + ep.Message;
                 cct.cur_sql_errorcode = -1;
@@ -383,6 +389,7 @@ namespace RalteRen.DBhelp {
             }
             catch (Exception ep)
             {
+                oraclecon.Close();
                 retrows = -1;
                 writelog(ep.Source + "消息：" + ep.Message, "更新数据错误");
                 return retrows;
@@ -427,6 +434,7 @@ namespace RalteRen.DBhelp {
             }
             catch (Exception ep)
             {
+                oraclecon.Close();
                 writelog(ep.Source + "消息：" + ep.Message, "更新数据错误");
                 cur.cur_sql_errorcode = -1;
                 cur.cur_tablename = tablename;
@@ -471,13 +479,15 @@ namespace RalteRen.DBhelp {
                     upcount++; curups++;
                     if (upcount == 1000)
                     {
-                        executesql(insqls);
+                        CurContext runcct = executesql(insqls);
+                        if (runcct.cur_sql_errorcode < 0) throw new Exception(runcct.cur_sql_msg);
                         insqls = "";
                         upcount = 0;
                     }
                     if (upcount < 1000 && curups == ntable.Rows.Count)
                     {
-                        executesql(insqls);
+                        CurContext runcct = executesql(insqls);
+                        if (runcct.cur_sql_errorcode < 0) throw new Exception(runcct.cur_sql_msg);
                         insqls = "";
                     }
                 };
@@ -617,6 +627,7 @@ namespace RalteRen.DBhelp {
                 rcct.cur_sqltext = wsql;
                 DataTable tdt = dbface.get_datatable(wsql);
                 rcct.returnvalues = tdt.Rows[0][0].ToString(); 
+                return rcct;
             }
             else
             {
@@ -627,7 +638,7 @@ namespace RalteRen.DBhelp {
             OracleConnection oraclecon = new OracleConnection();
             try
             {
-                oraclecon.ConnectionString = s_connect;
+                oraclecon.ConnectionString = f_connect_db();
                 if (oraclecon.State == ConnectionState.Closed) oraclecon.Open();
                 OracleCommand daomand = new OracleCommand(procname, oraclecon);
                 int P1num = 0;
@@ -649,6 +660,7 @@ namespace RalteRen.DBhelp {
                     {
                         paravartype = parasarr[i].Substring(parasarr[i].IndexOf('$') + 1, 1).ToUpper();
                     }
+                    else paravartype = "C";
                     if (paravartype == "N")
                         daomand.Parameters.Add(new OracleParameter(paraname, OracleDbType.Decimal));
                     else
@@ -724,9 +736,9 @@ namespace RalteRen.DBhelp {
                 for (int j = 0; j < dt.Columns.Count; j++)
                 {
                     jsonBuilder.Append("\"");
-                    jsonBuilder.Append(dt.Columns[j].ColumnName);
+                    jsonBuilder.Append(dt.Columns[j].ColumnName.Replace("\\", "\\\\"));
                     jsonBuilder.Append("\":\"");
-                    jsonBuilder.Append(dt.Rows[i][j].ToString());
+                    jsonBuilder.Append(dt.Rows[i][j].ToString().Replace("\\", "\\\\").Replace("\"", "\\\""));
                     jsonBuilder.Append("\",");
                 }
                 if (dt.Columns.Count > 0)
@@ -740,7 +752,25 @@ namespace RalteRen.DBhelp {
                 jsonBuilder.Remove(jsonBuilder.Length - 1, 1);
             }
 
-            return jsonBuilder.ToString().Replace("\\", "\\\\").Replace("\t", "\\t").Replace("\r\n", "\\r\\n");
+            return jsonBuilder.ToString().Replace("\t", "\\t").Replace("\r\n", "\\r\\n");
+        }
+
+        private static string[] splitsql(string sql)
+        {
+            List<string> parts = new List<string>();
+            bool inquote = false;
+            int start = 0;
+            for (int k = 0; k < sql.Length; k++)
+            {
+                if (sql[k] == '\'') inquote = !inquote;
+                else if (sql[k] == ';' && !inquote)
+                {
+                    parts.Add(sql.Substring(start, k - start));
+                    start = k + 1;
+                }
+            }
+            parts.Add(sql.Substring(start));
+            return parts.ToArray();
         }
 
        //记录日志 
