@@ -57,7 +57,7 @@ namespace RalteRen.DBhelp
                 SqlDataAdapter dap = new SqlDataAdapter(command);
                 dap.Fill(dt);
                 cnt.Close();
-                for (int i = 0; i < dt.Columns.Count - 1; i++)
+                for (int i = 0; i < dt.Columns.Count; i++)
                 {
                     dt.Columns[i].ColumnName = dt.Columns[i].ColumnName.ToLower();
                 }
@@ -66,6 +66,7 @@ namespace RalteRen.DBhelp
             }
             catch (Exception e)
             {
+                cnt.Close();
                 errorlog(sql, e.Message, cct);
                 dt = null;
             }
@@ -75,7 +76,7 @@ namespace RalteRen.DBhelp
         public static System.Data.DataSet getds(string sql)
         {
             CurContext cct = new CurContext();
-            string[] ss= sql.Split(';');
+            string[] ss= splitsql(sql);
             System.Data.DataSet ds = new DataSet();
             f_connect_db();
             SqlConnection cnt = new SqlConnection(s_connect);
@@ -87,6 +88,7 @@ namespace RalteRen.DBhelp
                 command.Connection = cnt;
                 for (int j = 0; j < ss.Length; j++)
                 {
+                    if (ss[j].Trim() == "") continue;
                     command.CommandText = ss[j];
                     SqlDataAdapter dap = new SqlDataAdapter(command);
                     dap.Fill(ds, "tab" + j.ToString());
@@ -95,7 +97,7 @@ namespace RalteRen.DBhelp
                 cnt.Close();
                 for (int i = 0; i < ds.Tables.Count; i++)
                 {
-                    for (int j = 0; j < ds.Tables[i].Columns.Count - 1; j++)
+                    for (int j = 0; j < ds.Tables[i].Columns.Count; j++)
                     {
                         ds.Tables[i].Columns[j].ColumnName = ds.Tables[i].Columns[j].ColumnName.ToLower();
                     }
@@ -104,6 +106,7 @@ namespace RalteRen.DBhelp
             }
             catch (Exception e)
             {
+                cnt.Close();
                 errorlog(sql, e.Message, cct);
                 ds = null;
             }
@@ -147,7 +150,7 @@ namespace RalteRen.DBhelp
                 cct.cur_sql_rows = dt.Rows.Count;
          
                 //列名小写
-                for (int i = 0; i < dt.Columns.Count - 1; i++)
+                for (int i = 0; i < dt.Columns.Count; i++)
                 {
                     dt.Columns[i].ColumnName = dt.Columns[i].ColumnName.ToLower();
                 }
@@ -175,6 +178,7 @@ namespace RalteRen.DBhelp
             }
             catch (Exception e)
             {
+                cnt.Close();
                 errorlog(sql, e.Message, cct);
 
                 cct.cur_sql_msg = e.Message;
@@ -224,7 +228,7 @@ namespace RalteRen.DBhelp
                 cnt.Close();
                 cct.cur_sql_rows = ds.Tables[0].Rows.Count;
                 //列名小写
-                for (int i = 0; i < ds.Tables[0].Columns.Count - 1; i++)
+                for (int i = 0; i < ds.Tables[0].Columns.Count; i++)
                 {
                     ds.Tables[0].Columns[i].ColumnName = ds.Tables[0].Columns[i].ColumnName.ToLower();
                 }
@@ -254,6 +258,7 @@ namespace RalteRen.DBhelp
                 }
             catch (Exception e)
             {
+                cnt.Close();
                 cct.cur_sql_msg = e.Message;
                 cct.cur_sql_errorcode =  -1;
                 cct.cur_errorsql = CEncoder.Encode(sql); //错误的sql 编码
@@ -273,9 +278,9 @@ namespace RalteRen.DBhelp
                 return "";
             }
             f_connect_db();
+            SqlConnection cnt = new SqlConnection(s_connect);
             try
             {
-                SqlConnection cnt = new SqlConnection(s_connect);
                 SqlCommand command = new SqlCommand();
                 cnt.Open();
                 command.Connection = cnt;
@@ -289,6 +294,7 @@ namespace RalteRen.DBhelp
             }
             catch (Exception e)
             {
+                cnt.Close();
                 writelog(sql, e.Message);
                 obj = null;
             }
@@ -307,11 +313,11 @@ namespace RalteRen.DBhelp
                 return cct;
             }
 
-            string[] sqlarr = sql.Split(';');
+            string[] sqlarr = splitsql(sql);
             f_connect_db();
+            SqlConnection cnt = new SqlConnection(s_connect);
             try
             {
-                SqlConnection cnt = new SqlConnection(s_connect);
                 SqlCommand command = new SqlCommand();
                 cnt.Open();
                 command.Connection = cnt;
@@ -320,6 +326,7 @@ namespace RalteRen.DBhelp
                 bool Executed = true;
                 for (int i = 0; i < sqlarr.Length; i++)
                 {
+                    if (sqlarr[i].Trim() == "") continue;
                     command.CommandText = sqlarr[i];
                     sqlrowscount = command.ExecuteNonQuery();
                     if (sqlrowscount <= 0) Executed = false;
@@ -343,6 +350,7 @@ namespace RalteRen.DBhelp
             catch (Exception e)
             {
                 writelog(sql, "executesql方法错误：" + e.Message);
+                cnt.Close();
                 cct.cur_sql_rows = -1;
                 cct.cur_sql_errorcode = -1;
                 cct.cur_sql_msg = e.Message;
@@ -405,6 +413,7 @@ namespace RalteRen.DBhelp
             }
             catch (Exception e)
             {
+                cnt.Close();
                 errorlog(selectcmd, e.Message, cct);
                 cct.cur_sql_msg = e.Source + "消息：" + e.Message;
                 cct.cur_sql_errorcode = -1;
@@ -448,6 +457,7 @@ namespace RalteRen.DBhelp
             }
             catch (Exception e)
             {
+                cnt.Close();
                 result = -1;
                 writelog(e.Source + "消息：" + e.Message, "更新数据错误");
             }
@@ -492,6 +502,7 @@ namespace RalteRen.DBhelp
             }
             catch (Exception e)
             {
+                cnt.Close();
                 writelog(e.Source + "消息：" + e.Message, "更新数据错误");
                 cct.cur_sql_errorcode = -1;
                 cct.cur_tablename = tablename;
@@ -549,14 +560,26 @@ namespace RalteRen.DBhelp
                     if (i == 100)
                     {
                         //100条执行一次----------------------------
-                        executesql(updatestr);
+                        CurContext rc = executesql(updatestr);
+                        if (rc.cur_sql_errorcode < 0)
+                        {
+                            cct.cur_sql_msg = "保存失败！" + rc.cur_sql_msg;
+                            cct.cur_sql_errorcode = -1;
+                            return cct;
+                        }
                         updatestr = "";
                         i = 0;
                     }
                     else if (i < 100 && j == newreader.Rows.Count)
                     {
                         //不足100条执行----------------------------
-                        executesql(updatestr);
+                        CurContext rc = executesql(updatestr);
+                        if (rc.cur_sql_errorcode < 0)
+                        {
+                            cct.cur_sql_msg = "保存失败！" + rc.cur_sql_msg;
+                            cct.cur_sql_errorcode = -1;
+                            return cct;
+                        }
                         updatestr = "";
                     }
 
@@ -649,7 +672,7 @@ namespace RalteRen.DBhelp
             if (databasever>=706)
             {
                  newsql = @"SELECT INNER_TBL.*
-                 FROM ( select  row_number() OVER( ORDER BY getdate()) AS 行号 , count(1) OVER() AS rowscount , t.*    from ( " + sql + " ORDER BY " + ordercolum + "  ) t ) INNER_TBL  offset " + (pagerows * (pagenum - 1)).ToString() + " row fetch next " + pagerows.ToString() + " rows only";  //2012 用 offset but 只兼容2017目前
+                 FROM ( select  row_number() OVER( ORDER BY " + ordercolum + @" ) AS 行号 , count(1) OVER() AS rowscount , t.*    from ( " + sql + @") t ) INNER_TBL  ORDER BY 行号 offset " + (pagerows * (pagenum - 1)).ToString() + " row fetch next " + pagerows.ToString() + " rows only";  //2012 用 offset but 只兼容2017目前
             }
             else
             {
@@ -661,7 +684,7 @@ FROM ( select  row_number() OVER( ORDER BY " + ordercolum + @" ) AS 行号 , cou
         //转换datatable 的colname 为小写
         public static void convertcolumn(DataTable dt)
         {
-            for (int i = 0; i < dt.Columns.Count - 1; i++)
+            for (int i = 0; i < dt.Columns.Count; i++)
             {
                 dt.Columns[i].ColumnName = dt.Columns[i].ColumnName.ToLower();
             }
@@ -689,9 +712,10 @@ FROM ( select  row_number() OVER( ORDER BY " + ordercolum + @" ) AS 行号 , cou
             if (ProcName.ToUpper().IndexOf("#F") > 1)
             {
                 procname = ProcName.Substring(0, ProcName.Length - 2);
+                sqltext = sqltext + procname + "(";
                 for (int i = 0; i < vals.Length; i++)
                 {
-                    sqltext = sqltext + procname + "('" + vals[i].Replace("'", "''") + "'," ;
+                    sqltext = sqltext + "'" + vals[i].Replace("'", "''") + "'," ;
                    
                 }
 
@@ -710,6 +734,7 @@ FROM ( select  row_number() OVER( ORDER BY " + ordercolum + @" ) AS 行号 , cou
             }
   
 
+            f_connect_db();
             SqlConnection con = new SqlConnection();
             try
             {
@@ -736,6 +761,7 @@ FROM ( select  row_number() OVER( ORDER BY " + ordercolum + @" ) AS 行号 , cou
                     {
                         curmethod = paras[i].Substring(paras[i].IndexOf('$') + 1, 1).ToUpper();
                     }
+                    else curmethod = "C";
                     //检测数字类型的参数，用decimal传输
                     if (curmethod == "N")
                         cmd.Parameters.Add(new SqlParameter(parastr, SqlDbType.Decimal));
@@ -777,7 +803,7 @@ FROM ( select  row_number() OVER( ORDER BY " + ordercolum + @" ) AS 行号 , cou
                     cmd.Parameters[i].Value = vals[i];
                 }
                 cmd.CommandType = CommandType.StoredProcedure;
-                result = cmd.ExecuteScalar().ToString();
+                result = Convert.ToString(cmd.ExecuteScalar());
                 if (value1 != "") outparavalue = outparavalue + cmd.Parameters[value1].Value.ToString() + "@";
                 if (value2 != "") outparavalue = outparavalue + cmd.Parameters[value2].Value.ToString() + "@";
                 if (value3 != "") outparavalue = outparavalue + cmd.Parameters[value3].Value.ToString() + "@";
@@ -856,9 +882,9 @@ FROM ( select  row_number() OVER( ORDER BY " + ordercolum + @" ) AS 行号 , cou
                 for (int j = 0; j < dt.Columns.Count; j++)
                 {
                     jsonBuilder.Append("\"");
-                    jsonBuilder.Append(dt.Columns[j].ColumnName);
+                    jsonBuilder.Append(JsonEscape(dt.Columns[j].ColumnName));
                     jsonBuilder.Append("\":\"");
-                    jsonBuilder.Append(dt.Rows[i][j].ToString());
+                    jsonBuilder.Append(JsonEscape(dt.Rows[i][j].ToString()));
                     jsonBuilder.Append("\",");
                 }
                 if (dt.Columns.Count > 0)
@@ -872,7 +898,31 @@ FROM ( select  row_number() OVER( ORDER BY " + ordercolum + @" ) AS 行号 , cou
                 jsonBuilder.Remove(jsonBuilder.Length - 1, 1);
             }
 
-            return jsonBuilder.ToString().Replace("\\", "\\\\").Replace("\t", "\\t").Replace("\r\n", "\\r\\n");
+            return jsonBuilder.ToString();
+        }
+
+        private static string JsonEscape(string s)
+        {
+            return s.Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\t", "\\t").Replace("\r", "\\r").Replace("\n", "\\n");
+        }
+
+        //按;拆分多条sql，引号内的;不拆
+        private static string[] splitsql(string sql)
+        {
+            System.Collections.Generic.List<string> parts = new System.Collections.Generic.List<string>();
+            bool inquote = false;
+            int start = 0;
+            for (int k = 0; k < sql.Length; k++)
+            {
+                if (sql[k] == '\'') inquote = !inquote;
+                else if (sql[k] == ';' && !inquote)
+                {
+                    parts.Add(sql.Substring(start, k - start));
+                    start = k + 1;
+                }
+            }
+            parts.Add(sql.Substring(start));
+            return parts.ToArray();
         }
 
 
