@@ -27,6 +27,8 @@ namespace DALVIZO
         private void repositoryItemButtonEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             mm_supplier_select ss = new mm_supplier_select();
+            if (ss.ShowDialog() == DialogResult.Cancel)
+                return;
             grid_m.gridview.SetFocusedRowCellValue("contactid", ss.supplier_id);
             grid_m.gridview.SetFocusedRowCellValue("contactname", ss.suppliername);
         }
@@ -102,10 +104,11 @@ namespace DALVIZO
                 allamount = 0;
                 for (int i = 0; i < grid_d.gridview.RowCount; i++)
                 {
-                    // Unboxing cast: each amount must be a boxed decimal. If any line's amount is
-                    // empty or another type, the cast throws and the catch skips both the total
-                    // and the master save.
-                    allamount += (decimal)grid_d.gridview.GetRowCellValue(i, "amount");
+                    // Empty amounts count as zero; other numeric types are converted. A value that
+                    // cannot be converted throws and the catch reports it.
+                    object amountvalue = grid_d.gridview.GetRowCellValue(i, "amount");
+                    if (amountvalue != null && amountvalue != DBNull.Value)
+                        allamount += Convert.ToDecimal(amountvalue);
                 }
                 grid_m.gridview.SetFocusedRowCellValue("amount", allamount);
 
@@ -117,6 +120,8 @@ namespace DALVIZO
             }
             catch(Exception ex)
             {
+                grid_m.ib_showupdatemsg = true;
+                MessageBox.Show(ex.Message, "提示");
             }
         }
 
