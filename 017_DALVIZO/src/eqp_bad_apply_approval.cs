@@ -16,6 +16,9 @@ namespace DALVIZO
         {
             
             TelreTor.mm_supplier_select chldg = new TelreTor.mm_supplier_select() ;
+            chldg.StartPosition = FormStartPosition.CenterScreen;
+            if (chldg.ShowDialog() == DialogResult.Cancel)
+                return;
 
             this.grid_m.gridview.SetFocusedRowCellValue("contactid", chldg.supplier_id);
             this.grid_m.gridview.SetFocusedRowCellValue("contactname", chldg.suppliername);
