@@ -17,13 +17,13 @@ namespace DALVIZO
         }
 
         /// <summary>
-        /// Copies the supplier chosen in the dialog into the focused header row. The id and the
-        /// name are written even if the dialog was closed without a choice.
+        /// Copies the supplier chosen in the dialog into the focused header row. Closing the
+        /// dialog without a choice leaves the row untouched.
         /// </summary>
         private void repositoryItemButtonEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             mm_supplier_select supplierid = new mm_supplier_select();
-            supplierid.ShowDialog();
+            if (supplierid.ShowDialog() == DialogResult.Cancel) return;
             grid_m.gridview.SetFocusedRowCellValue("contactid", supplierid.supplier_id);
             grid_m.gridview.SetFocusedRowCellValue("contactname", supplierid.suppliername);
         }
@@ -104,17 +104,24 @@ namespace DALVIZO
                 decimal l_amount=0;
                 for (int i = 0; i < grid_d.gridview.RowCount; i++)
                 {
-                    // The cast throws on a blank amount, and the catch then skips the header
-                    // update, so the total is left unchanged.
-                    l_amount += (decimal)grid_d.gridview.GetRowCellValue(i, "amount");
+                    // A blank amount adds nothing to the total.
+                    object v = grid_d.gridview.GetRowCellValue(i, "amount");
+                    if (v == null || v == DBNull.Value) continue;
+                    l_amount += (decimal)v;
                 }
                 grid_m.gridview.SetFocusedRowCellValue("amount", l_amount);
-                // The message flag is turned back on only when f_update returns normally.
+                // The message flag is turned back on even when f_update throws.
                 grid_m.ib_showupdatemsg = false;
-                grid_m.f_update();
-                grid_m.ib_showupdatemsg = true;
+                try
+                {
+                    grid_m.f_update();
+                }
+                finally
+                {
+                    grid_m.ib_showupdatemsg = true;
+                }
             }
-            catch (Exception ) { }
+            catch (Exception ex) { MessageBox.Show(ex.Message, "提示"); }
         }
 
         private void gridView2_FocusedColumnChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedColumnChangedEventArgs e)
