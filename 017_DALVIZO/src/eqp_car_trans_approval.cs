@@ -84,9 +84,8 @@ namespace DALVIZO
         private void repositoryItemButtonEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             TelreTor.mm_supplier_select child = new TelreTor.mm_supplier_select();
-            child.ShowDialog();
-            // The selected supplier's id and name are written back even when the dialog is closed
-            // without a choice.
+            // Closing the dialog without a choice leaves the row untouched.
+            if (child.ShowDialog() == DialogResult.Cancel) return;
             grid_m.gridview.SetFocusedRowCellValue("contactid", child.supplier_id);
             grid_m.gridview.SetFocusedRowCellValue("contactname", child.suppliername);
         }
@@ -199,8 +198,7 @@ namespace DALVIZO
             if (state != "0" && state!="10")
                 return;
             // Saves the trip lines before totalling, so the order amount is summed from the rows
-            // just written. If any row's amount is empty or not a decimal, the cast throws, the
-            // catch returns, and the order total keeps its old value.
+            // just written. An empty amount counts as zero; any other failure is reported.
             grid_d.f_update();
             //将子表中的物资总金额传回主表中
             try
@@ -209,22 +207,23 @@ namespace DALVIZO
                 meterialamount = 0;
                 for (int i = 0; i < grid_d.gridview.RowCount; i++)
                 {
-                    // The unboxing cast needs the cell to hold a decimal exactly; a null or
-                    // differently typed cell throws and ends the whole total. No rows gives a
-                    // total of 0.
-                    meterialamount = meterialamount + (decimal)grid_d.gridview.GetRowCellValue(i, "amount");
+                    // An empty cell adds nothing. No rows gives a total of 0.
+                    object v = grid_d.gridview.GetRowCellValue(i, "amount");
+                    if (v != null && v != DBNull.Value) meterialamount = meterialamount + Convert.ToDecimal(v);
                 }
                 // The order's amount column is read-only in the grid, so this sum is the only
                 // place on the form that sets it.
                 grid_m.gridview.SetFocusedRowCellValue("amount", meterialamount);
                 // Update messages are turned off for this save and turned back on after it. A
-                // throw from this save skips the reset and leaves them off.
+                // throw from this save is reported and the catch turns them back on.
                 grid_m.ib_showupdatemsg = false;
                 grid_m.f_update();
                 grid_m.ib_showupdatemsg = true;
             }
             catch (Exception e1)
             {
+                grid_m.ib_showupdatemsg = true;
+                MessageBox.Show(e1.Message, "提示");
                 return;
             }
         }
