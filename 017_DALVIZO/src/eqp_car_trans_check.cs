@@ -15,8 +15,8 @@ namespace DALVIZO
         private void repositoryItemButtonEdit1_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             TelreTor.mm_supplier_select msp = new TelreTor.mm_supplier_select();
-            msp.ShowDialog();
-            // These values are written even if the supplier dialog was closed without a choice.
+            // Closing the supplier dialog without a choice leaves the row untouched.
+            if (msp.ShowDialog() == DialogResult.Cancel) return;
             grid_m.gridview.SetFocusedRowCellValue("contactid", msp.supplier_id);
             grid_m.gridview.SetFocusedRowCellValue("contactname", msp.suppliername);
         }
@@ -113,19 +113,22 @@ namespace DALVIZO
                 amount = 0;
                 for (int a = 0; a < grid_d.gridview.RowCount; a++)
                 {
-                    // Any empty or non-Decimal amount cell throws and the catch skips the whole
-                    // total update, leaving the order amount as it was.
-                    amount += (Decimal)grid_d.gridview.GetRowCellValue(a, "amount");
+                    // Empty amount cells count as zero.
+                    object v = grid_d.gridview.GetRowCellValue(a, "amount");
+                    if (v != null && v != DBNull.Value) amount += Convert.ToDecimal(v);
                 }
                 grid_m.gridview.SetFocusedRowCellValue("amount", amount);
-                // The save message is turned off for this save and turned back on afterwards; if
-                // the update throws, it stays off.
+                // The save message is turned off for this save and turned back on afterwards.
                 grid_m.ib_showupdatemsg = false;
                 grid_m.f_update();
-                grid_m.ib_showupdatemsg = true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                grid_m.ib_showupdatemsg = true;
             }
             
         }
