@@ -16,7 +16,8 @@ namespace DALVIZO
         private void repositoryItemButtonEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             TelreTor.mm_supplier_select f = new TelreTor.mm_supplier_select();
-            f.ShowDialog();
+            // Closing the dialog without a choice leaves the row untouched.
+            if (f.ShowDialog() == DialogResult.Cancel) return;
 
             grid_m.gridview.SetFocusedRowCellValue("contactid", f.supplier_id);
             grid_m.gridview.SetFocusedRowCellValue("contactname", f.suppliername);
