@@ -61,9 +61,12 @@ namespace DALVIZO
         private void repositoryItemButtonEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             // The receiving department and person are both written into the focused transfer
-            // record.
+            // record. The picker sets no DialogResult and fills empname only when a person is
+            // chosen, so an empty empname means it was closed without a choice.
             TelreTor.hr_dept_emplist f = new TelreTor.hr_dept_emplist();
             f.ShowDialog();
+            if (string.IsNullOrEmpty(f.empname))
+                return;
             ((framegrid)grid_d).gridview.SetFocusedRowCellValue("getdept", f.deptname);
             ((framegrid)grid_d).gridview.SetFocusedRowCellValue("whoget", f.empname);
         }
