@@ -163,6 +163,9 @@ namespace DALVIZO
 		{
 			mm_supplier_select fm = new mm_supplier_select();
 			fm.ShowDialog();
+			// Closing the picker without a choice leaves the focused row untouched.
+			if (fm.DialogResult == DialogResult.Cancel)
+				return;
 
 			// rentout takes the supplier id and contactname its name, so the two stay paired.
 			// contactname is read-only, so only this button changes it.
