@@ -94,31 +94,33 @@ namespace DALVIZO
         }
 
         /// <summary>
-        /// Runs on the background worker thread. It saves the master grid first so the server
-        /// calculates from the stored statement. It then reads the focused row, because the call
-        /// sends that row's id and source sheet id.
+        /// Runs on the background worker thread. The click handler saves the master grid first so
+        /// the server calculates from the stored statement, and passes the focused row's id and
+        /// source sheet id as the worker argument.
         /// </summary>
         private void bgWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-            this.grid_m.f_update();
-            string para = this.gridView1.GetFocusedRowCellValue("id").ToString();
-            string calcsheetid = this.gridView1.GetFocusedRowCellValue("sheetid").ToString();
             CurContext curContext = globalvar.cloneCurContext();
             curContext.servicetype = "BLL_MM";
             curContext.servicename = "eqp_calc_rentmoney";
             // The service gets one parameter string, the statement id and source sheet id joined
             // by '@'. For example, id 15 and sheetid 7 give "15@7".
-            curContext.cur_paravalues = para + "@" + calcsheetid;
+            curContext.cur_paravalues = (string) e.Argument;
             BLLclient.bll_func(curContext);
         }
 
         /// <summary>
         /// Runs when the worker ends. It reloads the child grid so the server-computed detail lines
-        /// appear. The message shows even if DoWork threw, because e.Error is not checked.
+        /// appear. When DoWork threw, its error is shown instead of the completion message.
         /// </summary>
         private void bgWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             this.grid_m.f_showchildgrid();
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, "提示");
+                return;
+            }
             MessageBox.Show("计算完成！", "提示");
         }
 
@@ -837,13 +839,16 @@ namespace DALVIZO
 
         /// <summary>
         /// Copies the rental sheet chosen in the dialog into the focused master row. sheetid is
-        /// kept in a hidden column because the rent calculation needs it. The values are written
-        /// back even when the dialog closes without a choice.
+        /// kept in a hidden column because the rent calculation needs it. Closing the dialog
+        /// without a choice leaves the row untouched.
         /// </summary>
         private void repositoryItemButtonEdit1_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             eqp_rentsheet_select select = new eqp_rentsheet_select();
-            select.ShowDialog();
+            if (select.ShowDialog() == DialogResult.Cancel)
+            {
+                return;
+            }
             this.gridView1.SetFocusedRowCellValue("refno", select.sheetno);
             this.gridView1.SetFocusedRowCellValue("aboutcontact", select.contactid);
             this.gridView1.SetFocusedRowCellValue("contactname", select.contactname);
@@ -972,9 +977,13 @@ namespace DALVIZO
                         decimal sum = 0M;
                         for (int i = 0; i < this.gridView2.RowCount; i++)
                         {
-                            // The cast fails on a null or non-decimal amount. The empty catch then
-                            // skips the total update, but the detail save has already happened.
-                            sum += (decimal) this.gridView2.GetRowCellValue(i, "amount");
+                            // An empty amount counts as zero. Any other failure skips the total
+                            // update and shows the error, but the detail save has already happened.
+                            object amount = this.gridView2.GetRowCellValue(i, "amount");
+                            if ((amount != null) && (amount != DBNull.Value))
+                            {
+                                sum += Convert.ToDecimal(amount);
+                            }
                         }
                         this.gridView1.SetFocusedRowCellValue("amount", sum);
                         this.grid_m.ib_showupdatemsg = false;
@@ -982,8 +991,10 @@ namespace DALVIZO
                         // The save message is turned back on here, unlike after submit.
                         this.grid_m.ib_showupdatemsg = true;
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        this.grid_m.ib_showupdatemsg = true;
+                        MessageBox.Show(ex.Message, "提示");
                     }
                 }
             }
@@ -1006,12 +1017,19 @@ namespace DALVIZO
         }
 
         /// <summary>
-        /// RunWorkerAsync throws if a calculation is still running. Nothing checks that the master
-        /// grid has a focused row before DoWork reads it.
+        /// Saves the master grid and reads the focused row on the UI thread, then starts the
+        /// calculation. Nothing happens while a calculation runs or the master grid is empty.
         /// </summary>
         private void toolStripButton9_Click(object sender, EventArgs e)
         {
-            this.bgWorker1.RunWorkerAsync();
+            if (this.bgWorker1.IsBusy || (this.gridView1.RowCount < 1))
+            {
+                return;
+            }
+            this.grid_m.f_update();
+            string para = this.gridView1.GetFocusedRowCellValue("id").ToString();
+            string calcsheetid = this.gridView1.GetFocusedRowCellValue("sheetid").ToString();
+            this.bgWorker1.RunWorkerAsync(para + "@" + calcsheetid);
         }
     }
 }
