@@ -17,10 +17,9 @@ namespace DALVIZO
 
         private void repositoryItemButtonEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            // The dialog's values are copied even when it is closed without a choice, so that can
-            // overwrite the reference fields with whatever the dialog holds.
+            // The dialog's values are copied only when it is not closed without a choice.
             eqp_rentsheet_select ss = new eqp_rentsheet_select();
-            ss.ShowDialog();
+            if (ss.ShowDialog() == System.Windows.Forms.DialogResult.Cancel) return;
             this.grid_m.gridview.SetFocusedRowCellValue("refno", ss.sheetno);
             this.grid_m.gridview.SetFocusedRowCellValue("aboutcontact", ss.contactid);
             this.grid_m.gridview.SetFocusedRowCellValue("contactname", ss.contactname);
@@ -67,9 +66,13 @@ namespace DALVIZO
 
         private void toolStripButton9_Click(object sender, EventArgs e)
         {
-            // RunWorkerAsync throws if the worker is still busy, so a second click during a
-            // calculation fails.
-            bgWorker1.RunWorkerAsync();
+            // A second click while a calculation is still running is ignored.
+            if (bgWorker1.IsBusy) return;
+            if (this.grid_m.gridview.RowCount < 1) return;
+            grid_m.f_update();
+            string mainid = this.grid_m.gridview.GetFocusedRowCellValue("id").ToString();
+            string sheetid = this.grid_m.gridview.GetFocusedRowCellValue("sheetid").ToString();
+            bgWorker1.RunWorkerAsync(mainid + "@" + sheetid);
         }
 
         private void toolStripButton5_Click(object sender, EventArgs e)
@@ -116,31 +119,31 @@ namespace DALVIZO
 
         #region 计算
         /// <summary>
-        /// Runs on the worker thread. It saves pending header edits first, so the server
-        /// calculation reads the values now shown on screen. It also reads the focused row from a
-        /// grid that can be changed while this runs.
+        /// Runs on the worker thread. Pending header edits are saved and the focused row's keys
+        /// are read on the UI thread before it starts, and passed in as the argument.
         /// </summary>
         private void bgWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            grid_m.f_update();
             //服务器端执行计算
-            string mainid = this.grid_m.gridview.GetFocusedRowCellValue("id").ToString();
-            string sheetid = this.grid_m.gridview.GetFocusedRowCellValue("sheetid").ToString();
             CurContext ccc = globalvar.cloneCurContext();
             ccc.servicetype = "BLL_MM";
             ccc.servicename = "eqp_calc_rentmoney";
             // The server gets both keys in one string joined by "@", main id first, for example
             // "12@34". The server side splits on that order.
-            ccc.cur_paravalues = mainid + "@" + sheetid;
+            ccc.cur_paravalues = (string)e.Argument;
             BLLclient.bll_func(ccc);
         }
 
         private void bgWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             // Runs back on the UI thread once the work ends. It reloads the detail grid so the
-            // lines written by the server appear. The message shows even when DoWork threw,
-            // because e.Error is never checked.
+            // lines written by the server appear. If DoWork threw, the error is shown instead.
             grid_m.f_showchildgrid();
+            if (e.Error != null)
+            {
+                System.Windows.Forms.MessageBox.Show(e.Error.Message, "提示");
+                return;
+            }
             System.Windows.Forms.MessageBox.Show("计算完成！", "提示");
         }
         #endregion
