@@ -21,8 +21,8 @@ namespace DALVIZO
         {
             //
             eqp_rentsheet_select frm = new eqp_rentsheet_select();
-            frm.ShowDialog();
-            //
+            // Closing the dialog without a choice leaves the row untouched.
+            if (frm.ShowDialog() == System.Windows.Forms.DialogResult.Cancel) return;
             grid_m.gridview.SetFocusedRowCellValue("refno", frm.sheetno);
             grid_m.gridview.SetFocusedRowCellValue("aboutcontact", frm.contactid);
             grid_m.gridview.SetFocusedRowCellValue("contactname", frm.contactname);
