@@ -101,8 +101,9 @@ namespace DALVIZO
         private void toolStripButton6_Click(object sender, EventArgs e)
         {
 
-            // This reads the state of the focused detail line, not of the order.
-            string state = grid_d.gridview.GetFocusedRowCellValue("state").ToString();
+            // This reads the state of the focused order, not of the detail line.
+            if (grid_m.gridview.RowCount < 1) return;
+            string state = grid_m.gridview.GetFocusedRowCellValue("state").ToString();
             if (state != "0" && state != "10") return;
             grid_d.f_deleterow();
         }
@@ -119,9 +120,9 @@ namespace DALVIZO
                 for (int i = 0; i < grid_d.gridview.RowCount; i++)
                 {
                     // The order total is the sum of the line amounts, for example 3.02 + 10.50 =
-                    // 13.52. A line with an empty amount makes the cast throw, so the header total
-                    // is not updated.
-                    dec += (decimal)grid_d.gridview.GetRowCellValue(i, "amount");
+                    // 13.52. A line with an empty amount counts as zero.
+                    object v = grid_d.gridview.GetRowCellValue(i, "amount");
+                    if (v != null && v != DBNull.Value) dec += Convert.ToDecimal(v);
                 }
                 grid_m.gridview.SetFocusedRowCellValue("amount", dec);
 
@@ -133,7 +134,8 @@ namespace DALVIZO
             }
             catch (Exception ex)
             {
-                
+                grid_m.ib_showupdatemsg = true;
+                MessageBox.Show(ex.Message, "提示");
             }
            
 
@@ -254,8 +256,8 @@ namespace DALVIZO
         private void bt_contact_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             TelreTor.mm_supplier_select frm = new mm_supplier_select();
-            frm.ShowDialog();
-            // Whatever the supplier dialog returns is written, even when it closes without a pick.
+            // Closing the supplier dialog without a pick leaves the row untouched.
+            if (frm.ShowDialog() == DialogResult.Cancel) return;
             grid_m.gridview.SetFocusedRowCellValue("contactid", frm.supplier_id);
             grid_m.gridview.SetFocusedRowCellValue("contactname", frm.suppliername);
         }
