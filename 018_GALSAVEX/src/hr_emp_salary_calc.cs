@@ -22,9 +22,11 @@ namespace GALSAVEX
             // RunWorkerAsync throws InvalidOperationException while a run is in progress, so a
             // second click during a calculation is ignored.
             if (this.bgWorker1.IsBusy) return;
+            // The focused sheet's id is read here on the UI thread and handed to the worker.
+            string id = this.grid_m.gridview.GetFocusedRowCellValue("id").ToString();
             // The label stays visible until RunWorkerCompleted hides it.
             this.label1.Visible = true;
-            this.bgWorker1.RunWorkerAsync();
+            this.bgWorker1.RunWorkerAsync(id);
         }
 
         private void hr_emp_salary_calc_Load(object sender, EventArgs e)
@@ -54,7 +56,7 @@ namespace GALSAVEX
                 col_caption = item_dt2.Rows[i]["itemname"].ToString();
                 DevExpress.XtraGrid.Columns.GridColumn col1 = 
                     this.grid_d.gridview.Columns.ColumnByFieldName(col_name);
-                aaaa = this.grid_d.gridview.Columns[i].FieldName;
+                if (i < i_count) aaaa = this.grid_d.gridview.Columns[i].FieldName;
                 // Items with no matching column in the detail grid are skipped.
                 if ( col1 != null)
                 {
@@ -93,7 +95,8 @@ namespace GALSAVEX
         {
             hr_worklog_select aaa = new hr_worklog_select();
             aaa.ShowDialog();
-            // The values are copied from the dialog however it was closed.
+            // The values are copied from the dialog only when a work log was picked.
+            if (string.IsNullOrEmpty(aaa.logid)) return;
             string logid = aaa.logid;
             string logname = aaa.logname;
             this.grid_m.gridview.SetFocusedRowCellValue("worklog", logid);
@@ -160,10 +163,9 @@ namespace GALSAVEX
 
         private void bgWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            // This runs on the worker thread and reads the focused sheet at that moment, so the id
-            // is the row focused when the work starts, not necessarily when the button was
-            // clicked.
-            string id = this.grid_m.gridview.GetFocusedRowCellValue("id").ToString();
+            // This runs on the worker thread; the focused sheet's id is read on the UI thread
+            // when the button is clicked and passed in as the argument.
+            string id = (string)e.Argument;
 
             CurContext cct = globalvar.cloneCurContext();
             cct.servicetype = "BLL_HR";
@@ -179,6 +181,12 @@ namespace GALSAVEX
 
         private void bgWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                this.label1.Visible = false;
+                MessageBox.Show(e.Error.Message, "提示");
+                return;
+            }
             // Reloads the detail rows so the figures written by the server calculation appear.
             this.grid_m.f_showchildgrid();
             MessageBox.Show("计算完成！","提示");
