@@ -71,6 +71,8 @@ namespace GALSAVEX
             hr_worklog_select frm = new hr_worklog_select();
             frm.ShowDialog();
             String worklogid = frm.logid;
+            if (String.IsNullOrEmpty(worklogid))
+                return;
             String worklogname = frm.logname;
             this.gridView1.SetFocusedRowCellValue("worklog", worklogid);
             this.gridView1.SetFocusedRowCellValue("worklogname", worklogname);
