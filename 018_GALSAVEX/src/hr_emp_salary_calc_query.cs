@@ -60,7 +60,7 @@ namespace GALSAVEX
                 spayname = dttmp1.Rows[i]["itemcode"].ToString().ToLower();
                 scol = dttmp1.Rows[i]["itemname"].ToString();
                 DevExpress.XtraGrid.Columns.GridColumn acol = grid_d.gridview.Columns.ColumnByFieldName(spayname);
-                fieldname = grid_d.gridview.Columns[i].FieldName;
+                if (i < gridcount) fieldname = grid_d.gridview.Columns[i].FieldName;
                 if (acol != null)
                 {
                     grid_d.gridview.Columns[spayname].Caption = scol;
@@ -91,8 +91,8 @@ namespace GALSAVEX
             f.ShowDialog();
             string worklog = f.logid;
             string worklogname = f.logname;
-            // These values are written whatever way the dialog was closed, so cancelling copies
-            // whatever the dialog holds.
+            // These values are written only when the dialog returned a chosen log.
+            if (string.IsNullOrEmpty(worklog)) return;
             grid_m.gridview.SetFocusedRowCellValue("worklog", worklog);
             grid_m.gridview.SetFocusedRowCellValue("worklogname", worklogname);
             grid_m.gridview.SetFocusedRowCellValue("years", f.workyear);
