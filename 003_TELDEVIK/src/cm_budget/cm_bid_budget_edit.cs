@@ -146,13 +146,14 @@ namespace TELDEVIK.cm_budget
                 // A row with no item code is treated as a section heading: its name becomes the
                 // subproject name for every following coded row until the next heading, and its
                 // own item name is cleared. Coded rows before the first heading get an empty
-                // subproject name.
+                // subproject name. A heading already cleared by an earlier run leaves the names of
+                // its rows as they are.
                 if (itemcode == DBNull.Value || itemcode.ToString().Trim() == "")
                 {
-                    subprjname = itemname.ToString();
+                    subprjname = (itemname == null || itemname == DBNull.Value) ? null : itemname.ToString();
                     grid_d.gridview.SetRowCellValue(i, "itemname", DBNull.Value);
                 }
-                else
+                else if (subprjname != null)
                 {
                     grid_d.gridview.SetRowCellValue(i, "subprjname", subprjname);
                 }

@@ -182,12 +182,14 @@ namespace TELDEVIK.cm_budget
                 // alone would also catch it, but checking first avoids relying on that.
                 if (itemcode == System.DBNull.Value || itemcode.ToString().Trim() == "")
                 {
-                    _itemname = itemname.ToString();
+                    // A heading already cleared by an earlier run leaves the names of its rows as
+                    // they are.
+                    _itemname = (itemname == null || itemname == System.DBNull.Value) ? null : itemname.ToString();
                     // Clearing the heading's itemname means the next line save deletes that row as
                     // blank. Run this before saving, not after.
                     this.gridView3.SetRowCellValue(i, "itemname", System.DBNull.Value);
                 }
-                else
+                else if (_itemname != null)
                 {
                     this.gridView3.SetRowCellValue(i, "subprjname", _itemname);
                 }
