@@ -2280,7 +2280,7 @@ namespace TELDEVIK.cm_contract
             // 
             gridColumn3.Caption = "状态";
             gridColumn3.ColumnEdit = statedw2;
-            gridColumn3.FieldName = "stae";
+            gridColumn3.FieldName = "state";
             gridColumn3.Name = "gridColumn3";
             gridColumn3.Visible = true;
             gridColumn3.VisibleIndex = 2;
