@@ -1204,8 +1204,8 @@ namespace TORRIZA
             //选择供应商
             mm_supplier_select supplierselectfm = new mm_supplier_select();
             supplierselectfm.ShowDialog();
-            // The picker's values are written whether or not a supplier was chosen, so closing the
-            // dialog may overwrite contactid and aboutcontact with whatever the picker holds.
+            // The picker's values are written only when a supplier was chosen.
+            if (string.IsNullOrEmpty(supplierselectfm.supplier_id)) return;
             grid_m.gridview.SetFocusedRowCellValue("contactid", supplierselectfm.supplier_id);
             grid_m.gridview.SetFocusedRowCellValue("aboutcontact", supplierselectfm.suppliername);
 
@@ -1354,6 +1354,7 @@ namespace TORRIZA
         {
             pm_wbs_select fm = new pm_wbs_select();
             fm.ShowDialog();
+            if (string.IsNullOrEmpty(fm.wbsid)) return;
             // wbscode, wbsname and wbsid are written together from one dialog so the code, name
             // and hidden id columns stay consistent.
             grid_m.gridview.SetFocusedRowCellValue("wbscode", fm.wbscode);
@@ -1365,6 +1366,7 @@ namespace TORRIZA
         {
             fm_costsubject_select fm = new fm_costsubject_select();
             fm.ShowDialog();
+            if (string.IsNullOrEmpty(fm.costcode)) return;
             // costcode and costname are copied as a pair from the picker into the focused header
             // row.
             grid_m.gridview.SetFocusedRowCellValue("costcode", fm.costcode);

@@ -200,10 +200,10 @@ namespace DALVIZO
         //选择出租单位
         private void bt_contact_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            // The values are copied back however the dialog is closed. The name column is
+            // The values are copied back only when a supplier is chosen. The name column is
             // read-only, so this button is its only way in.
             TelreTor.mm_supplier_select p = new TelreTor.mm_supplier_select();
-            p.ShowDialog();
+            if (p.ShowDialog() == DialogResult.Cancel) return;
             // rentout holds the supplier id and contactname holds the display name. Both must be
             // set together to stay consistent.
             this.gridView1.SetFocusedRowCellValue("rentout", p.supplier_id);

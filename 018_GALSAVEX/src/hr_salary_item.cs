@@ -65,15 +65,14 @@ namespace GALSAVEX
         }
 
         /// <summary>
-        /// The cell editor is read-only, so this dialog is the only way to set itemcode. The code
-        /// is written into the focused row however the dialog was closed, so closing it without a
-        /// choice writes whatever select.code holds.
+        /// The cell editor is read-only, so this dialog is the only way to set itemcode. Closing it
+        /// without a choice leaves the focused row's code as it was.
         /// </summary>
         private void repositoryItemButtonEdit1_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             string code = "";
             hr_salary_item_select select = new hr_salary_item_select();
-            select.ShowDialog();
+            if (select.ShowDialog() == DialogResult.Cancel) return;
             code = select.code;
             this.framegrid1.gridview.SetFocusedRowCellValue("itemcode", code);
         }

@@ -186,14 +186,15 @@ namespace TELDEVIK.cm_contract
 
         /// <summary>
         /// Fills the contract number, contract id and subcontractor from the picker, limited to
-        /// labour and engineering subcontracts. The values are written even when the picker is
-        /// closed without a choice.
+        /// labour and engineering subcontracts. The values are written only when a contract was
+        /// chosen in the picker.
         /// </summary>
         private void repositoryItemButtonEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             cm_contract_select form = new TelreTor.cm_contract_select();
             form.contracttype = "劳务分包,工程分包";
             form.ShowDialog();
+            if (string.IsNullOrEmpty(form.contractid)) return;
             grid_m.gridview.SetFocusedRowCellValue("contractno", form.contractno);
             //合同id
             grid_m.gridview.SetFocusedRowCellValue("contractid", form.contractid);
@@ -224,13 +225,14 @@ namespace TELDEVIK.cm_contract
         }
 
         /// <summary>
-        /// Overwrites the subcontractor name and id with the picker's result. This also happens
-        /// when the picker is closed without a choice.
+        /// Overwrites the subcontractor name and id with the picker's result. Closing the picker
+        /// without a choice leaves them as they were.
         /// </summary>
         private void bt_contact_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             TelreTor.mm_supplier_select form = new TelreTor.mm_supplier_select();
             form.ShowDialog();
+            if (string.IsNullOrEmpty(form.supplier_id)) return;
             grid_m.gridview.SetFocusedRowCellValue("contactname", form.suppliername);
             grid_m.gridview.SetFocusedRowCellValue("contactid", form.supplier_id);
         }

@@ -177,6 +177,7 @@ namespace TELDEVIK.cm_contract
         {
             TelreTor.cm_contract_select popform = new TelreTor.cm_contract_select();
             popform.ShowDialog();
+            if (string.IsNullOrEmpty(popform.contractid)) return;
             grid_m.gridview.SetFocusedRowCellValue("contractno", popform.contractno);
             grid_m.gridview.SetFocusedRowCellValue("contractid", popform.contractid);
             grid_m.gridview.SetFocusedRowCellValue("supplierid", popform.selfcontactid);

@@ -126,9 +126,10 @@ namespace TELDEVIK.cm_cost
 
             TelreTor.pm_wbs_select f = new TelreTor.pm_wbs_select();
             f.ShowDialog();
+            // Closing the dialog without a choice leaves wbsid empty, and nothing is added.
+            if (string.IsNullOrEmpty(f.wbsid)) return;
 
-            // The loop runs however the dialog was closed. Every new row takes whatever wbsid and
-            // wbscode the dialog holds at that point.
+            // Every new row takes the wbsid and wbscode chosen in the dialog.
             for (int i = 0; i < tmprows.Length; i++)
             {
 

@@ -135,8 +135,9 @@ namespace TELDEVIK.cm_cost
         private void repositoryItemButtonEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             TelreTor.cm_contract_select fm = new TelreTor.cm_contract_select();
-            // The four fields below are written from the dialog whatever way it was closed.
+            // The four fields below are written from the dialog only when a contract was chosen.
             fm.ShowDialog();
+            if (string.IsNullOrEmpty(fm.contractid)) return;
 
 
             grid_m.gridview.SetFocusedRowCellValue("contractno", fm.contractno);
