@@ -28,8 +28,8 @@ namespace VELVELIA.INSTK
             mm_instk_order_remain frm = new mm_instk_order_remain();
 
             frm.gd = grid_d;
-            // This throws when no header row is focused or its orderno is null, because ToString
-            // is called on the cell value directly.
+            // Nothing is done when no header row is focused, because the cell value is null.
+            if (gridView1.GetFocusedRowCellValue("orderno") == null) return;
             frm.orderno = gridView1.GetFocusedRowCellValue("orderno").ToString();
             frm.mainid = gridView1.GetFocusedRowCellValue("id").ToString();
             if (frm.ShowDialog() == DialogResult.OK)
@@ -126,6 +126,8 @@ namespace VELVELIA.INSTK
 
         private void toolStripButton7_Click(object sender, EventArgs e)
         {
+            if (gridView1.RowCount < 1)
+                return;
             int pricenochoose = 0;
 
             //检查主信息是否选择供应商
@@ -139,9 +141,9 @@ namespace VELVELIA.INSTK
             for (int i = 0; i < gridView2.RowCount; i++)
             {
                 object price = gridView2.GetRowCellValue(i, "price");
-                // Only null or DBNull prices are counted. A price of 0 does not trigger the
-                // prompt.
-                if (price == null || Convert.IsDBNull(price)) pricenochoose++;
+                // Null or DBNull prices and a price of 0 are counted.
+                decimal p;
+                if (price == null || Convert.IsDBNull(price) || !decimal.TryParse(price.ToString(), out p) || p == 0) pricenochoose++;
             }
             if (pricenochoose > 0)
             {
@@ -171,9 +173,9 @@ namespace VELVELIA.INSTK
                 }
                 gridView2.SetRowCellValue(i, "keeper", grid_d.cct.username);
                 gridView2.SetRowCellValue(i, "state", "20");//20－入库核实
-                // The rate is forced to 1 on every line after the defaults are filled, which
-                // discards any ratio computed from factweight.
-                gridView2.SetRowCellValue(i, "factrate", 1);
+                // The rate defaults to 1 only on lines that have no ratio yet.
+                if (Convert.IsDBNull(gridView2.GetRowCellValue(i, "factrate")))
+                    gridView2.SetRowCellValue(i, "factrate", 1);
                 gridView2.SetRowCellValue(i, "keepcnfmdate", DateTime.Now);
                 gridView2.SetRowCellValue(i, "iscnf", '1');
                 gridView2.SetRowCellValue(i, "contactid", supplierid);
@@ -254,7 +256,9 @@ namespace VELVELIA.INSTK
 
         private void gridView2_FocusedColumnChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedColumnChangedEventArgs e)
         {
-            if (e.FocusedColumn.FieldName == "price" || e.FocusedColumn.FieldName == "qtyarrived")
+            // The arrived branch fills qtyacpt from qtyarrived only while qtyacpt is empty.
+            if ((e.FocusedColumn.FieldName == "price" || e.FocusedColumn.FieldName == "qtyarrived")
+                && Convert.IsDBNull(gridView2.GetRowCellValue(gridView2.FocusedRowHandle, "qtyacpt")))
             {
                 try
                 {
@@ -292,6 +296,8 @@ namespace VELVELIA.INSTK
         //编码选择-增加材料
         private void toolStripButton10_Click(object sender, EventArgs e)
         {
+            // Nothing is done when no header row is focused, because the cell values are null.
+            if (gridView1.GetFocusedRowCellValue("id") == null) return;
             BASESET.mm_base_matecode_select frm = new BASESET.mm_base_matecode_select();
             frm.StartPosition = FormStartPosition.CenterScreen;
             frm.ShowDialog();
@@ -330,9 +336,9 @@ namespace VELVELIA.INSTK
             {
                 try
                 {
-                    // This uses the focused row rather than e.RowHandle, so the handler assumes
-                    // the edit came from the focused row.
-                    int currhandle = gridView2.FocusedRowHandle;
+                    // This uses e.RowHandle, so a change made with SetRowCellValue on another row
+                    // recalculates that row.
+                    int currhandle = e.RowHandle;
 
                     // The casts to decimal throw when a cell is DBNull or holds another numeric
                     // type. The empty catch then leaves allmoney and the quantities unchanged
@@ -357,7 +363,7 @@ namespace VELVELIA.INSTK
             {
                 try
                 {
-                    int currhandle = gridView2.FocusedRowHandle;
+                    int currhandle = e.RowHandle;
 
                     decimal qtyacpt = (decimal)gridView2.GetRowCellValue(currhandle, "qtyacpt");
                     decimal price = (decimal)gridView2.GetRowCellValue(currhandle, "price");
@@ -370,7 +376,7 @@ namespace VELVELIA.INSTK
             }
             if (e.Column.FieldName == "factweight")
             {
-                int handle = gridView2.FocusedRowHandle;
+                int handle = e.RowHandle;
                 object qtyacpt = gridView2.GetRowCellValue(handle, "qtyacpt");
                 // When no accepted quantity exists yet, the received quantity becomes the accepted
                 // one and the rate is 1, so the division below is skipped.

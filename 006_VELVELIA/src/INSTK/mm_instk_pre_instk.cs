@@ -151,8 +151,9 @@ namespace VELVELIA.INSTK
             // and adds lines itself. On OK, only the child grid is refreshed.
             mm_instk_orde_preinstk a = new mm_instk_orde_preinstk();            //依据订单入库编辑，选择订单ID
             a.gd = grid_d;
-            // This needs a focused header row. With none, the cell value is null and ToString
-            // throws.
+            // This needs a focused header row. With none, the cell value is null and nothing is
+            // done.
+            if (gridView1.GetFocusedRowCellValue("orderno") == null) return;
             a.orderno = gridView1.GetFocusedRowCellValue("orderno").ToString();
             a.mainid = gridView1.GetFocusedRowCellValue("id").ToString();
             if (a.ShowDialog() == System.Windows.Forms.DialogResult.OK)
@@ -358,8 +359,9 @@ namespace VELVELIA.INSTK
         {
             // This runs when focus moves into the price or quantity columns, so amounts are
             // rebuilt from values already in the row, even with no edit. Accepted quantity and
-            // actual weight are reset to the arrived quantity here.
-            if (e.FocusedColumn.FieldName == "price" || e.FocusedColumn.FieldName == "qtyarrived")
+            // actual weight are filled from the arrived quantity here only while qtyacpt is empty.
+            if ((e.FocusedColumn.FieldName == "price" || e.FocusedColumn.FieldName == "qtyarrived")
+                && Convert.IsDBNull(gridView2.GetRowCellValue(gridView2.FocusedRowHandle, "qtyacpt")))
             {
                 try
                 {
@@ -376,9 +378,8 @@ namespace VELVELIA.INSTK
                 catch (Exception)
                 { }
             }
-            // When price gains focus, both branches run, and this second one decides allmoney.
-            // Because the first just copied qtyarrived into qtyacpt, the amount ends up as arrived
-            // × price.
+            // When price gains focus, this second branch decides allmoney, so the amount ends up
+            // as accepted × price.
             if (e.FocusedColumn.FieldName == "price" || e.FocusedColumn.FieldName == "qtyacpt")
             {
                 try
@@ -400,7 +401,8 @@ namespace VELVELIA.INSTK
         private void toolStripButton10_Click(object sender, EventArgs e)
         {
             // The picker is modal, and its codes list is read once it closes. Each picked code
-            // adds one line filled from the header.
+            // adds one line filled from the header, so nothing is done without a focused header.
+            if (gridView1.GetFocusedRowCellValue("id") == null) return;
             mm_base_matecode_select select_code = new mm_base_matecode_select();
             select_code.StartPosition = FormStartPosition.CenterScreen;
             select_code.ShowDialog();
@@ -411,8 +413,9 @@ namespace VELVELIA.INSTK
             for (int i = 0; i < select_code.codes.Count; i++)
             {
                 // f_addrow focuses the new row, so the SetFocusedRowCellValue calls below write to
-                // that row.
+                // that row. If no row is added, the loop stops.
                 int newrow = grid_d.f_addrow();
+                if (newrow < 0) break;
                 gridView2.SetFocusedRowCellValue("matecode", select_code.codes[i].matecode);
                 gridView2.SetFocusedRowCellValue("matename", select_code.codes[i].matename);
                 gridView2.SetFocusedRowCellValue("spec", select_code.codes[i].spec);
@@ -465,6 +468,8 @@ namespace VELVELIA.INSTK
         //提交按钮
         private void toolStripButton7_Click_1(object sender, EventArgs e)
         {
+            if (gridView1.RowCount < 1)
+                return;
             // Submitting asks for confirmation first. The supplier and price prompts below can
             // still stop it, and nothing has been changed before they run.
             if (MessageBox.Show("确认入库单完成？", "提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
@@ -482,8 +487,9 @@ namespace VELVELIA.INSTK
                 for (int i = 0; i < gridView2.RowCount; i++)
                 {
                     // A price counts as missing when its cell is null or an empty string. A stored
-                    // 0 is not counted.
-                    if (gridView2.GetRowCellValue(i, "price") == null || gridView2.GetRowCellValue(i, "price").ToString() == "")
+                    // 0 is counted too.
+                    decimal p;
+                    if (gridView2.GetRowCellValue(i, "price") == null || !decimal.TryParse(gridView2.GetRowCellValue(i, "price").ToString(), out p) || p == 0)
                         iss++;
                 }
                 if (iss > 0)

@@ -152,6 +152,7 @@ namespace VELVELIA.MRP
             for (int i = 0; i < dlg.codes.Count; i++)
             {
                 int row = this.grid_d.f_addrow();
+                if (row < 0) break;
                 this.grid_d.gridview.SetFocusedRowCellValue("matecode", dlg.codes[i].matecode);
                 this.grid_d.gridview.SetFocusedRowCellValue("matename", dlg.codes[i].matename);
                 this.grid_d.gridview.SetFocusedRowCellValue("spec", dlg.codes[i].spec);

@@ -204,6 +204,7 @@ namespace VELVELIA.MRP
             for (int i = 0; i < f.codes.Count; i++)
             {
                 int row = grid_d.f_addrow();
+                if (row < 0) break;
                 // Values are written to the focused row, so this relies on f_addrow leaving focus
                 // on the row it just added.
                 grid_d.gridview.SetFocusedRowCellValue("matecode", f.codes[i].matecode);

@@ -202,6 +202,7 @@ namespace VELVELIA.ORDER
             for (int i = 0; i < form.codes.Count; i++)
             {
                 int r = grid_d.f_addrow();
+                if (r < 0) break;
                 grid_d.gridview.SetFocusedRowCellValue("matecode", form.codes[i].matecode);
                 grid_d.gridview.SetFocusedRowCellValue("matename", form.codes[i].matename);
                 grid_d.gridview.SetFocusedRowCellValue("spec", form.codes[i].spec);
