@@ -132,6 +132,7 @@ namespace VELVELIA.OUTSTK
 
         private void toolStripButton9_Click(object sender, EventArgs e)
         {
+            if (grid_m.gridview.RowCount < 1) return;
             string mid = grid_m.gridview.GetFocusedRowCellValue("id").ToString();
             // Single quotes are doubled so the id stays one SQL string literal in the report
             // filter.

@@ -50,12 +50,13 @@ namespace VELVELIA.PURCH
                 // A null cell here throws, so the view must supply isselect as "0" or "1", the
                 // values of the check editor.
                 if (framegrid1.gridview.GetRowCellValue(i, "isselect").ToString() == "0") continue;
-                thisqty = decimal.Parse(framegrid1.gridview.GetRowCellValue(i, "thisqty").ToString());
+                string sthisqty = framegrid1.gridview.GetRowCellValue(i, "thisqty").ToString();
+                thisqty = sthisqty.Trim() == "" ? 0 : decimal.Parse(sthisqty);
                 remain = decimal.Parse(framegrid1.gridview.GetRowCellValue(i, "remain").ToString());
                 string mrpdid = "";
-                // The quantity is capped at the remainder, and zero is read as "take the whole
-                // remainder", so a line is never over-ordered. Example: remain 8 with thisqty 10
-                // gives 8; thisqty 0 gives 8.
+                // The quantity is capped at the remainder, and zero or an empty cell is read as
+                // "take the whole remainder", so a line is never over-ordered. Example: remain 8
+                // with thisqty 10 gives 8; thisqty 0 gives 8.
                 if (thisqty > remain) thisqty = remain;
                 if (thisqty == 0) thisqty = remain;
                 // A row is added only when a positive quantity is left, so fully issued lines
@@ -99,7 +100,8 @@ namespace VELVELIA.PURCH
           
             
             // The detail rows are saved before the link records that refer to them by purchdid.
-            grid_d.f_update();
+            // If the detail rows are not saved, the link records are not saved either.
+            if (grid_d.f_update() < 0) return;
             dbclient.updatedata(dt_purch, "mm_mrp2purch");
             this.Close();
 
