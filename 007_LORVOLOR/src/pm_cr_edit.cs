@@ -64,11 +64,15 @@ namespace LORVOLOR
 		{
 		    // Without edit rights the click does nothing: no number is drawn and no row is saved.
 		    if (ib_caneditdata) {
-                // The sheet number is fetched from gd before saving and written into devTextEdit2,
-                // whose Tag is "sheetno", so the saved row carries it. Reordering these lines
-                // would save the row without the new number.
-                string as_state=gd.f_getcode("保存前");
-                devTextEdit2.Text = as_state;
+                // The sheet number is fetched from gd before saving, only when devTextEdit2 (Tag
+                // "sheetno") is empty, and written into it so the saved row carries it; an existing
+                // record keeps its number. Reordering these lines would save the row without the new
+                // number.
+                if (string.IsNullOrEmpty(devTextEdit2.Text))
+                {
+                    string as_state=gd.f_getcode("保存前");
+                    devTextEdit2.Text = as_state;
+                }
                 baselayout1.saverowdata();
 		    }
 		}

@@ -90,11 +90,14 @@ namespace LORVOLOR
 
                 string ls_sheetno;
                 ls_sheetno = "";
-                // The number is fetched on every save, not only for new records, so saving an
-                // existing request replaces its number; it must be written into the sheetno field
-                // before saverowdata so the stored row carries it.
-                ls_sheetno = gd.f_getcode("保存前");
-                devTextEdit2.Text = ls_sheetno;
+                // The number is fetched only when the sheetno field is empty, so an existing
+                // request keeps its number; it must be written into the sheetno field before
+                // saverowdata so the stored row carries it.
+                if (string.IsNullOrEmpty(devTextEdit2.Text))
+                {
+                    ls_sheetno = gd.f_getcode("保存前");
+                    devTextEdit2.Text = ls_sheetno;
+                }
                
                 baselayout1.saverowdata();
             }

@@ -23,10 +23,14 @@ namespace WELNEVIA
             if (this.ib_caneditdata)
             {
                 //为文档文字框中插入编码的示例
-                String vm_str = gd.f_getcode("保存前");
                 // devTextEdit2 is the field tagged "ncrcode", so the fetched code must be written
-                // before saverowdata reads the form.
-                devTextEdit2.Text = vm_str;
+                // before saverowdata reads the form. A code is fetched only when the field is
+                // empty, so an existing record keeps its code.
+                if (string.IsNullOrEmpty(devTextEdit2.Text))
+                {
+                    String vm_str = gd.f_getcode("保存前");
+                    devTextEdit2.Text = vm_str;
+                }
                 //保存数据
                 baselayout1.saverowdata();
             }
