@@ -138,8 +138,9 @@ namespace LORVOLOR
 
         private void toolStripButton12_Click(object sender, EventArgs e)
         {
+            // This needs a focused task row, so an empty task list does nothing.
+            if (this.grid_m.gridview.RowCount < 1) return;
             pm_task_select form = new pm_task_select();
-            // This needs a focused task row; with none, ToString throws.
             string taskid = this.grid_m.gridview.GetFocusedRowCellValue("id").ToString();
             form.taskid = taskid;
             form.grid = this.grid_d_bf;
@@ -165,6 +166,7 @@ namespace LORVOLOR
 
         private void toolStripButton14_Click(object sender, EventArgs e)
         {
+            if (this.grid_m.gridview.RowCount < 1) return;
             pm_task_select form = new pm_task_select();
             string taskid = this.grid_m.gridview.GetFocusedRowCellValue("id").ToString();
             form.taskid = taskid;
@@ -206,6 +208,7 @@ namespace LORVOLOR
 
         private void toolStripButton4_Click(object sender, EventArgs e)
         {
+            if (this.grid_m.gridview.RowCount < 1) return;
             pm_contract_cont_select form = new pm_contract_cont_select();
             form.grid_d = this.grid_d_prj;
             form.mainid = this.grid_m.gridview.GetFocusedRowCellValue("id").ToString();
@@ -240,6 +243,7 @@ namespace LORVOLOR
 
         private void toolStripButton18_Click(object sender, EventArgs e)
         {
+            if (this.grid_m.gridview.RowCount < 1) return;
             pm_budget_cont_select form = new pm_budget_cont_select();
             form.grid_d = this.grid_d_prj;
             form.mainid = this.grid_m.gridview.GetFocusedRowCellValue("id").ToString();
@@ -250,6 +254,7 @@ namespace LORVOLOR
         {
             // 材料，机械，设备选择
 
+            if (this.grid_m.gridview.RowCount < 1) return;
             pm_budget_mate_select form = new pm_budget_mate_select();
             form.grid_d = this.grid_d_sr;
             form.mainid = this.grid_m.gridview.GetFocusedRowCellValue("id").ToString();
