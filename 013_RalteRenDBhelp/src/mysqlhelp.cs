@@ -76,6 +76,7 @@ namespace RalteRen.DBhelp
             }
             catch (Exception ex)
             {
+                conn.Close();
                 errorlog(sql, ex.Message, cct);
                 dt = null;
             }
@@ -150,6 +151,7 @@ namespace RalteRen.DBhelp
             }
             catch (Exception ex)
             {
+                conn.Close();
                 errorlog(sql, ex.Message, cct);
                 cct.cur_sql_msg = ex.Message;
                 cct.cur_sql_errorcode = -1;
@@ -230,6 +232,7 @@ namespace RalteRen.DBhelp
             }
             catch (Exception ex)
             {
+                conn.Close();
                 cct.cur_sql_msg = ex.Message;
                 cct.cur_sql_errorcode = -1;
                 cct.cur_errorsql = CEncoder.Encode(sql);
@@ -252,10 +255,10 @@ namespace RalteRen.DBhelp
                 return "";
             }
             f_connect_db();
+            MySqlConnection conn = new MySqlConnection(s_connect);
            
             try
             {
-                MySqlConnection conn = new MySqlConnection(s_connect);
                 MySqlCommand com = new MySqlCommand();
 
                 conn.Open();
@@ -270,6 +273,7 @@ namespace RalteRen.DBhelp
             }
             catch (Exception ex)
             {
+                 conn.Close();
                  writelog(sql, ex.Message);
                 icount = null;
             }
@@ -293,17 +297,18 @@ namespace RalteRen.DBhelp
                 cct.cur_sql_errorcode = -1;
                 return cct;
             }
-            string[] allsqlarry = sql.Split(';');
+            string[] allsqlarry = splitsql(sql);
             f_connect_db();
+            MySqlConnection conn = new MySqlConnection(s_connect);
+            MySqlTransaction trans = null;
 
             try
             {
-                MySqlConnection conn = new MySqlConnection(s_connect);
                 MySqlCommand com = new MySqlCommand();
 
                 conn.Open();
                 com.Connection = conn;
-                MySqlTransaction trans = conn.BeginTransaction(); //开启一个事务
+                trans = conn.BeginTransaction(); //开启一个事务
                 com.Transaction = trans;
 
                 bool success = true;
@@ -332,6 +337,11 @@ namespace RalteRen.DBhelp
             }
             catch (Exception ex)
             {
+                 if (trans != null && trans.Connection != null)
+                 {
+                     try { trans.Rollback(); } catch (Exception) { }
+                 }
+                 conn.Close();
                  writelog(sql, ex.Message);
                  cct.cur_sql_rows = -1;
                  cct.cur_sql_errorcode = -1;
@@ -408,6 +418,7 @@ namespace RalteRen.DBhelp
             }
             catch (Exception ex)
             {
+                conn.Close();
                 errorlog(sql, ex.Message, cct);
                 cct.cur_sql_msg = ex.Source + "消息：" + ex.Message;
                 cct.cur_sql_errorcode = -1;
@@ -451,6 +462,7 @@ namespace RalteRen.DBhelp
             }
             catch (Exception ex)
             {
+                conn.Close();
                 result=-1;
                 writelog(ex.Source + "消息：" + ex.Message,"更新数据错误");
             }
@@ -494,6 +506,7 @@ namespace RalteRen.DBhelp
             }
             catch (Exception ex)
             {
+                conn.Close();
                 writelog(ex.Source + "消息：" + ex.Message, "更新数据错误");
                 cct.cur_sql_errorcode = -1;
                 cct.cur_tablename =  tablename;
@@ -674,9 +687,9 @@ namespace RalteRen.DBhelp
                 for (int j = 0; j < dt.Columns.Count; j++)
                 {
                     jsonString.Append("\"");
-                    jsonString.Append(dt.Columns[j].ColumnName);
+                    jsonString.Append(jsonescape(dt.Columns[j].ColumnName));
                     jsonString.Append("\":\"");
-                    jsonString.Append(dt.Rows[i][j].ToString());
+                    jsonString.Append(jsonescape(dt.Rows[i][j].ToString()));
                     jsonString.Append("\",");
                 }
                 if (dt.Columns.Count > 0)
@@ -689,7 +702,32 @@ namespace RalteRen.DBhelp
             {
                 jsonString.Remove(jsonString.Length - 1, 1);
             }
-            return jsonString.ToString().Replace("\\", "\\\\").Replace("\t", "\\t").Replace("\r\n", "\\r\\n");
+            return jsonString.ToString();
+        }
+
+        //json 字符串值中的 \ " 和控制字符转义
+        private static string jsonescape(string s)
+        {
+            return s.Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\t", "\\t").Replace("\r", "\\r").Replace("\n", "\\n");
+        }
+
+        //按;拆分多条sql，引号内的;不拆
+        private static string[] splitsql(string sql)
+        {
+            List<string> parts = new List<string>();
+            bool inquote = false;
+            int start = 0;
+            for (int k = 0; k < sql.Length; k++)
+            {
+                if (sql[k] == '\'') inquote = !inquote;
+                else if (sql[k] == ';' && !inquote)
+                {
+                    parts.Add(sql.Substring(start, k - start));
+                    start = k + 1;
+                }
+            }
+            parts.Add(sql.Substring(start));
+            return parts.ToArray();
         }
 
         /// <summary>
@@ -733,9 +771,10 @@ namespace RalteRen.DBhelp
              if(proname.ToUpper().IndexOf("#F")>1)
                {
                      procname =proname.Substring(0,proname.Length-2);
+                     sql2 = sql2 + procname + "(";
                      for (int i = 0; i < valuesarry.Length; i++)
                          {
-                             sql2 = sql2 +  procname + "('" + valuesarry[i].Replace("'", "''") + "',";
+                             sql2 = sql2 + "'" + valuesarry[i].Replace("'", "''") + "',";
                          }
                      sql2 = sql2.Substring(0, sql2.Length - 1);
                      sql2 = sql2 + ") as fv from dual";
@@ -852,7 +891,7 @@ namespace RalteRen.DBhelp
         public static DataSet getds(string sql)
         {
             CurContext cct = new CurContext();
-            string[] allsqlarry = sql.Split(';');
+            string[] allsqlarry = splitsql(sql);
             DataSet ds = new DataSet();
             f_connect_db();
             MySqlConnection conn = new MySqlConnection(s_connect);
@@ -875,6 +914,7 @@ namespace RalteRen.DBhelp
             }
             catch (Exception ex)
             {
+                conn.Close();
                 errorlog(sql, ex.Message, cct);
                 ds = null;
             }
