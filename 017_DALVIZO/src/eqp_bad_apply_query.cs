@@ -86,6 +86,7 @@ namespace DALVIZO
         private void repositoryItemButtonEdit1_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             TelreTor.mm_supplier_select MT = new TelreTor.mm_supplier_select();
+            if (MT.ShowDialog() == DialogResult.Cancel) return;
             this.gridView1.SetFocusedRowCellValue("contactid", MT.supplier_id);
             this.gridView1.SetFocusedRowCellValue("contactname", MT.suppliername);
         }
@@ -166,9 +167,9 @@ namespace DALVIZO
                 decimal total = 0;
                 for (int i = 0; i < this.gridView2.RowCount; i++)
                 {
-                    // Every line amount must unbox as decimal; a blank amount throws, and the
-                    // request total is then neither set nor saved.
-                    total += (decimal)this.gridView2.GetRowCellValue(i, "amount");
+                    // A blank amount counts as zero.
+                    object amount = this.gridView2.GetRowCellValue(i, "amount");
+                    if (amount != null && amount != DBNull.Value) total += Convert.ToDecimal(amount);
                 }
                 this.gridView1.SetFocusedRowCellValue("amount", total);
                 // The second save runs with its message turned off so the user sees one save
@@ -177,8 +178,10 @@ namespace DALVIZO
                 this.grid_m.f_update();
                 this.grid_m.ib_showupdatemsg = true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                this.grid_m.ib_showupdatemsg = true;
+                MessageBox.Show(ex.Message, "提示");
             }
         }
 

@@ -246,8 +246,8 @@ namespace GALSAVEX
             dt2.DefaultView.Sort = "sortno asc";
             DataTable dtzd = dt2.DefaultView.ToTable();
             string ss = "";
-            // The number of columns bounds how many items can be shown. The grid must hold a
-            // column for every configured item code.
+            // Positional reads stay within the column count, so more items than columns do not
+            // fail the load.
             int columnscount = grid_d.gridview.Columns.Count;
             for (int i = 0; i < dtzd.Rows.Count; i++)
             {
@@ -257,7 +257,7 @@ namespace GALSAVEX
                 czd = dtzd.Rows[i]["itemcode"].ToString().ToLower();
                 czdm = dtzd.Rows[i]["itemname"].ToString();
                 DevExpress.XtraGrid.Columns.GridColumn mycolumn = grid_d.gridview.Columns.ColumnByFieldName(czd);
-                ss = grid_d.gridview.Columns[i].FieldName;
+                if (i < columnscount) ss = grid_d.gridview.Columns[i].FieldName;
                 // Items with no matching grid column are skipped. Columns that no item names keep
                 // the caption and visibility set in the designer.
                 if (mycolumn != null)
