@@ -195,6 +195,8 @@ namespace RalteRen.Tests
             click(f, "toolStripButton4");
             run(() => gm(f).gridview.PerformCellButtonClick(gm(f).gridview.FocusedRowHandle, gm(f).gridview.Columns["contactname"]),
                 dlg => pick(dlg, "framegrid1", "contactcode", code));
+            // the picker closed without a choice leaves the contact
+            run(() => gm(f).gridview.PerformCellButtonClick(gm(f).gridview.FocusedRowHandle, gm(f).gridview.Columns["contactname"]), dlg => { });
             click(f, "toolStripButton3");
             f.Close();
             Assert.Equal("10", db("mm_equip_car", "state", id));

@@ -560,6 +560,12 @@ namespace RalteRen.Tests
             close(f);
             Assert.Equal("30", db("cm_contract_claim", "apply_state", id));
             Assert.Equal(1L, flows("cm_contract_claim", id));
+            // a submitted claim is not submitted again
+            f = open("TELDEVIK.cm_contract.cm_contract_claim");
+            Assert.True(focus(grid(f), id));
+            click(f, "toolStripButton4");
+            close(f);
+            Assert.Equal(1L, flows("cm_contract_claim", id));
             remove("cm_contract_claim", id);
         }
 
@@ -611,8 +617,10 @@ namespace RalteRen.Tests
             click(f, "toolStripButton4");
             d.gridview.SetFocusedRowCellValue("itemname", "人工");
             d.gridview.SetFocusedRowCellValue("amount", 150m);
+            click(f, "toolStripButton4");
+            d.gridview.SetFocusedRowCellValue("itemname", "待定");   // no amount: counts as zero
             click(f, "toolStripButton6");
-            Assert.Equal(2L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from cm_workorder_d where mainid=@p0", id)));
+            Assert.Equal(3L, Convert.ToInt64(ServiceFixture.Scalar("select count(*) from cm_workorder_d where mainid=@p0", id)));
             Assert.Equal(750m, Convert.ToDecimal(db("cm_workorder_m", "budamount", id)));
 
             Assert.True(focus(grid(f), id));
