@@ -2,7 +2,7 @@
 -- the table codes the report code reads, and the sample report r_pmm_order_list (purchase order,
 -- menu 1502). Load after schema.sql (db/load.sh).
 --
--- How cellreport fills a report (011_RalteRenreport/src/cellreport.cs):
+-- How cellreport fills a report (RalteRen.report/src/cellreport.cs):
 --   rep_report (rep_code) -> temp_id -> rep_template.temp_sql is run with the caller's condition:
 --     a SQL predicate (e.g. mm_order_m.id='…') replaces (1=1) and {0} becomes '';
 --     a single value (a document id) replaces {0}.

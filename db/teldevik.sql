@@ -1,4 +1,4 @@
--- 预算、合同、成本 (003_TELDEVIK): 表、表代码与列标题。列取自各表格的 FieldName、弹出窗口编辑框的 Tag
+-- 预算、合同、成本 (TELDEVIK): 表、表代码与列标题。列取自各表格的 FieldName、弹出窗口编辑框的 Tag
 -- 与 U_updatesql（inventory 附录 B/C）；在 schema.sql 之后加载。菜单行（menu_01…menu_0306）已在 seed.sql 中。
 
 CREATE TABLE IF NOT EXISTS cm_contract (

@@ -1,4 +1,4 @@
--- 公共选择窗口 (002_TelreTor): tables and table codes of the shared pickers.
+-- 公共选择窗口 (TelreTor): tables and table codes of the shared pickers.
 -- Load after schema.sql; cm_contract (teldevik.sql) and mm_contact_info (velvelia.sql) belong to their modules.
 
 -- 成本科目 (fm_costsubject_select)

@@ -6,7 +6,7 @@ using static RalteRen.Tests.ScreenDriver;
 namespace RalteRen.Tests
 {
     /// <summary>
-    /// 焊接管理 (009_ALLAVIA), jobs 107-109: each list opened from its menu row, a row added through
+    /// 焊接管理 (ALLAVIA), jobs 107-109: each list opened from its menu row, a row added through
     /// its edit dialog, saved, edited again after reopening, then deleted; rows checked in MariaDB.
     /// </summary>
     [Collection("service")]

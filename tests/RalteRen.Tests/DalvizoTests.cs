@@ -9,7 +9,7 @@ using static RalteRen.Tests.ScreenDriver;
 namespace RalteRen.Tests
 {
     /// <summary>
-    /// 设备管理 (017_DALVIZO), jobs 112-130: each screen opened from its menu row, its toolbar buttons
+    /// 设备管理 (DALVIZO), jobs 112-130: each screen opened from its menu row, its toolbar buttons
     /// clicked (verdict dialog and pickers answered), and the rows checked in MariaDB.
     /// </summary>
     [Collection("service")]

@@ -7,7 +7,7 @@ using static RalteRen.Tests.ScreenDriver;
 namespace RalteRen.Tests
 {
     /// <summary>
-    /// 人事工资 (018_GALSAVEX): screens opened from their menu rows, toolbar buttons clicked, rows checked in MariaDB.
+    /// 人事工资 (GALSAVEX): screens opened from their menu rows, toolbar buttons clicked, rows checked in MariaDB.
     /// </summary>
     [Collection("service")]
     public class GalsavexTests

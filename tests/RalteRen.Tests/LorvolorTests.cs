@@ -8,7 +8,7 @@ using static RalteRen.Tests.ScreenDriver;
 namespace RalteRen.Tests
 {
     /// <summary>
-    /// 项目管理 (007_LORVOLOR), jobs 86-103: each screen opened from its menu row, rows entered
+    /// 项目管理 (LORVOLOR), jobs 86-103: each screen opened from its menu row, rows entered
     /// through its buttons and pop-ups, saved, checked in MariaDB, reopened and deleted.
     /// </summary>
     [Collection("service")]

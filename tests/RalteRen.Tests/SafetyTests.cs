@@ -11,7 +11,7 @@ using static RalteRen.Tests.ScreenDriver;
 namespace RalteRen.Tests
 {
     /// <summary>
-    /// 安全环境 (005_SYMEZA), jobs 45-51: each screen opened from its menu row, its toolbar buttons
+    /// 安全环境 (SYMEZA), jobs 45-51: each screen opened from its menu row, its toolbar buttons
     /// clicked, its pop-up filled, and the rows checked in MariaDB after save and after reopening.
     /// </summary>
     [Collection("service")]

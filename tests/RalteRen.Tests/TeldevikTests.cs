@@ -8,7 +8,7 @@ using static RalteRen.Tests.ScreenDriver;
 namespace RalteRen.Tests
 {
     /// <summary>
-    /// 预算、合同、成本 (003_TELDEVIK): screens opened from their menu rows, toolbar buttons clicked,
+    /// 预算、合同、成本 (TELDEVIK): screens opened from their menu rows, toolbar buttons clicked,
     /// pop-ups filled, rows checked in MariaDB.
     /// </summary>
     [Collection("service")]

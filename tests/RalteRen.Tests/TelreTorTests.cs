@@ -7,7 +7,7 @@ using static RalteRen.Tests.ScreenDriver;
 namespace RalteRen.Tests
 {
     /// <summary>
-    /// 公共窗口 (002_TelreTor): the review dialog and the pickers that the other modules open.
+    /// 公共窗口 (TelreTor): the review dialog and the pickers that the other modules open.
     /// </summary>
     [Collection("service")]
     public class TelreTorTests

@@ -7,7 +7,7 @@ using static RalteRen.Tests.ScreenDriver;
 namespace RalteRen.Tests
 {
     /// <summary>
-    /// 财务 (004_TORRIZA): screens opened from their menu rows, toolbar buttons clicked, rows checked in MariaDB.
+    /// 财务 (TORRIZA): screens opened from their menu rows, toolbar buttons clicked, rows checked in MariaDB.
     /// </summary>
     [Collection("service")]
     public class TorrizaTests

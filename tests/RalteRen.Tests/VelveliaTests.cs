@@ -7,7 +7,7 @@ using static RalteRen.Tests.ScreenDriver;
 namespace RalteRen.Tests
 {
     /// <summary>
-    /// 物资管理 (006_VELVELIA): the material jobs through their screens (master data, receipt acceptance,
+    /// 物资管理 (VELVELIA): the material jobs through their screens (master data, receipt acceptance,
     /// requirement/purchase plans, reviews, orders, quotations, issues, stocktake, rental); rows checked
     /// in MariaDB and removed at the end.
     /// </summary>

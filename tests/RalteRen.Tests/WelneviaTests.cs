@@ -7,7 +7,7 @@ using static RalteRen.Tests.ScreenDriver;
 namespace RalteRen.Tests
 {
     /// <summary>
-    /// 质量管理 (008_WELNEVIA), jobs 104-106: NCR and observation lists through their edit
+    /// 质量管理 (WELNEVIA), jobs 104-106: NCR and observation lists through their edit
     /// pop-ups, the ITP header with a process step; rows checked in MariaDB, then deleted.
     /// </summary>
     [Collection("service")]
