@@ -510,7 +510,7 @@ namespace TELDEVIK.cm_contract
             this.Text = "合同变更编辑";
             this.U_ibcheckauth = false;
             this.wincct = curContext1;
-            this.Load += new System.EventHandler(this.cm_contract_claim_edit_Load);
+            this.Load += new System.EventHandler(this.cm_contract_alter_edit_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

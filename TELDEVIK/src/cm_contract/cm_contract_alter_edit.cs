@@ -19,7 +19,7 @@ namespace TELDEVIK.cm_contract
             baselayout1.saverowdata();
         }
 
-        private void cm_contract_claim_edit_Load(object sender, EventArgs e)
+        private void cm_contract_alter_edit_Load(object sender, EventArgs e)
         {
             // Binds the editors by their Tag names to gd.
             baselayout1.bindlayoutdata(gd, ib_caneditdata);
