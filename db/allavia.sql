@@ -1,4 +1,4 @@
--- 焊接管理 (ALLAVIA): tables and table codes for jobs 107-109 (wed_welder_list, wed_weldmate_list, wed_wps_list).
+-- 焊接管理 (ALLAVIA): tables and table codes (wed_welder_list, wed_weldmate_list, wed_wps_list).
 -- Columns come from the grids' FieldNames and U_updatesql lists; menu rows are in seed.sql. Load after schema.sql.
 
 CREATE TABLE IF NOT EXISTS pm_welder_list (

@@ -1,4 +1,4 @@
--- 设备管理 (DALVIZO): tables, table codes, column captions and report definitions for jobs 112-130.
+-- 设备管理 (DALVIZO): tables, table codes, column captions and report definitions.
 -- Columns come from the grids' FieldNames and U_updatesql strings (DALVIZO/src); load after schema.sql and report.sql.
 -- Document state: 0 draft, 10 returned, 30 submitted, 50 checked, 70 approved.
 

@@ -1,4 +1,4 @@
--- 人事工资 (GALSAVEX): tables, views, table codes, column captions and sample rows for jobs 131-139.
+-- 人事工资 (GALSAVEX): tables, views, table codes, column captions and sample rows.
 -- Columns come from the grids' FieldNames (GALSAVEX/src); load after schema.sql.
 
 -- 131 人员证件管理 (hr_cert_list)

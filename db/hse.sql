@@ -1,4 +1,4 @@
--- 安全环境 (SYMEZA): tables, table codes, column captions and menu rows for jobs 45-51.
+-- 安全环境 (SYMEZA): tables, table codes, column captions and menu rows.
 -- Columns come from the grids' FieldNames and the pop-ups' Tags (SYMEZA/src); load after schema.sql.
 
 -- 45 安全日常巡检 (hse_daycheck_list, pop-up hse_daycheck_edit)

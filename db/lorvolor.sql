@@ -1,4 +1,4 @@
--- 项目管理 (LORVOLOR): tables, table codes, column captions and report definitions for jobs 86-103.
+-- 项目管理 (LORVOLOR): tables, table codes, column captions and report definitions.
 -- Columns come from the grids' FieldNames and the pop-ups' Tags (LORVOLOR/src); load after schema.sql, report.sql, telretor.sql (sys_wbs) and teldevik.sql (cm_* budget/contract tables the pickers read).
 
 

@@ -1,4 +1,4 @@
--- 财务 (TORRIZA): tables, views and table codes for jobs 38-44.
+-- 财务 (TORRIZA): tables, views and table codes.
 -- Columns come from the grids' FieldNames (TORRIZA/src); load after schema.sql.
 
 -- 39-40 员工借款/还款表头 (fm_emp_getmoney_list, fm_emp_returnmoney_list)

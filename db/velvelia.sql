@@ -1,4 +1,4 @@
--- 物资管理 (VELVELIA): tables, views, procedures and table codes for jobs 52-85
+-- 物资管理 (VELVELIA): tables, views, procedures and table codes
 -- (material codes, suppliers, requirement/purchase plans, inquiries, orders, receipts, issues,
 -- returns, stocktaking, rental). Columns come from the grids' FieldNames, U_updatesql lists and the
 -- columns the code writes; menu rows are in seed.sql. Load after schema.sql.

@@ -1,4 +1,4 @@
--- 质量管理 (WELNEVIA): tables, table codes and column captions for jobs 104-106.
+-- 质量管理 (WELNEVIA): tables, table codes and column captions.
 -- Columns come from the grids' FieldNames and the pop-ups' Tags (WELNEVIA/src); load after schema.sql.
 
 

@@ -6,7 +6,7 @@ using static RalteRen.Tests.ScreenDriver;
 namespace RalteRen.Tests
 {
     /// <summary>
-    /// 焊接管理 (ALLAVIA), jobs 107-109: each list opened from its menu row, a row added through
+    /// 焊接管理 (ALLAVIA): each list opened from its menu row, a row added through
     /// its edit dialog, saved, edited again after reopening, then deleted; rows checked in MariaDB.
     /// </summary>
     [Collection("service")]
@@ -30,19 +30,19 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job107_qualified_welders()
+        public void qualified_welders()
         {
             listjob("ALLAVIA.wed_welder_list", "pm_welder_list", "weldername", "张焊工", "certno", "HG-2024-001");
         }
 
         [Fact]
-        public void Job108_welding_consumable_qualification()
+        public void welding_consumable_qualification()
         {
             listjob("ALLAVIA.wed_weldmate_list", "pm_wed_weldmate", "itemname", "E4303 焊条评定", "mategrade", "J422");
         }
 
         [Fact]
-        public void Job109_welding_procedure_qualification()
+        public void welding_procedure_qualification()
         {
             listjob("ALLAVIA.wed_wps_list", "pm_wed_wps", "wpq_no", "PQR-001", "weldmethod", "SMAW", "0");
         }

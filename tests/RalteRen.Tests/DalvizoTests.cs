@@ -9,7 +9,7 @@ using static RalteRen.Tests.ScreenDriver;
 namespace RalteRen.Tests
 {
     /// <summary>
-    /// 设备管理 (DALVIZO), jobs 112-130: each screen opened from its menu row, its toolbar buttons
+    /// 设备管理 (DALVIZO): each screen opened from its menu row, its toolbar buttons
     /// clicked (verdict dialog and pickers answered), and the rows checked in MariaDB.
     /// </summary>
     [Collection("service")]
@@ -93,7 +93,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job112_scrap_note_lines_from_equipment_and_confirm()
+        public void scrap_note_lines_from_equipment_and_confirm()
         {
             string sn = "EQ-B" + tag(), eid = equipment(sn);
             Form f = open("DALVIZO.eqp_bad_apply");
@@ -115,13 +115,13 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job113_scrap_note_check()
+        public void scrap_note_check()
         {
             review("DALVIZO.eqp_bad_apply_check", "mm_equip_bad_m", header("mm_equip_bad_m", "30"), "30", "50", "check");
         }
 
         [Fact]
-        public void Job114_scrap_note_approval_marks_equipment_only_on_pass()
+        public void scrap_note_approval_marks_equipment_only_on_pass()
         {
             string kept = equipment("EQ-K" + tag()), no = header("mm_equip_bad_m", "50");
             exec("insert into mm_equip_bad_d (id,mainid,equipid,qty) values (@p0,@p1,@p2,1)", uid(), no, kept);
@@ -139,13 +139,13 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job115_scrap_note_unapprove()
+        public void scrap_note_unapprove()
         {
             unapprove("DALVIZO.eqp_bad_apply_query", "mm_equip_bad_m", header("mm_equip_bad_m", "70"));
         }
 
         [Fact]
-        public void Job116_transport_sheet_lines_and_submit()
+        public void transport_sheet_lines_and_submit()
         {
             Form f = open("DALVIZO.eqp_car_trans");
             click(f, "toolStripButton1");
@@ -174,19 +174,19 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job117_transport_sheet_check()
+        public void transport_sheet_check()
         {
             review("DALVIZO.eqp_car_trans_check", "mm_equip_car", header("mm_equip_car", "30"), "30", "50", "check");
         }
 
         [Fact]
-        public void Job118_transport_sheet_approval()
+        public void transport_sheet_approval()
         {
             review("DALVIZO.eqp_car_trans_approval", "mm_equip_car", header("mm_equip_car", "50"), "50", "70", "approval");
         }
 
         [Fact]
-        public void Job119_transport_sheet_unapprove_and_supplier()
+        public void transport_sheet_unapprove_and_supplier()
         {
             string id = header("mm_equip_car", "70"), cid = uid(), code = "GYS" + tag();
             exec("insert into mm_contact_info (id,contactcode,contactname) values (@p0,@p1,'顺达运输')", cid, code);
@@ -205,7 +205,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job120_depreciation_linked_to_equipment_by_number()
+        public void depreciation_linked_to_equipment_by_number()
         {
             string sn = "EQ-D" + tag(), eid = equipment(sn);
             Form f = open("DALVIZO.eqp_equip_depr");
@@ -220,7 +220,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job121_transfer_record_starts_from_stock()
+        public void transfer_record_starts_from_stock()
         {
             string sn = "EQ-F" + tag(), eid = equipment(sn);
             Form f = open("DALVIZO.eqp_float_list");
@@ -234,7 +234,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job122_rental_sheet_lines_ledger_and_check()
+        public void rental_sheet_lines_ledger_and_check()
         {
             string no = "ZL-" + tag();
             Form f = open("DALVIZO.eqp_rent_list");
@@ -261,13 +261,13 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job123_rental_sheet_check()
+        public void rental_sheet_check()
         {
             review("DALVIZO.eqp_rent_list_check", "mm_equip_rent", rentsheet("30"), "30", "50", "check");
         }
 
         [Fact]
-        public void Job124_rental_sheet_approval()
+        public void rental_sheet_approval()
         {
             string id = rentsheet("50");
             Form f = open("DALVIZO.eqp_rent_list_check", "批准");
@@ -279,13 +279,13 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job125_rental_sheet_unapprove()
+        public void rental_sheet_unapprove()
         {
             unapprove("DALVIZO.eqp_rent_list_query", "mm_equip_rent", header("mm_equip_rent", "70"));
         }
 
         [Fact]
-        public void Job126_rent_fee_from_rental_sheet_calculated()
+        public void rent_fee_from_rental_sheet_calculated()
         {
             // an approved rental sheet: 2 cranes at 100 a day from 2024-03-01
             string no = "ZL-" + tag();
@@ -325,19 +325,19 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job127_rent_fee_check()
+        public void rent_fee_check()
         {
             review("DALVIZO.eqp_rentmoney_check", "mm_equip_rentmoney", header("mm_equip_rentmoney", "30"), "30", "50", "check");
         }
 
         [Fact]
-        public void Job128_rent_fee_approval()
+        public void rent_fee_approval()
         {
             review("DALVIZO.eqp_rentmoney_approval", "mm_equip_rentmoney", header("mm_equip_rentmoney", "50"), "50", "70", "approval");
         }
 
         [Fact]
-        public void Job129_rent_fee_unapprove_and_line_end_date()
+        public void rent_fee_unapprove_and_line_end_date()
         {
             string id = header("mm_equip_rentmoney", "70"), line = uid();
             exec("insert into mm_equip_rentmoneyd (id,mainid,equipname,qty,rentprice,rentunit,rentqty,startdate,enddate,amount,createdate) values (@p0,@p1,'吊车',2,100,'天',10,'2024-03-01','2024-03-10',2000,now())", line, id);
@@ -353,7 +353,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job130_repair_record_with_lines()
+        public void repair_record_with_lines()
         {
             string sn = "EQ-R" + tag(), eid = equipment(sn);
             Form f = open("DALVIZO.eqp_repair_list");

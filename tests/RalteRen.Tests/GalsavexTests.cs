@@ -21,7 +21,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void job137_salary_items_typed_into_the_list_sorted_by_sortno()
+        public void salary_items_typed_into_the_list_sorted_by_sortno()
         {
             string name = "测试项" + tag();
             Form f = open("GALSAVEX.hr_salary_item");
@@ -58,7 +58,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void job132_salary_sheet_from_attendance_sheet_calculated_with_payslip()
+        public void salary_sheet_from_attendance_sheet_calculated_with_payslip()
         {
             string no = "GZ" + tag();
             // 个人月工资 8000（个人工资项目），项目经理岗位饭补 500（岗位工资项目）
@@ -129,7 +129,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void job131_certificate_typed_stored_and_deleted()
+        public void certificate_typed_stored_and_deleted()
         {
             string no = "ZS" + tag();
             Form f = open("GALSAVEX.hr_cert_list");
@@ -164,7 +164,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void job133_134_salary_check_and_approval()
+        public void salary_check_and_approval()
         {
             string id = "t133_" + Guid.NewGuid().ToString("N").Substring(0, 8);
             ServiceFixture.Scalar("insert into hr_emp_salary_m (id,sheetno,name,years,monthe,state) values (@p0,@p0,'测试工资审核',2024,5,'30')", id);
@@ -191,7 +191,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void job135_salary_query_payroll_and_unapprove()
+        public void salary_query_payroll_and_unapprove()
         {
             string id = "t135_" + Guid.NewGuid().ToString("N").Substring(0, 8);
             ServiceFixture.Scalar("insert into hr_emp_salary_m (id,sheetno,name,years,monthe,state) values (@p0,@p0,'测试工资反审核',2024,5,'70')", id);
@@ -214,7 +214,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void job138_post_salary_item_select_save_delete()
+        public void post_salary_item_select_save_delete()
         {
             Form f = open("GALSAVEX.hr_salary_pos_item");
             framegrid post = field<framegrid>(f, "framegrid1");
@@ -240,7 +240,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void job136_personal_salary_item_selected_typed_and_deleted()
+        public void personal_salary_item_selected_typed_and_deleted()
         {
             Form f = open("GALSAVEX.hr_emp_salaryitem_set");
             try
@@ -271,7 +271,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void job139_trade_salary_item_selected_typed_and_deleted()
+        public void trade_salary_item_selected_typed_and_deleted()
         {
             Form f = open("GALSAVEX.hr_salary_worktype_item");
             try

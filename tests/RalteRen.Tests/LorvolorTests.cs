@@ -8,7 +8,7 @@ using static RalteRen.Tests.ScreenDriver;
 namespace RalteRen.Tests
 {
     /// <summary>
-    /// 项目管理 (LORVOLOR), jobs 86-103: each screen opened from its menu row, rows entered
+    /// 项目管理 (LORVOLOR): each screen opened from its menu row, rows entered
     /// through its buttons and pop-ups, saved, checked in MariaDB, reopened and deleted.
     /// </summary>
     [Collection("service")]
@@ -62,7 +62,7 @@ namespace RalteRen.Tests
         static string uid() { return Guid.NewGuid().ToString(); }
 
         [Fact]
-        public void Job86_project_file_query()
+        public void project_file_query()
         {
             string id = uid();
             ServiceFixture.Scalar("insert into dm_file_list (id,filecode,filename) values (@p0,'WJ-086','施工组织设计.pdf')", id);
@@ -83,7 +83,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job87_work_plan_add_and_submit()
+        public void work_plan_add_and_submit()
         {
             const string table = "pm_work_plan";
             Form f = open("WELNEVIA.pm_work_plan");
@@ -108,14 +108,14 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job88_concrete_mix_designs()
+        public void concrete_mix_designs()
         {
             popupjob("LORVOLOR.concrete.pm_con_mix", "pm_concrete_mix", "toolStripButton4",
                 "concretegrade", "C30", "usearea", "地下室底板");
         }
 
         [Fact]
-        public void Job89_concrete_plan_lines_and_submit()
+        public void concrete_plan_lines_and_submit()
         {
             string mix = uid(), mixno = "PHB-" + DateTime.Now.ToString("HHmmssfff");
             ServiceFixture.Scalar("insert into pm_concrete_mix (id,sheetno,concretegrade) values (@p0,@p1,'C35')", mix, mixno);
@@ -164,7 +164,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job90_concrete_pour_orders()
+        public void concrete_pour_orders()
         {
             popupjob("LORVOLOR.concrete.pm_con_workorder", "pm_concrete_workorder", "toolStripButton4",
                 "useposition", "3#楼二层梁板", "weather", "晴");
@@ -212,19 +212,19 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job91_change_requests()
+        public void change_requests()
         {
             changejob("LORVOLOR.pm_cr", "pm_cr", "pm_cr_doc", true);
         }
 
         [Fact]
-        public void Job92_design_changes()
+        public void design_changes()
         {
             changejob("LORVOLOR.pm_den", "pm_den", "pm_den_doc", false);
         }
 
         [Fact]
-        public void Job93_document_categories_and_files()
+        public void document_categories_and_files()
         {
             const string cls = "LORVOLOR.pm_doc_manager";
             string code = "T93" + DateTime.Now.ToString("HHmmssfff");
@@ -267,25 +267,25 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job94_field_change_requests()
+        public void field_change_requests()
         {
             changejob("LORVOLOR.pm_fcr", "pm_fcr", "pm_fcr_doc", true);
         }
 
         [Fact]
-        public void Job95_power_use_records()
+        public void power_use_records()
         {
             masterdetail("LORVOLOR.pm_power_use_list", "pm_power_use_m", "pm_power_use_d", "sheetname", "五月用电", "thisuse", 1250m);
         }
 
         [Fact]
-        public void Job96_water_use_records()
+        public void water_use_records()
         {
             masterdetail("LORVOLOR.pm_water_use_list", "pm_water_use_m", "pm_water_use_d", "sheetname", "五月用水", "thisuse", 86m);
         }
 
         [Fact]
-        public void Job97_risk_add_check_publish_close()
+        public void risk_add_check_publish_close()
         {
             const string cls = "LORVOLOR.pm_risk_list", table = "pm_risk_list";
             Form f = open(cls);
@@ -374,7 +374,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job98_task_plan_predecessor_and_successor()
+        public void task_plan_predecessor_and_successor()
         {
             string wbs = wbsnode(), a = null, b = null, qid;
             try
@@ -405,7 +405,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job99_task_completion()
+        public void task_completion()
         {
             string wbs = wbsnode(), id = null, qid;
             try
@@ -426,7 +426,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job100_completed_task_query_and_report()
+        public void completed_task_query_and_report()
         {
             string wbs = wbsnode(), id = null, qid;
             try
@@ -455,7 +455,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job101_wbs_tree()
+        public void wbs_tree()
         {
             const string cls = "LORVOLOR.pm_wbs_set";
             Form f = open(cls);
@@ -493,7 +493,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job102_start_work_application_and_submit()
+        public void start_work_application_and_submit()
         {
             const string table = "pm_work_start";
             string wbs = uid();
@@ -526,7 +526,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job103_work_stoppage_and_restart_edit()
+        public void work_stoppage_and_restart_edit()
         {
             const string cls = "LORVOLOR.pm_work_stop", table = "pm_work_stop";
             Form f = open(cls);

@@ -72,7 +72,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void job110_report_list_add_export_delete_import()
+        public void report_list_add_export_delete_import()
         {
             string code = "r_test_" + Guid.NewGuid().ToString("N").Substring(0, 8);
             Form f = open("RalteRen.report.rep_report_list");
@@ -117,7 +117,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void job111_report_from_menu_asks_order_no_and_shows_it()
+        public void report_from_menu_asks_order_no_and_shows_it()
         {
             string mid = "t111_" + Guid.NewGuid().ToString("N").Substring(0, 8);
             string no = "DD" + mid.Substring(5);

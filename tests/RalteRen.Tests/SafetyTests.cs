@@ -11,7 +11,7 @@ using static RalteRen.Tests.ScreenDriver;
 namespace RalteRen.Tests
 {
     /// <summary>
-    /// 安全环境 (SYMEZA), jobs 45-51: each screen opened from its menu row, its toolbar buttons
+    /// 安全环境 (SYMEZA): each screen opened from its menu row, its toolbar buttons
     /// clicked, its pop-up filled, and the rows checked in MariaDB after save and after reopening.
     /// </summary>
     [Collection("service")]
@@ -35,7 +35,7 @@ namespace RalteRen.Tests
         #endregion
 
         [Fact]
-        public void Job45_daily_inspection_add_edit_save_and_attachments()
+        public void daily_inspection_add_edit_save_and_attachments()
         {
             const string cls = "SYMEZA.hse_daycheck_list", table = "hse_daycheck";
             leftovers(table, "title", "五月巡检");
@@ -80,7 +80,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job46_environmental_factors_add_save_and_popup_only_edits_state_0_or_10()
+        public void environmental_factors_add_save_and_popup_only_edits_state_0_or_10()
         {
             const string cls = "SYMEZA.hse_env_factor_detail", table = "hse_env_factor_detail";
             leftovers(table, "poll_factor", "扬尘");
@@ -126,7 +126,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job47_fire_key_locations_add_edit_delete_save()
+        public void fire_key_locations_add_edit_delete_save()
         {
             const string cls = "SYMEZA.hse_fire_def", table = "hse_fire_def";
             leftovers(table, "part_name", "油库");
@@ -155,7 +155,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job48_major_hazards_add_and_edit_risk_scores()
+        public void major_hazards_add_and_edit_risk_scores()
         {
             const string cls = "SYMEZA.hse_important_danger_list", table = "hse_important_danger_list";
             leftovers(table, "hazard_source", "吊物坠落");
@@ -189,7 +189,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job49_hazard_rectification_add_via_popup()
+        public void hazard_rectification_add_via_popup()
         {
             const string cls = "SYMEZA.hse_safe_danger_list", table = "hse_safe_danger_list";
             leftovers(table, "hidden_desc", "连墙件缺失");
@@ -236,14 +236,14 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job50_safety_staff_add_delete_save()
+        public void safety_staff_add_delete_save()
         {
             registerjob("SYMEZA.hse_safe_worker", "hse_safe_worker", "row_order",
                 "full_name", "张安全", "company", "一分公司", "person_category", "专职安全员", "doc_num", "AQ-2024-001");
         }
 
         [Fact]
-        public void Job51_special_trade_workers_add_delete_save()
+        public void special_trade_workers_add_delete_save()
         {
             registerjob("SYMEZA.hse_special_worker", "hse_special_worker", "sortno",
                 "full_name", "陈电工", "gender", "男", "job_category", "电工作业", "doc_num", "TZ-2024-009");

@@ -15,7 +15,7 @@ namespace RalteRen.Tests
     public class TeldevikTests
     {
         [Fact]
-        public void Job02_construction_budget_line_and_its_resources()
+        public void construction_budget_line_and_its_resources()
         {
             string id = addinpopup("TELDEVIK.cm_budget.cm_budget_edit", "sheetname", "一期施工图预算", "projname", "示范一期", "projqty", 1200m);
             Assert.Equal("施工图预算", db("cm_proj_main", "budtype", id));
@@ -50,7 +50,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job05_quantity_signoff_details_report_and_confirm()
+        public void quantity_signoff_details_report_and_confirm()
         {
             Form f = open("TELDEVIK.cm_budget.cm_proj_sign");
             string id = null;
@@ -91,7 +91,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job12_works_subcontract_through_popup()
+        public void works_subcontract_through_popup()
         {
             string id = addinpopup("TELDEVIK.cm_contract.cm_prjsub_contract_edit", "contractname", "主体结构分包", "ownername", "华建建设", "selfname", "宏达劳务",
                 "amount", 880000m, "signdate", new DateTime(2024, 3, 1));
@@ -106,7 +106,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job20_progress_settlement_lines_from_completed_quantities()
+        public void progress_settlement_lines_from_completed_quantities()
         {
             string cont = uid(), code = "JS" + cont.Substring(0, 6);
             ServiceFixture.Scalar("insert into cm_contract_cont (id,mainid,linenum,itemcode,itemname,unit,qty,price) values (@p0,@p1,1,@p2,'砌体','m3',100,50)", cont, uid(), code);
@@ -153,7 +153,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job19_work_order_unapprove_clears_flow()
+        public void work_order_unapprove_clears_flow()
         {
             string id = Guid.NewGuid().ToString();
             ServiceFixture.Scalar("insert into cm_workorder_m (id,state,sheetno,workname) values (@p0,'70','WO-T1','反审核测试')", id);
@@ -167,7 +167,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job09_contract_lines_from_bid_budget()
+        public void contract_lines_from_bid_budget()
         {
             string no = "TB-" + Guid.NewGuid().ToString("N").Substring(0, 8), bud = Guid.NewGuid().ToString(), id = Guid.NewGuid().ToString();
             ServiceFixture.Scalar("insert into cm_proj_main (id,sheetno,budtype,state) values (@p0,@p1,'投标预算','50')", bud, no);
@@ -184,7 +184,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job04_budget_materials_get_codes()
+        public void budget_materials_get_codes()
         {
             string name = "测试钢筋" + Guid.NewGuid().ToString("N").Substring(0, 6), id = Guid.NewGuid().ToString();
             ServiceFixture.Scalar("insert into cm_proj_allmate (id,matename,spec,texture,unit,qty) values (@p0,@p1,'Φ12','HRB400','t',3)", id, name);
@@ -197,7 +197,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job36_wbs_cost_rollup()
+        public void wbs_cost_rollup()
         {
             string proj = RalteRen.baseclass.globalvar.cct.projcode, p = Guid.NewGuid().ToString(), c = Guid.NewGuid().ToString();
             string pc = "WT" + Guid.NewGuid().ToString("N").Substring(0, 6), cc = pc + ".1";
@@ -234,7 +234,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job34_monthly_cost_collection()
+        public void monthly_cost_collection()
         {
             string proj = RalteRen.baseclass.globalvar.cct.projcode, id = Guid.NewGuid().ToString(), o = Guid.NewGuid().ToString();
             string wc = "WC" + uid().Substring(0, 6), w = newwbs(wc);
@@ -262,7 +262,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job35_cost_allocation_to_wbs()
+        public void cost_allocation_to_wbs()
         {
             string line = uid(), wc = "WD" + uid().Substring(0, 6), w = newwbs(wc);
             ServiceFixture.Scalar("insert into cm_costclt_d (id,mainid,costcode,costname,actcost,cltyear,cltmonth,source,projcode) values (@p0,@p1,'0103','机械费',620,2031,4,'租赁结算',@p2)",
@@ -321,7 +321,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job01_bid_budget_header_lines_and_check()
+        public void bid_budget_header_lines_and_check()
         {
             Form f = open("TELDEVIK.cm_budget.cm_bid_budget_edit");
             string id = null;
@@ -380,7 +380,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job03_budget_materials_header_lines_and_check()
+        public void budget_materials_header_lines_and_check()
         {
             Form f = open("TELDEVIK.cm_budget.cm_budget_mate");
             string id = null;
@@ -444,19 +444,19 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job06_quantity_signoff_check()
+        public void quantity_signoff_check()
         {
             signoffreview("TELDEVIK.cm_budget.cm_proj_sign_check", "30", "0", "50", "check");
         }
 
         [Fact]
-        public void Job07_quantity_signoff_approval()
+        public void quantity_signoff_approval()
         {
             signoffreview("TELDEVIK.cm_budget.cm_proj_sign_approval", "50", "30", "70", "approval");
         }
 
         [Fact]
-        public void Job08_quantity_signoff_report_and_unapprove()
+        public void quantity_signoff_report_and_unapprove()
         {
             string id = signoff("70");
             ServiceFixture.Scalar("insert into cm_proj_sign_d (id,mainid,itemname,amount) values (@p0,@p1,'回填土',80)", uid(), id);
@@ -468,7 +468,7 @@ namespace RalteRen.Tests
             remove("cm_proj_sign", id, "cm_proj_sign_d");
         }
         [Fact]
-        public void Job10_purchase_contract_through_popup_and_check()
+        public void purchase_contract_through_popup_and_check()
         {
             Form f = open("TELDEVIK.cm_contract.cm_contract_mate_edit");
             string id = null;
@@ -494,7 +494,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job11_labour_subcontract_through_popup_and_check()
+        public void labour_subcontract_through_popup_and_check()
         {
             string id = addinpopup("TELDEVIK.cm_contract.cm_labor_contract_edit", "contractname", "木工劳务分包", "ownername", "华建建设", "selfname", "宏达劳务",
                 "amount", 120000m, "signdate", new DateTime(2024, 3, 5));
@@ -516,7 +516,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job13_contract_change_record_and_submit()
+        public void contract_change_record_and_submit()
         {
             Form f = open("TELDEVIK.cm_contract.cm_contract_alter");
             string id = null;
@@ -540,7 +540,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job14_contract_claim_record_and_submit()
+        public void contract_claim_record_and_submit()
         {
             Form f = open("TELDEVIK.cm_contract.cm_contract_claim");
             string id = null;
@@ -570,7 +570,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job15_contract_fine_record_and_check()
+        public void contract_fine_record_and_check()
         {
             Form f = open("TELDEVIK.cm_contract.cm_contract_fine");
             string id = null, no = "FK-" + uid().Substring(0, 8);
@@ -595,7 +595,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job16_work_order_lines_total_and_submit()
+        public void work_order_lines_total_and_submit()
         {
             Form f = open("TELDEVIK.cm_contract.cm_workorder");
             string id = null;
@@ -643,7 +643,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job17_work_order_check()
+        public void work_order_check()
         {
             string id = workorder("30"), draft = workorder("0");
             Assert.False(listed("TELDEVIK.cm_contract.cm_workorder_check", draft));
@@ -653,7 +653,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job18_work_order_approval()
+        public void work_order_approval()
         {
             string id = workorder("50"), draft = workorder("0");
             Assert.False(listed("TELDEVIK.cm_contract.cm_workorder_approval", draft));
@@ -677,7 +677,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job21_progress_settlement_check()
+        public void progress_settlement_check()
         {
             string id = sheet("cm_contract_applym", "30", "cm_contract_apply"), draft = sheet("cm_contract_applym", "0");
             Assert.False(listed("TELDEVIK.cm_contract.cm_contract_pay_apply_check", draft, "审核"));
@@ -687,7 +687,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job22_progress_settlement_approval()
+        public void progress_settlement_approval()
         {
             string id = sheet("cm_contract_applym", "50", "cm_contract_apply"), draft = sheet("cm_contract_applym", "0");
             Assert.False(listed("TELDEVIK.cm_contract.cm_contract_pay_apply_check", draft, "批准"));
@@ -697,7 +697,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job23_progress_settlement_unapprove()
+        public void progress_settlement_unapprove()
         {
             string id = sheet("cm_contract_applym", "70");
             unapprove("TELDEVIK.cm_contract.cm_contract_pay_apply_query", "cm_contract_applym", id);
@@ -705,7 +705,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job25_labour_sheet_check()
+        public void labour_sheet_check()
         {
             string id = sheet("cm_proj_sub_cnfmain", "30", "cm_proj_sub_cnfdetail");
             review("TELDEVIK.cm_contract.cm_proj_sub_worker_list_check", "cm_proj_sub_cnfmain", id, "toolStripButton7", "50", "check", "审核");
@@ -713,7 +713,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job26_labour_sheet_approval()
+        public void labour_sheet_approval()
         {
             string id = sheet("cm_proj_sub_cnfmain", "50", "cm_proj_sub_cnfdetail");
             review("TELDEVIK.cm_contract.cm_proj_sub_worker_list_check", "cm_proj_sub_cnfmain", id, "toolStripButton7", "70", "approval", "批准");
@@ -721,7 +721,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job27_labour_sheet_unapprove()
+        public void labour_sheet_unapprove()
         {
             string id = sheet("cm_proj_sub_cnfmain", "70");
             unapprove("TELDEVIK.cm_contract.cm_proj_sub_worker_list_query", "cm_proj_sub_cnfmain", id, "toolStripButton7");
@@ -729,7 +729,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job29_contract_payment_check()
+        public void contract_payment_check()
         {
             string id = sheet("cm_contract_pay", "30"), draft = sheet("cm_contract_pay", "0");
             Assert.False(listed("TELDEVIK.cm_contract.cm_sub_contract_pay_check", draft));
@@ -739,7 +739,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job30_contract_payment_approval()
+        public void contract_payment_approval()
         {
             string id = sheet("cm_contract_pay", "50"), draft = sheet("cm_contract_pay", "0");
             Assert.False(listed("TELDEVIK.cm_contract.cm_sub_contract_pay_approval", draft));
@@ -749,14 +749,14 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job31_contract_payment_unapprove()
+        public void contract_payment_unapprove()
         {
             string id = sheet("cm_contract_pay", "70");
             unapprove("TELDEVIK.cm_contract.cm_sub_contract_pay_query", "cm_contract_pay", id, "toolStripButton4");
             remove("cm_contract_pay", id);
         }
         [Fact]
-        public void Job24_labour_sheet_contract_lines_and_submit()
+        public void labour_sheet_contract_lines_and_submit()
         {
             string contract = labourcontract(out string code);
             Form f = open("TELDEVIK.cm_contract.cm_proj_sub_worker_list");
@@ -805,7 +805,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job28_contract_payment_request_and_submit()
+        public void contract_payment_request_and_submit()
         {
             string contract = labourcontract(out string code), sheet = uid(), no = "WB-" + sheet.Substring(0, 8);
             ServiceFixture.Scalar("insert into cm_proj_sub_cnfmain (id,state,sheetno,sheetname,contractid,contactname,amount) values (@p0,'50',@p1,'五月外包人工',@p2,'宏达劳务',200)", sheet, no, contract);
@@ -841,7 +841,7 @@ namespace RalteRen.Tests
         #region 合同 (issue 10): 明细行号、罚款审核、状态过滤、报表
 
         [Fact]
-        public void Job09_contract_line_number_and_fine_check()
+        public void contract_line_number_and_fine_check()
         {
             Form f = open("TELDEVIK.cm_contract.cm_contract_edit");
             string id = null;
@@ -1002,18 +1002,18 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job32_cost_plan_lines_and_check()
+        public void cost_plan_lines_and_check()
         {
             plan("TELDEVIK.cm_cost.cm_costplan", "六月成本计划");
         }
 
         [Fact]
-        public void Job33_cash_plan_lines_and_check()
+        public void cash_plan_lines_and_check()
         {
             plan("TELDEVIK.cm_cost.cm_cash_plan", "六月资金计划");
         }
         [Fact]
-        public void Job37_income_expense_by_project()
+        public void income_expense_by_project()
         {
             string proj = "PT" + uid().Substring(0, 6);
             ServiceFixture.Scalar("insert into cm_contract_applym (id,state,projcode,allamount) values (@p0,'70',@p1,1000)", uid(), proj);

@@ -13,7 +13,7 @@ namespace RalteRen.Tests
     public class TorrizaTests
     {
         [Fact]
-        public void job39_employee_loan_add_save_check()
+        public void employee_loan_add_save_check()
         {
             string no = "JK" + Guid.NewGuid().ToString("N").Substring(0, 8);
             Form f = open("TORRIZA.fm_emp_getmoney_list");
@@ -31,7 +31,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void job44_payment_lines_from_document_picker()
+        public void payment_lines_from_document_picker()
         {
             string no = "FK" + Guid.NewGuid().ToString("N").Substring(0, 8);
             string mid = "t004_" + Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -62,7 +62,7 @@ namespace RalteRen.Tests
             }
         }
         [Fact]
-        public void job38_partner_statement_totals_and_documents()
+        public void partner_statement_totals_and_documents()
         {
             string cid = "t038c_" + Guid.NewGuid().ToString("N").Substring(0, 8);
             string oid = "t038o_" + Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -101,7 +101,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void job40_loan_repayment_add_save_delete_return()
+        public void loan_repayment_add_save_delete_return()
         {
             string mid = "t040_" + Guid.NewGuid().ToString("N").Substring(0, 8);
             ServiceFixture.Scalar("insert into fm_empgetmoney_m (id,sheetno,empname,amount,state) values (@p0,@p0,'张工',2000,'70')", mid);
@@ -132,7 +132,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void job41_salary_advance_confirm_unapprove_return()
+        public void salary_advance_confirm_unapprove_return()
         {
             string id = "t041_" + Guid.NewGuid().ToString("N").Substring(0, 8);
             ServiceFixture.Scalar("insert into hr_emp_salary_preget (id,sheetno,empid,empname,amount,state,isover) values (@p0,@p0,'emp_admin','张工',800,'70','0')", id);
@@ -167,7 +167,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void job42_receipt_add_lines_save_check()
+        public void receipt_add_lines_save_check()
         {
             string no = "SK" + Guid.NewGuid().ToString("N").Substring(0, 8);
             Form f = open("TORRIZA.fm_inmoney_list");
@@ -201,7 +201,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void job43_other_payment_add_lines_check()
+        public void other_payment_add_lines_check()
         {
             string no = "QT" + Guid.NewGuid().ToString("N").Substring(0, 8);
             Form f = open("TORRIZA.fm_otheroutmoney_list");

@@ -15,7 +15,7 @@ namespace RalteRen.Tests
     public class VelveliaTests
     {
         [Fact]
-        public void Job74_purchase_order_header_and_lines()
+        public void purchase_order_header_and_lines()
         {
             const string cls = "VELVELIA.ORDER.mm_order_edit";
             Form f = open(cls);
@@ -66,7 +66,7 @@ namespace RalteRen.Tests
         static string newid() { return Guid.NewGuid().ToString(); }
 
         [Fact]
-        public void Job83_stock_check_sheet_and_report()
+        public void stock_check_sheet_and_report()
         {
             string mid = newid(), iid = newid(), oid = newid(), wh = "TW" + mid.Substring(0, 6);
             sql("insert into mm_instock (id,matecode,matename,qtyacpt,price,state,warehouse,createdate) values (@p0,'TM83','盘点钢管',10,5,'20',@p1,now())", iid, wh);
@@ -99,7 +99,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job80_receive_and_issue_save_and_check()
+        public void receive_and_issue_save_and_check()
         {
             string mid = newid();
             sql("insert into mm_outstk_m (id,outstkno,outtype,state,supplierid,suppliername,deptcode,wbscode,costcode) " +
@@ -143,9 +143,9 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job82_return_lines_saved_and_confirmed()
+        public void return_lines_saved_and_confirmed()
         {
-            // an issue note as verification (job 81) leaves it: state 50, 6 released from a stock line
+            // an issue note as verification leaves it: state 50, 6 released from a stock line
             string om = newid(), od = newid(), iid = newid(), cid = newid(), rm = null;
             sql("insert into mm_matecode (id,matecode,matename,spec,texture,unit) values (@p0,'TM82','退料钢板','8mm','Q235','张')", cid);
             sql("insert into mm_instock (id,matecode,matename,qtyacpt,price,state,warehouse) values (@p0,'TM82','退料钢板',10,8,'20','W82')", iid);
@@ -201,7 +201,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job85_rent_calculation()
+        public void rent_calculation()
         {
             string om = newid(), odid = newid(), iid = newid(), mid = newid();
             sql("insert into mm_order_d (id,mainid,matecode,qty,dayprice) values (@p0,@p1,'TM85',10,2)", odid, om);
@@ -266,7 +266,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job52_material_top_categories()
+        public void material_top_categories()
         {
             const string cls = "VELVELIA.BASESET.mm_base_bigtype_set";
             string id = gridjob(cls, "framegrid1", "mm_matetype", "toolStripButton1", "toolStripButton2", "toolStripButton3",
@@ -280,7 +280,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job53_material_code_import_sets_class_code()
+        public void material_code_import_sets_class_code()
         {
             string tid = newid();
             sql("insert into mm_matetype (id,typecode,typename,parentid) values (@p0,'T53','测试大类53','0')", tid);
@@ -308,7 +308,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job54_warehouse_setup()
+        public void warehouse_setup()
         {
             const string cls = "VELVELIA.BASESET.mm_base_stockinfo";
             string id = gridjob(cls, "framegrid1", "mm_stockinfo", "toolStripButton1", "toolStripButton2", "toolStripButton3",
@@ -318,7 +318,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job55_partner_with_opening_balance()
+        public void partner_with_opening_balance()
         {
             const string cls = "VELVELIA.BASESET.mm_base_supplier_info";
             string id = gridjob(cls, "grid_m", "mm_contact_info", "toolStripButton2", "toolStripButton3", "toolStripButton4",
@@ -391,7 +391,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job56_receipt_by_order_and_its_report()
+        public void receipt_by_order_and_its_report()
         {
             string om = order("PO-T-56", "TM56", 10), id = null;
             try
@@ -426,7 +426,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job57_pre_receipt_lines_numbered_on_submit()
+        public void pre_receipt_lines_numbered_on_submit()
         {
             string om = order("PO-T-57", "TM57A", 3, "TM57B", 4), id = null;
             try
@@ -458,7 +458,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job59_receipt_line_correction_and_check()
+        public void receipt_line_correction_and_check()
         {
             string hid = newid(), iid = newid();
             sql("insert into mm_instk_m (id,instkno,instktype,state) values (@p0,'RK-T-59','合同入库','0')", hid);
@@ -492,7 +492,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job61_invoice_entry_for_received_line()
+        public void invoice_entry_for_received_line()
         {
             string iid = newid();
             sql("insert into mm_instock (id,matecode,matename,qtyacpt,price,state) values (@p0,'TM61','发票钢管',10,5,'20')", iid);
@@ -509,7 +509,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job60_receipt_quantity_acceptance()
+        public void receipt_quantity_acceptance()
         {
             string iid = newid();
             sql("insert into mm_instock (id,matecode,matename,qtyarrived,flag,state) values (@p0,'TM60','验收螺纹钢',10,'0','0')", iid);
@@ -530,7 +530,7 @@ namespace RalteRen.Tests
             finally { sql("delete from mm_instock where id=@p0", iid); }
         }
         [Fact]
-        public void Job62_requirement_plan_create_and_submit()
+        public void requirement_plan_create_and_submit()
         {
             const string cls = "VELVELIA.MRP.mm_mrp_edit_list";
             Form f = open(cls);
@@ -598,32 +598,32 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job68_purchase_plan_review()
+        public void purchase_plan_review()
         {
             checkjob("VELVELIA.PURCH.mm_purch_check", "审核", "mm_purch_m", "purchno", "30", true, "50", "grid_main");
         }
 
         [Fact]
-        public void Job69_purchase_plan_approval()
+        public void purchase_plan_approval()
         {
             checkjob("VELVELIA.PURCH.mm_purch_check", "批准", "mm_purch_m", "purchno", "50", true, "70", "grid_main");
             checkjob("VELVELIA.PURCH.mm_purch_check", "批准", "mm_purch_m", "purchno", "50", false, "10", "grid_main");
         }
 
         [Fact]
-        public void Job75_purchase_order_review()
+        public void purchase_order_review()
         {
             checkjob("VELVELIA.ORDER.mm_order_edit_check", "审核", "mm_order_m", "orderno,ordertype", "30", true, "50", extra: "采购订单");
         }
 
         [Fact]
-        public void Job76_purchase_order_approval()
+        public void purchase_order_approval()
         {
             checkjob("VELVELIA.ORDER.mm_order_edit_check", "批准", "mm_order_m", "orderno,ordertype", "50", true, "70", extra: "采购订单");
             checkjob("VELVELIA.ORDER.mm_order_edit_check", "批准", "mm_order_m", "orderno,ordertype", "50", false, "10", extra: "采购订单");
         }
         [Fact]
-        public void Job77_purchase_order_return_to_draft()
+        public void purchase_order_return_to_draft()
         {
             string id = newid();
             sql("insert into mm_order_m (id,orderno,ordertype,state) values (@p0,'PO-T-77','采购订单','50')", id);
@@ -639,7 +639,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job81_issue_note_return_and_verification()
+        public void issue_note_return_and_verification()
         {
             // two submitted notes: one is verified (核实), the other sent back (退回)
             string rid = newid(), mid = newid(), did = newid();
@@ -687,7 +687,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job84_rental_order_create_and_submit()
+        public void rental_order_create_and_submit()
         {
             const string cls = "VELVELIA.RENT.mm_rentorder_edit";
             Form f = open(cls);
@@ -760,7 +760,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job66_receive_approved_plan()
+        public void receive_approved_plan()
         {
             string id = newid();
             sql("insert into mm_mrp_m (id,planno,plantitle,state) values (@p0,'XQ-T-66','接收计划66','70')", id);
@@ -777,20 +777,20 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job65_requirement_plan_overview()
+        public void requirement_plan_overview()
         {
             overviewjob("VELVELIA.MRP.mm_mrp_all", "grid_m", "mm_mrp_m", "planno", "50", "mm_mrp_d", "toolStripButton3", "toolStripButton2",
                 "|计划编号：T-ALL|", "|明细条数：1|", "|TMALL|总览钢材|");
         }
 
         [Fact]
-        public void Job70_purchase_plan_query()
+        public void purchase_plan_query()
         {
             overviewjob("VELVELIA.PURCH.mm_purch_edit_over", "grid_main", "mm_purch_m", "purchno", "70", "mm_purch_d", "toolStripButton4", "toolStripButton3",
                 "|采购计划号：T-ALL|", "|TMALL|总览钢材|");
         }
         [Fact]
-        public void Job71_price_inquiry_generated_per_supplier()
+        public void price_inquiry_generated_per_supplier()
         {
             string pid = newid(), cid = newid(), aid = null;
             sql("insert into mm_contact_info (id,contactcode,contactname) values (@p0,'GYS71','询价商71')", cid);
@@ -841,13 +841,13 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job72_quotation_comparison_and_close()
+        public void quotation_comparison_and_close()
         {
             quotationjob("VELVELIA.PURCH.mm_price_collect", f => click(f, "toolStripButton1"));
         }
 
         [Fact]
-        public void Job73_quotation_query_and_comparison()
+        public void quotation_query_and_comparison()
         {
             quotationjob("VELVELIA.PURCH.mm_price_query", null);
         }
@@ -913,13 +913,13 @@ namespace RalteRen.Tests
             return aid;
         }
         [Fact]
-        public void Job78_free_issue_from_stock_and_submit()
+        public void free_issue_from_stock_and_submit()
         {
             issuejob("VELVELIA.OUTSTK.mm_outstk_free", "随机出库", true);
         }
 
         [Fact]
-        public void Job79_other_issue_from_stock_and_submit()
+        public void other_issue_from_stock_and_submit()
         {
             issuejob("VELVELIA.OUTSTK.mm_outstk_other", "调拨出库", false);
         }

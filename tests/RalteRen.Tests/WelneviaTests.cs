@@ -7,7 +7,7 @@ using static RalteRen.Tests.ScreenDriver;
 namespace RalteRen.Tests
 {
     /// <summary>
-    /// 质量管理 (WELNEVIA), jobs 104-106: NCR and observation lists through their edit
+    /// 质量管理 (WELNEVIA): NCR and observation lists through their edit
     /// pop-ups, the ITP header with a process step; rows checked in MariaDB, then deleted.
     /// </summary>
     [Collection("service")]
@@ -26,7 +26,7 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job104_itp_header_and_steps()
+        public void itp_header_and_steps()
         {
             const string cls = "WELNEVIA.qm_itp_edit";
             Form f = open(cls);
@@ -62,14 +62,14 @@ namespace RalteRen.Tests
         }
 
         [Fact]
-        public void Job105_ncr_add_edit_delete()
+        public void ncr_add_edit_delete()
         {
             // ncrcode is overwritten on save by gd.f_getcode("保存前"), so the test types other fields
             popupjob("WELNEVIA.qm_ncr_list", "qm_ncr", "ncrdescr", "焊缝咬边超标", "domethod", "打磨补焊");
         }
 
         [Fact]
-        public void Job106_observation_add_edit_delete()
+        public void observation_add_edit_delete()
         {
             popupjob("WELNEVIA.qm_observe_list", "qm_observe", "title", "临边防护缺失", "changedescr", "补设防护栏杆");
         }
