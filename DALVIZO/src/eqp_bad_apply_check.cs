@@ -135,20 +135,17 @@ namespace DALVIZO
             
             if (e.Column.FieldName == "qty" || e.Column.FieldName == "price")
             {
-                decimal num;
-                decimal num2;
-                decimal num3 = 0M;
                 try
                 {
                     // The unboxing casts need both cells to hold decimal; an empty (DBNull) or
                     // non-decimal cell throws, the catch swallows it, and amount keeps its old
                     // value.
-                    num = (decimal)this.gridView2.GetFocusedRowCellValue("qty");
-                    num2 = (decimal)this.gridView2.GetFocusedRowCellValue("price");
-                    num3 = Math.Round(num * num2, 2, MidpointRounding.AwayFromZero);
+                    decimal qty = (decimal)this.gridView2.GetFocusedRowCellValue("qty");
+                    decimal price = (decimal)this.gridView2.GetFocusedRowCellValue("price");
+                    decimal amount = Math.Round(qty * price, 2, MidpointRounding.AwayFromZero);
                     // This edits the "amount" column, so CellValueChanged fires again; the
                     // field-name check above makes that nested call do nothing.
-                    this.gridView2.SetFocusedRowCellValue("amount", num3);
+                    this.gridView2.SetFocusedRowCellValue("amount", amount);
                 }
                 catch (Exception)
                 {

@@ -67,11 +67,11 @@ namespace TelreTor
       // Reads the focused row, not the multi-selection; the grid allows several selected rows but
       // only the focused one is returned. With no rows loaded the cell value is null and the
       // dialog stays open.
-      if (this.framegrid1.gridview.GetFocusedRowCellValue((object) "id") == null)
+      if (this.framegrid1.gridview.GetFocusedRowCellValue("id") == null)
         return;
-      this.supplier_id = this.framegrid1.gridview.GetFocusedRowCellValue((object) "id").ToString();
-      this.suppliercode = this.framegrid1.gridview.GetFocusedRowCellValue((object) "contactcode").ToString();
-      this.suppliername = this.framegrid1.gridview.GetFocusedRowCellValue((object) "contactname").ToString();
+      this.supplier_id = this.framegrid1.gridview.GetFocusedRowCellValue("id").ToString();
+      this.suppliercode = this.framegrid1.gridview.GetFocusedRowCellValue("contactcode").ToString();
+      this.suppliername = this.framegrid1.gridview.GetFocusedRowCellValue("contactname").ToString();
       // Setting DialogResult lets a caller using ShowDialog see OK and then read supplier_id,
       // suppliercode and suppliername; those fields are only set on this path.
       this.DialogResult = DialogResult.OK;
@@ -82,11 +82,11 @@ namespace TelreTor
     {
       // Same result as the toolbar button; a double-click anywhere on the grid view, including
       // headers, takes the currently focused row.
-      if (this.framegrid1.gridview.GetFocusedRowCellValue((object) "id") == null)
+      if (this.framegrid1.gridview.GetFocusedRowCellValue("id") == null)
         return;
-      this.supplier_id = this.framegrid1.gridview.GetFocusedRowCellValue((object) "id").ToString();
-      this.suppliercode = this.framegrid1.gridview.GetFocusedRowCellValue((object) "contactcode").ToString();
-      this.suppliername = this.framegrid1.gridview.GetFocusedRowCellValue((object) "contactname").ToString();
+      this.supplier_id = this.framegrid1.gridview.GetFocusedRowCellValue("id").ToString();
+      this.suppliercode = this.framegrid1.gridview.GetFocusedRowCellValue("contactcode").ToString();
+      this.suppliername = this.framegrid1.gridview.GetFocusedRowCellValue("contactname").ToString();
       this.DialogResult = DialogResult.OK;
       this.Close();
     }

@@ -126,12 +126,11 @@ namespace TELDEVIK.cm_cost
         {
             try
             {
-                Decimal num1 = decimal.Parse(this.devTextEdit5.Text);
-                Decimal num2 = decimal.Parse(this.devTextEdit6.Text);
-                Decimal num3 = decimal.Parse(this.devTextEdit7.Text);
-                Decimal num4 = decimal.Parse(this.devTextEdit12.Text);
-                Decimal num5 = num1 + num2 + num3 + num4;
-                this.devTextEdit4.Text = num5.ToString();
+                Decimal labor = decimal.Parse(this.devTextEdit5.Text);
+                Decimal material = decimal.Parse(this.devTextEdit6.Text);
+                Decimal equipment = decimal.Parse(this.devTextEdit7.Text);
+                Decimal other = decimal.Parse(this.devTextEdit12.Text);
+                this.devTextEdit4.Text = (labor + material + equipment + other).ToString();
             }
             catch (Exception)
             { 
