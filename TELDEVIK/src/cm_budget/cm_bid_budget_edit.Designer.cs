@@ -1885,7 +1885,7 @@ namespace TELDEVIK.cm_budget
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "cm_bid_budget_edit";
             this.Text = "投标预算";
-            this.Load += new System.EventHandler(this.cm_proj_sign_Load);
+            this.Load += new System.EventHandler(this.cm_bid_budget_edit_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

@@ -32,7 +32,7 @@ namespace TELDEVIK.cm_budget
             editForm.ShowDialog();
         }
 
-        private void cm_proj_sign_Load(object sender, EventArgs e)
+        private void cm_bid_budget_edit_Load(object sender, EventArgs e)
         {
             maingrid = grid_m;
             statedw.DataSource = RalteRen.baseclass.dbclient.getstatetable();

@@ -110,7 +110,7 @@ namespace TELDEVIK.cm_budget
         /// <summary>
         /// 弹出窗体的布局信息(如果是弹出子界面时，请按实际需要注释)
         /// </summary>
-        private void mm_order_main_edit_Load(object sender, EventArgs e)
+        private void cm_bid_budget_main_edit_Load(object sender, EventArgs e)
         {
             //绑定布局数据
             this.baselayout1.bindlayoutdata(gd, ib_caneditdata);
@@ -1187,7 +1187,7 @@ namespace TELDEVIK.cm_budget
             this.Name = "cm_bid_budget_main_edit";
             this.Text = "预算信息录入";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.mm_order_main_edit_Load);
+            this.Load += new System.EventHandler(this.cm_bid_budget_main_edit_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

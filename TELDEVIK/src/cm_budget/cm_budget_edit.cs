@@ -180,12 +180,12 @@ namespace TELDEVIK.cm_budget
         {
             if (e.Column.FieldName == "qty" || e.Column.FieldName == "price")
             {
-                decimal a, b,amount=0;
+                decimal qty, price,amount=0;
                 try
                 {
-                    a = (decimal)gridView3.GetFocusedRowCellValue("qty");
-                    b = (decimal)gridView3.GetFocusedRowCellValue("price");
-                    amount = Math.Round(decimal.Parse(a.ToString()) * decimal.Parse(b.ToString()), 2, MidpointRounding.AwayFromZero);
+                    qty = (decimal)gridView3.GetFocusedRowCellValue("qty");
+                    price = (decimal)gridView3.GetFocusedRowCellValue("price");
+                    amount = Math.Round(decimal.Parse(qty.ToString()) * decimal.Parse(price.ToString()), 2, MidpointRounding.AwayFromZero);
                     gridView3.SetFocusedRowCellValue("amount", amount);
                 }
                 catch (Exception)
@@ -201,12 +201,12 @@ namespace TELDEVIK.cm_budget
         {
             if (e.Column.FieldName == "qty" || e.Column.FieldName == "sumprice")
             {
-                decimal a, b, amount = 0;
+                decimal qty, sumprice, amount = 0;
                 try
                 {
-                    a = (decimal)gridView2.GetFocusedRowCellValue("qty");
-                    b = (decimal)gridView2.GetFocusedRowCellValue("sumprice");
-                    amount = Math.Round(decimal.Parse(a.ToString()) * decimal.Parse(b.ToString()), 2, MidpointRounding.AwayFromZero);
+                    qty = (decimal)gridView2.GetFocusedRowCellValue("qty");
+                    sumprice = (decimal)gridView2.GetFocusedRowCellValue("sumprice");
+                    amount = Math.Round(decimal.Parse(qty.ToString()) * decimal.Parse(sumprice.ToString()), 2, MidpointRounding.AwayFromZero);
                     gridView2.SetFocusedRowCellValue("amount", amount);
                 }
                 catch (Exception)
@@ -272,15 +272,15 @@ namespace TELDEVIK.cm_budget
         /// </summary>
         private void toolStripButton16_Click(object sender, EventArgs e)
         {
-            object v1, v2;
+            object v_itemcode, v_itemname;
             string v_subprjname="";
             for (int i = 0; i < grid_list.gridview.RowCount; i++)
             {
-                v1 = grid_list.gridview.GetRowCellValue(i, "itemcode");
-                v2=grid_list.gridview.GetRowCellValue(i, "itemname");
-                if (v1 == System.DBNull.Value || v1.ToString().Trim() == "")
+                v_itemcode = grid_list.gridview.GetRowCellValue(i, "itemcode");
+                v_itemname=grid_list.gridview.GetRowCellValue(i, "itemname");
+                if (v_itemcode == System.DBNull.Value || v_itemcode.ToString().Trim() == "")
                 {
-                    v_subprjname = (v2 == null || v2 == System.DBNull.Value) ? null : v2.ToString();
+                    v_subprjname = (v_itemname == null || v_itemname == System.DBNull.Value) ? null : v_itemname.ToString();
                     grid_list.gridview.SetRowCellValue(i, "itemname", System.DBNull.Value);
                 }
                 else if (v_subprjname != null)

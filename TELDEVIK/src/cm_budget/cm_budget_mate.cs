@@ -45,7 +45,7 @@ namespace TELDEVIK.cm_budget
             ft.ShowDialog();
         }
 
-        private void cm_proj_sign_Load(object sender, EventArgs e)
+        private void cm_budget_mate_Load(object sender, EventArgs e)
         {
             // maingrid tells the base form which grid is the main one.
             this.maingrid = this.grid_m;
@@ -143,14 +143,14 @@ namespace TELDEVIK.cm_budget
         private void toolStripButton7_Click(object sender, EventArgs e)
         {
             if (this.gridView1.RowCount < 1) return;
-            bool than = true;
+            bool canedit = true;
             string state = this.gridView1.GetFocusedRowCellValue("state").ToString();
             // The dialog still opens for headers outside the editable states. It is passed
             // ib_caneditdata = false and becomes view-only.
-            if (state != "0" && state != "10") than = false;
+            if (state != "0" && state != "10") canedit = false;
             cm_bid_budget_main_edit ft = new cm_bid_budget_main_edit();
             ft.gd = this.grid_m;
-            ft.ib_caneditdata = than;
+            ft.ib_caneditdata = canedit;
             ft.ShowDialog();
         }
 
@@ -1657,7 +1657,7 @@ namespace TELDEVIK.cm_budget
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "cm_budget_mate";
             this.Text = "施工预算材料";
-            this.Load += new System.EventHandler(this.cm_proj_sign_Load);
+            this.Load += new System.EventHandler(this.cm_budget_mate_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

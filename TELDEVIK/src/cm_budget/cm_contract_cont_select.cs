@@ -87,7 +87,7 @@ namespace TELDEVIK.cm_budget
 			fg.f_update();
 			framegrid1.retrieve(contractid);
 		}
-		private void pm_wbs_select_Load(object sender, System.EventArgs e)
+		private void cm_contract_cont_select_Load(object sender, System.EventArgs e)
 		{
 			// contractid must be set before the form loads; this and every reload filter by it.
 			framegrid1.retrieve(contractid);
@@ -592,7 +592,7 @@ namespace TELDEVIK.cm_budget
 			this.Name = "cm_contract_cont_select";
 			this.Text = "合同工程量选择";
 			this.U_ibcheckauth = false;
-			this.Load += new System.EventHandler(this.pm_wbs_select_Load);
+			this.Load += new System.EventHandler(this.cm_contract_cont_select_Load);
 			this.framesplitcon1.Panel1.ResumeLayout(false);
 			this.framesplitcon1.Panel1.PerformLayout();
 			this.framesplitcon1.Panel2.ResumeLayout(false);

@@ -53,7 +53,7 @@ namespace TELDEVIK.cm_budget
             // Asks the server to run the material-code generation procedure with an empty
             // argument; the return value is never read, so a failure only shows if the call
             // throws.
-            object o = BLLclient.bll_func(BLLclient.BLLtype.ProEXE, "cm_create_matecode_for_buget", "");
+            BLLclient.bll_func(BLLclient.BLLtype.ProEXE, "cm_create_matecode_for_buget", "");
             // Reload the grid so the codes written on the server appear; any unsaved edits in the
             // grid are replaced by the reloaded rows.
             grid_m.retrieve();

@@ -151,16 +151,16 @@ namespace TELDEVIK.cm_budget
             // the cast, and its amount is left as it was.
             if (e.Column.FieldName == "qty" || e.Column.FieldName == "price")
             {
-                decimal A, B, C;
-                C = 0;
+                decimal qty, price, amount;
+                amount = 0;
                 try
                 {
-                    A = (decimal)this.gridView2.GetFocusedRowCellValue("qty");
-                    B = (decimal)this.gridView2.GetFocusedRowCellValue("price");
+                    qty = (decimal)this.gridView2.GetFocusedRowCellValue("qty");
+                    price = (decimal)this.gridView2.GetFocusedRowCellValue("price");
                     // Rounds the line amount to 2 places, with halves going away from zero. For
                     // example, 3.333 × 1.5 = 4.9995, which is stored as 5.00.
-                    C = Math.Round(decimal.Parse(A.ToString()) * decimal.Parse(B.ToString()), 2, MidpointRounding.AwayFromZero);
-                    this.gridView2.SetFocusedRowCellValue("amount", C);
+                    amount = Math.Round(decimal.Parse(qty.ToString()) * decimal.Parse(price.ToString()), 2, MidpointRounding.AwayFromZero);
+                    this.gridView2.SetFocusedRowCellValue("amount", amount);
                 }
                 catch (Exception)
                 { }
@@ -216,10 +216,10 @@ namespace TELDEVIK.cm_budget
             string keyvalue = this.grid_m.gridview.GetFocusedRowCellValue("id").ToString();
             string sheetno = this.grid_m.gridview.GetFocusedRowCellValue("sheetno").ToString();
             string sheetname = this.grid_m.gridview.GetFocusedRowCellValue("sheetname").ToString();
-            int a = fw_flow_oper.startworkflow("cm_proj_sign", keyvalue, sheetno, sheetname, "cm_proj_sign");
+            int result = fw_flow_oper.startworkflow("cm_proj_sign", keyvalue, sheetno, sheetname, "cm_proj_sign");
             // The order is marked state "30" and saved only when the workflow start returns a
             // positive value. Otherwise it stays unchanged.
-            if (a > 0)
+            if (result > 0)
             {
                 this.grid_m.gridview.SetFocusedRowCellValue("state", "30");
                 this.grid_m.gridview.SetFocusedRowCellValue("receivedate", System.DateTime.Now);

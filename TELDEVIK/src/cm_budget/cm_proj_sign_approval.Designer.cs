@@ -1043,7 +1043,7 @@ namespace TELDEVIK.cm_budget
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "cm_proj_sign_approval";
             this.Text = "工程量签证单";
-            this.Load += new System.EventHandler(this.cm_proj_sign_Load);
+            this.Load += new System.EventHandler(this.cm_proj_sign_approval_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

@@ -33,7 +33,7 @@ namespace TELDEVIK.cm_budget
             
         }
 
-        private void cm_proj_sign_Load(object sender, EventArgs e)
+        private void cm_proj_sign_approval_Load(object sender, EventArgs e)
         {
             grid_m.retrieve("cm_proj_sign", "50");
             statedw.DataSource = dbclient.getstatetable();

@@ -30,7 +30,7 @@ namespace TELDEVIK.cm_budget
             f_edit.gd = this.grid_m;
             f_edit.ShowDialog();
         }
-        private void cm_proj_sign_Load(object sender, EventArgs e)
+        private void cm_proj_sign_check_Load(object sender, EventArgs e)
         {
             this.grid_m.retrieve("cm_proj_sign", "30");
             statedw.DataSource = dbclient.getstatetable();

@@ -88,7 +88,7 @@ namespace TELDEVIK.cm_budget
 			InitializeComponent();
 		}
 
-		private void cm_proj_sign_Load(object sender, EventArgs e)
+		private void cm_proj_sign_query_Load(object sender, EventArgs e)
 		{
 			grid_m.retrieve();
 			// The state lookup shows the "name" of each status while the grid stores and compares
@@ -1287,7 +1287,7 @@ namespace TELDEVIK.cm_budget
 			this.LookAndFeel.SkinName = "Metropolis";
 			this.Name = "cm_proj_sign_query";
 			this.Text = "工程量签证单";
-			this.Load += new System.EventHandler(this.cm_proj_sign_Load);
+			this.Load += new System.EventHandler(this.cm_proj_sign_query_Load);
 			((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
 			this.splitContainerControl1.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

@@ -123,7 +123,7 @@ namespace TELDEVIK.cm_contract
 		/// Loads the grid from its configured query, which limits rows to the tender budget type,
 		/// so the list is filled only once the form is shown.
 		/// </summary>
-		private void auth_emp_select_Load(object sender, System.EventArgs e)
+		private void cm_bid_budget_select_Load(object sender, System.EventArgs e)
 		{
 			this.framegrid1.retrieve();
 		   
@@ -1047,7 +1047,7 @@ namespace TELDEVIK.cm_contract
             this.Name = "cm_bid_budget_select";
             this.Text = "工程量选择";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.auth_emp_select_Load);
+            this.Load += new System.EventHandler(this.cm_bid_budget_select_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

@@ -72,8 +72,8 @@ namespace TELDEVIK.cm_contract
             string id = grid_m.gridview.GetFocusedRowCellValue("id").ToString();
             string orderno = grid_m.gridview.GetFocusedRowCellValue("applyno").ToString();
             string subject = grid_m.gridview.GetFocusedRowCellValue("changesubject").ToString();
-            int r = RalteRen.flow.fw_flow_oper.startworkflow("cm_contract_alter", id, orderno, subject, "cm_contract_alter");
-            if (r > 0)
+            int result = RalteRen.flow.fw_flow_oper.startworkflow("cm_contract_alter", id, orderno, subject, "cm_contract_alter");
+            if (result > 0)
             {
                 // The "30" state is written to the grid and saved only after startworkflow returns
                 // a positive value; on zero or negative nothing changes and no message is shown.
@@ -136,7 +136,7 @@ namespace TELDEVIK.cm_contract
         /// <summary>
         /// Loads every request, then binds the state lookup so codes show as names.
         /// </summary>
-        private void cm_contract_pay_Load(object sender, System.EventArgs e)
+        private void cm_contract_alter_Load(object sender, System.EventArgs e)
         {
             grid_m.retrieve();
             // The lookup maps the state column's "code" values to "name" for display.
@@ -731,7 +731,7 @@ namespace TELDEVIK.cm_contract
             this.Name = "cm_contract_alter";
             this.Text = "合同变更";
             this.wincct = curContext1;
-            this.Load += new System.EventHandler(this.cm_contract_pay_Load);
+            this.Load += new System.EventHandler(this.cm_contract_alter_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

@@ -590,7 +590,7 @@ namespace TELDEVIK.cm_contract
             this.Name = "cm_contract_claim";
             this.Text = "合同索赔";
             this.wincct = curContext1;
-            this.Load += new System.EventHandler(this.cm_contract_pay_Load);
+            this.Load += new System.EventHandler(this.cm_contract_claim_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

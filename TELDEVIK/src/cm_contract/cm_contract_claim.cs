@@ -95,7 +95,7 @@ namespace TELDEVIK.cm_contract
         /// The designer wires this handler to Load by name, so renaming it means updating the
         /// designer too.
         /// </summary>
-        private void cm_contract_pay_Load(object sender, EventArgs e)
+        private void cm_contract_claim_Load(object sender, EventArgs e)
         {
             grid_m.retrieve();
             // The state table supplies the display names shown for the apply_state codes in the

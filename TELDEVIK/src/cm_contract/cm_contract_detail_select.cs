@@ -87,7 +87,7 @@ namespace TELDEVIK.cm_contract
             dt_add.Rows.Clear();
         }
 
-        private void auth_emp_select_Load(object sender, EventArgs e)
+        private void cm_contract_detail_select_Load(object sender, EventArgs e)
         {
             // Loads an empty-shaped table for cm_contract_cont rows; the click handler needs it
             // before any selection.
@@ -479,7 +479,7 @@ namespace TELDEVIK.cm_contract
             this.Name = "cm_contract_detail_select";
             this.Text = "工程量选择";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.auth_emp_select_Load);
+            this.Load += new System.EventHandler(this.cm_contract_detail_select_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

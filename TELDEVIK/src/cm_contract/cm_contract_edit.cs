@@ -405,15 +405,15 @@ namespace TELDEVIK.cm_contract
             if (grid_m.gridview.RowCount < 1) return;
             // parentid holds the bid budget number (caption 投标预算编号), which is the source for
             // generating the line items.
-            string contractid= grid_m.gridview.GetFocusedRowCellValue("parentid").ToString();
+            string parentid= grid_m.gridview.GetFocusedRowCellValue("parentid").ToString();
             string id = grid_m.gridview.GetFocusedRowCellValue("id").ToString();
             RalteRen.global.CurContext tcct = RalteRen.baseclass.globalvar.cct.clone();
             tcct.servicename = "cm_create_cont_list";
             tcct.servicetype = "BLL_CM";
-            tcct.cur_paravalues = id + "@" + contractid;
+            tcct.cur_paravalues = id + "@" + parentid;
             // The server service receives "contractId@budgetId" joined by '@'. Both values must be
             // present on the focused row, or ToString throws before the call.
-            RalteRen.baseclass.BLLclient.bll_func(RalteRen.baseclass.BLLclient.BLLtype.NOUI,"cm_create_cont_list", id+ "@" + contractid);
+            RalteRen.baseclass.BLLclient.bll_func(RalteRen.baseclass.BLLclient.BLLtype.NOUI,"cm_create_cont_list", id+ "@" + parentid);
             // Reloads the child grids so the generated line items appear under the contract.
             grid_m.f_showchildgrid();
         }

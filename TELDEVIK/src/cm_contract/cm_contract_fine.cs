@@ -105,7 +105,7 @@ namespace TELDEVIK.cm_contract
             frm.ShowDialog();
         }
 
-        private void cm_contract_pay_Load(object sender, EventArgs e)
+        private void cm_contract_fine_Load(object sender, EventArgs e)
         {
             // The rows are loaded before statedw gets its lookup table, which maps each state code
             // to the name shown in the status column.
@@ -619,7 +619,7 @@ namespace TELDEVIK.cm_contract
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "cm_contract_fine";
             this.Text = "合同罚款";
-            this.Load += new System.EventHandler(this.cm_contract_pay_Load);
+            this.Load += new System.EventHandler(this.cm_contract_fine_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

@@ -25,7 +25,7 @@ namespace TELDEVIK.cm_contract
 
         # region 画面初始化
 
-        private void mm_order_main_edit_Load(object sender, EventArgs e)
+        private void cm_contract_fine_edit_Load(object sender, EventArgs e)
         {
             // Binds the layout's tagged editors to the grid's row, editable per ib_caneditdata.
             baselayout1.bindlayoutdata(gd, ib_caneditdata);

@@ -788,7 +788,7 @@ namespace TELDEVIK.cm_contract
             this.Name = "cm_contract_main_edit";
             this.Text = "订单编辑";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.mm_order_main_edit_Load);
+            this.Load += new System.EventHandler(this.cm_contract_main_edit_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

@@ -11,7 +11,7 @@ namespace TELDEVIK.cm_contract
             InitializeComponent();
         }
 
-        private void mm_order_main_edit_Load(object sender, EventArgs e)
+        private void cm_contract_main_edit_Load(object sender, EventArgs e)
         {
            
             

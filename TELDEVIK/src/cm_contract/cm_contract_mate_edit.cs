@@ -186,7 +186,7 @@ namespace TELDEVIK.cm_contract
             sd.gd = grid_m;                                                    // 2013-08-13  add
             sd.ShowDialog() ;
         }
-        private void cm_contract_edit_Load(object sender, EventArgs e)
+        private void cm_contract_mate_edit_Load(object sender, EventArgs e)
         {
             // The base form works on maingrid, so it must point at the contract grid before
             // anything else uses it.
@@ -344,7 +344,7 @@ namespace TELDEVIK.cm_contract
             grid_m.f_update();
         }
 
-        private void cm_contract_edit_Shown(object sender, EventArgs e)
+        private void cm_contract_mate_edit_Shown(object sender, EventArgs e)
         {
            
         }
@@ -2438,8 +2438,8 @@ namespace TELDEVIK.cm_contract
             LookAndFeel.SkinName = "Metropolis";
             Name = "cm_contract_mate_edit";
             Text = "采购合同信息录入";
-            Load += new System.EventHandler(cm_contract_edit_Load);
-            Shown += new System.EventHandler(cm_contract_edit_Shown);
+            Load += new System.EventHandler(cm_contract_mate_edit_Load);
+            Shown += new System.EventHandler(cm_contract_mate_edit_Shown);
             ((System.ComponentModel.ISupportInitialize)(splitContainerControl1)).EndInit();
             splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(zhhhtabcontrol1)).EndInit();

@@ -15,7 +15,7 @@ namespace TELDEVIK.cm_contract
         /// The designer wires Load to this handler by this name, so renaming it means changing the
         /// designer file too.
         /// </summary>
-        private void mm_order_main_edit_Load(object sender, EventArgs e)
+        private void cm_contract_mate_main_edit_Load(object sender, EventArgs e)
         {
             this.baselayout1.bindlayoutdata(this.gd, this.ib_caneditdata);
         }

@@ -155,7 +155,7 @@ namespace TELDEVIK.cm_contract
 
 		}
 		#endregion
-		private void auth_emp_select_Load(object sender, System.EventArgs e)
+		private void cm_contract_overwork_select_Load(object sender, System.EventArgs e)
 		{
             framegrid1.retrieve();
 		}
@@ -551,7 +551,7 @@ namespace TELDEVIK.cm_contract
             this.Name = "cm_contract_overwork_select";
             this.Text = "工程量选择";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.auth_emp_select_Load);
+            this.Load += new System.EventHandler(this.cm_contract_overwork_select_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

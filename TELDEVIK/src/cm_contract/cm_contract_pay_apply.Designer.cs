@@ -1008,7 +1008,7 @@ namespace TELDEVIK.cm_contract
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "cm_contract_pay_apply";
             this.Text = "承包合同进度结算";
-            this.Load += new System.EventHandler(this.cm_workorder_Load);
+            this.Load += new System.EventHandler(this.cm_contract_pay_apply_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

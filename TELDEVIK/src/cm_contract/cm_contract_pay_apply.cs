@@ -25,7 +25,7 @@ namespace TELDEVIK.cm_contract
 
         }
 
-        private void cm_workorder_Load(object sender, EventArgs e)
+        private void cm_contract_pay_apply_Load(object sender, EventArgs e)
         {
 
             // The initial load shows only applications in states 0 and 10.
@@ -216,10 +216,10 @@ namespace TELDEVIK.cm_contract
             if (MessageBox.Show("确定要提交申请单吗？", "提示", MessageBoxButtons.YesNo) == DialogResult.No) return;
             #endregion
             string id = grid_m.gridview.GetFocusedRowCellValue("id").ToString();
-            string brstr4 = grid_m.gridview.GetFocusedRowCellValue("sheetno").ToString();
-            string brstr5 = grid_m.gridview.GetFocusedRowCellValue("applyfor").ToString();
+            string sheetno = grid_m.gridview.GetFocusedRowCellValue("sheetno").ToString();
+            string applyfor = grid_m.gridview.GetFocusedRowCellValue("applyfor").ToString();
 
-            int returnint = fw_flow_oper.startworkflow("cm_contract_applym", id, brstr4, brstr5, "cm_contract_applym");
+            int returnint = fw_flow_oper.startworkflow("cm_contract_applym", id, sheetno, applyfor, "cm_contract_applym");
 
             // State "30" is written only when the workflow start returns a positive value. If it
             // does not, the row is left unchanged.

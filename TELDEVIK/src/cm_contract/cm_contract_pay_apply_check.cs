@@ -37,7 +37,7 @@ namespace TELDEVIK.cm_contract
             }
         }
 
-        private void cm_workorder_Load(object sender, EventArgs e)
+        private void cm_contract_pay_apply_check_Load(object sender, EventArgs e)
         {
             // Only the exact value "审核" selects the review stage; every other openparm, null
             // included, selects final approval.
@@ -104,18 +104,18 @@ namespace TELDEVIK.cm_contract
             grid_d.f_update();
             try
             {
-                decimal d;
+                decimal allamount;
 
-                d = 0;
+                allamount = 0;
                 for (int i = 0; i < gridView2.RowCount; i++)
                 {
                     // Empty line amounts count as zero; a non-numeric amount throws and the catch
                     // then skips the header total and header save without notice.
                     object v = gridView2.GetRowCellValue(i, "applyamount");
-                    if (v != null && v != DBNull.Value) d += Convert.ToDecimal(v);
+                    if (v != null && v != DBNull.Value) allamount += Convert.ToDecimal(v);
                 }
 
-                this.gridView1.SetFocusedRowCellValue("allamount", d);
+                this.gridView1.SetFocusedRowCellValue("allamount", allamount);
                 grid_m.f_update();
                 // The message flag is restored only when the header save succeeds; grid_d's flag
                 // is left off.

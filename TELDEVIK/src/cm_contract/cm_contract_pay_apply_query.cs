@@ -117,7 +117,7 @@ namespace TELDEVIK.cm_contract
         /// shows names looked up from codes, which is why state comparisons elsewhere use the code
         /// strings.
         /// </summary>
-        private void cm_workorder_Load(object sender, EventArgs e)
+        private void cm_contract_pay_apply_query_Load(object sender, EventArgs e)
         {
             this.maingrid = this.grid_m;
             statedw.DataSource = dbclient.getstatetable();
@@ -1322,7 +1322,7 @@ namespace TELDEVIK.cm_contract
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "cm_contract_pay_apply_query";
             this.Text = "承包合同进度结算查询";
-            this.Load += new System.EventHandler(this.cm_workorder_Load);
+            this.Load += new System.EventHandler(this.cm_contract_pay_apply_query_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

@@ -85,7 +85,7 @@ namespace TELDEVIK.cm_contract
 		参　　数: 无
 		返回结果: void：    
 		*************************************************/
-		private void mm_order_main_edit_Load(object sender, EventArgs e)
+		private void cm_contract_pay_edit_Load(object sender, EventArgs e)
 		{
 			// Binds every control whose Tag names a column to the current row of gd, and passes
 			// the edit flag on to the layout.
@@ -1173,7 +1173,7 @@ namespace TELDEVIK.cm_contract
             this.Name = "cm_contract_pay_edit";
             this.Text = "支付单编辑";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.mm_order_main_edit_Load);
+            this.Load += new System.EventHandler(this.cm_contract_pay_edit_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

@@ -1992,7 +1992,7 @@ namespace TELDEVIK.cm_contract
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "cm_labor_contract_edit";
             this.Text = "承包合同信息录入";
-            this.Load += new System.EventHandler(this.cm_contract_edit_Load);
+            this.Load += new System.EventHandler(this.cm_labor_contract_edit_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

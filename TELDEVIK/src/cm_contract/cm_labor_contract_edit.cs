@@ -26,7 +26,7 @@ namespace TELDEVIK.cm_contract
             widw.ShowDialog();
         }
 
-        private void cm_contract_edit_Load(object sender, EventArgs e)
+        private void cm_labor_contract_edit_Load(object sender, EventArgs e)
         {
             this.maingrid = grid_m;
 

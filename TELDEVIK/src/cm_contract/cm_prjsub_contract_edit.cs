@@ -2191,7 +2191,7 @@ namespace TELDEVIK.cm_contract
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "cm_prjsub_contract_edit";
             this.Text = "工程分包合同信息录入";
-            this.Load += new System.EventHandler(this.cm_contract_edit_Load);
+            this.Load += new System.EventHandler(this.cm_prjsub_contract_edit_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();
@@ -2285,7 +2285,7 @@ namespace TELDEVIK.cm_contract
         /// Registers grid_m as the form's main grid. Both state lookups display "name" and store
         /// "code", so state values such as "0" and "70" are matched by their code.
         /// </summary>
-        private void cm_contract_edit_Load(object sender, System.EventArgs e)
+        private void cm_prjsub_contract_edit_Load(object sender, System.EventArgs e)
         {
             this.maingrid = this.grid_m ;
             statedw.DataSource = RalteRen.baseclass.dbclient.getstatetable();

@@ -93,7 +93,7 @@ namespace TELDEVIK.cm_contract
         /// openparm "审核" makes this the review step (30 to 50). Any other value makes it the
         /// approval step (50 to 70). Both fields must be set before the first retrieve.
         /// </summary>
-        private void cm_proj_sub_worker_list_Load(object sender, EventArgs e)
+        private void cm_proj_sub_worker_list_check_Load(object sender, EventArgs e)
         {
             if (openparm == "审核")
             {
@@ -1052,7 +1052,7 @@ namespace TELDEVIK.cm_contract
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "cm_proj_sub_worker_list_check";
             this.Text = "外包人工单审批";
-            this.Load += new System.EventHandler(this.cm_proj_sub_worker_list_Load);
+            this.Load += new System.EventHandler(this.cm_proj_sub_worker_list_check_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

@@ -915,7 +915,7 @@ namespace TELDEVIK.cm_contract
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "cm_proj_sub_worker_list_query";
             this.Text = "外包人工单查询";
-            this.Load += new System.EventHandler(this.cm_proj_sub_worker_list_Load); 
+            this.Load += new System.EventHandler(this.cm_proj_sub_worker_list_query_Load); 
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

@@ -27,7 +27,7 @@ namespace TELDEVIK.cm_contract
             InitializeComponent();
         }
 
-        private void cm_proj_sub_worker_list_Load(object sender, EventArgs e)
+        private void cm_proj_sub_worker_list_query_Load(object sender, EventArgs e)
         {
             this.grid_m.retrieve();
             // The state lookup shows names but stores codes, matching the "0", "10" and "30"

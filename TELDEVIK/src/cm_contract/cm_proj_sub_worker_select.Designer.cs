@@ -846,7 +846,7 @@ namespace TELDEVIK.cm_contract
             this.Name = "cm_proj_sub_worker_select";
             this.Text = "外包人工单";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.cm_proj_sub_worker_list_Load);
+            this.Load += new System.EventHandler(this.cm_proj_sub_worker_select_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

@@ -28,7 +28,7 @@ namespace TELDEVIK.cm_contract
         public string sheetno = "";
 
         public decimal allamt = 0;
-        private void cm_proj_sub_worker_list_Load(object sender, EventArgs e)
+        private void cm_proj_sub_worker_select_Load(object sender, EventArgs e)
         {
             grid_m.retrieve("50@" + contractid);
             statedw.DataSource = dbclient.getstatetable();

@@ -381,7 +381,7 @@ namespace TELDEVIK.cm_contract
             this.Name = "cm_projsub_worker_detail_select";
             this.Text = "工程量选择";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.auth_emp_select_Load);
+            this.Load += new System.EventHandler(this.cm_projsub_worker_detail_select_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

@@ -38,20 +38,20 @@ namespace TELDEVIK.cm_contract
         {
             int[] rows = framegrid1.gridview.GetSelectedRows();
 
-            string strs = "";
+            string newid = "";
             decimal thisqty = 0;
             decimal remain = 0;
             decimal thisprice = 0;
 
             for (int i = 0; i < rows.Length; i++)
             {
-                strs = Guid.NewGuid().ToString();
+                newid = Guid.NewGuid().ToString();
 
                 // If the caller's grid refuses a new row, stop at once: rows already added stay
                 // unsaved because f_update is skipped.
                 if (grid.f_addrow() < 0)
                     return;
-                grid.gridview.SetFocusedRowCellValue("id", strs);
+                grid.gridview.SetFocusedRowCellValue("id", newid);
                 grid.gridview.SetFocusedRowCellValue("mainid", mainid);
                 grid.gridview.SetFocusedRowCellValue("projqtyid", framegrid1.gridview.GetRowCellValue(rows[i], "projqtyid"));
                 grid.gridview.SetFocusedRowCellValue("itemcode", framegrid1.gridview.GetRowCellValue(rows[i], "itemcode"));
@@ -88,7 +88,7 @@ namespace TELDEVIK.cm_contract
            
         }
 
-        private void auth_emp_select_Load(object sender, EventArgs e)
+        private void cm_projsub_worker_detail_select_Load(object sender, EventArgs e)
         {
             framegrid1.retrieve(contractid);
         }

@@ -163,7 +163,7 @@ namespace TELDEVIK.cm_contract
         /// On load, only rows in state "0" or "10" are shown. Rows that have been submitted or
         /// audited drop out of the list after the next reload.
         /// </summary>
-        private void cm_contract_pay_Load(object sender, EventArgs e)
+        private void cm_sub_contract_pay_Load(object sender, EventArgs e)
         {
             grid_m.retrieve("'0','10'");
 
@@ -222,10 +222,10 @@ namespace TELDEVIK.cm_contract
 
             // A result greater than zero means the workflow started. For any other result the row
             // is left unchanged and no message is shown.
-            int id = fw_flow_oper.startworkflow("cm_contract_pay", afterFlowSheetID,
+            int result = fw_flow_oper.startworkflow("cm_contract_pay", afterFlowSheetID,
                 sheetcode, sheetname, "cm_contract_pay");
 
-            if (id > 0)
+            if (result > 0)
             {
                 // State "30" marks the row as submitted. Because the reload below lists only "0"
                 // and "10", the row then leaves this list.
@@ -1097,7 +1097,7 @@ namespace TELDEVIK.cm_contract
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "cm_sub_contract_pay";
             this.Text = "合同支付记录";
-            this.Load += new System.EventHandler(this.cm_contract_pay_Load);
+            this.Load += new System.EventHandler(this.cm_sub_contract_pay_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

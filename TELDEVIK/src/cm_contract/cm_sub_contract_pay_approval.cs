@@ -75,7 +75,7 @@ namespace TELDEVIK.cm_contract
         /// The state lookup binds code to name, so the state column shows names for the stored
         /// codes.
         /// </summary>
-        private void cm_contract_pay_Load(object sender, EventArgs e)
+        private void cm_sub_contract_pay_approval_Load(object sender, EventArgs e)
         {
             grid_m.retrieve("50");
             statedw.DataSource = dbclient.getstatetable();

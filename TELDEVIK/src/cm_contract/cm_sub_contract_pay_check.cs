@@ -54,20 +54,20 @@ namespace TELDEVIK.cm_contract
         private void toolStripButton5_Click(object sender, EventArgs e)
         {
             if (grid_m.gridview.RowCount < 1) return;
-            bool mycheck = true;
+            bool canedit = true;
             string curstate = grid_m.gridview.GetFocusedRowCellValue("state").ToString();
             // The row stays editable only in state 0 or 10. In any other state the edit form opens
             // read-only.
-            if (curstate != "0" && curstate != "10") mycheck = false;
+            if (curstate != "0" && curstate != "10") canedit = false;
 
 
             cm_contract_pay_edit f_edit = new cm_contract_pay_edit();
             f_edit.gd = grid_m;
-            f_edit.ib_caneditdata = mycheck;            
+            f_edit.ib_caneditdata = canedit;            
             f_edit.ShowDialog();
         }
 
-        private void cm_contract_pay_Load(object sender, EventArgs e)
+        private void cm_sub_contract_pay_check_Load(object sender, EventArgs e)
         {
             grid_m.retrieve("30");
 

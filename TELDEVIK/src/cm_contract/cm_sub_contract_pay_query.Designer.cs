@@ -826,7 +826,7 @@ namespace TELDEVIK.cm_contract
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "cm_sub_contract_pay_query";
             this.Text = "合同支付记录";
-            this.Load += new System.EventHandler(this.cm_contract_pay_Load);
+            this.Load += new System.EventHandler(this.cm_sub_contract_pay_query_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

@@ -135,7 +135,7 @@ namespace TELDEVIK.cm_contract
 			ui_edit.ShowDialog();
 		}
 		
-		private void cm_contract_pay_Load(object sender, EventArgs e)
+		private void cm_sub_contract_pay_query_Load(object sender, EventArgs e)
 		{
 			// Rows are retrieved before the state lookup is bound, so the state column can briefly
 			// show raw codes until the lookup source is set.

@@ -89,7 +89,7 @@ namespace TELDEVIK.cm_contract
             }
         }
 
-        private void cm_workorder_Load(object sender, EventArgs e)
+        private void cm_workorder_approval_Load(object sender, EventArgs e)
         {
             // Loads the order list. The approve handler reloads with the same argument so the list
             // stays consistent after a save.
@@ -1054,7 +1054,7 @@ namespace TELDEVIK.cm_contract
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "cm_workorder_approval";
             this.Text = "工作指令";
-            this.Load += new System.EventHandler(this.cm_workorder_Load);
+            this.Load += new System.EventHandler(this.cm_workorder_approval_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

@@ -97,7 +97,7 @@ namespace TELDEVIK.cm_contract
             }
         }
 
-        private void cm_workorder_Load(object sender, EventArgs e)
+        private void cm_workorder_check_Load(object sender, EventArgs e)
         {
             grid_m.retrieve("30");
             // The lookup stores "code" in the state cell and shows "name", so state values
@@ -1092,7 +1092,7 @@ namespace TELDEVIK.cm_contract
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "cm_workorder_check";
             this.Text = "工作指令";
-            this.Load += new System.EventHandler(this.cm_workorder_Load);
+            this.Load += new System.EventHandler(this.cm_workorder_check_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

@@ -760,7 +760,7 @@ namespace TELDEVIK.cm_contract
             this.Name = "cm_workorder_m_edit";
             this.Text = "工作指令编辑";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.mm_order_main_edit_Load);
+            this.Load += new System.EventHandler(this.cm_workorder_m_edit_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

@@ -14,7 +14,7 @@ namespace TELDEVIK.cm_contract
         #endregion
 
         #region 窗体加载
-        private void mm_order_main_edit_Load(object sender, EventArgs e)
+        private void cm_workorder_m_edit_Load(object sender, EventArgs e)
         {
             // Edit permission from ib_caneditdata is applied when the layout is bound on load.
             baselayout1.bindlayoutdata(this.gd, ib_caneditdata);
@@ -28,8 +28,8 @@ namespace TELDEVIK.cm_contract
             {
                 // A fresh order number is fetched on every save and written into sheetno before
                 // the row is stored, replacing any number already shown.
-                string pdeptid = this.gd.f_getcode("保存前");
-                this.textBox3.Text = pdeptid;
+                string sheetno = this.gd.f_getcode("保存前");
+                this.textBox3.Text = sheetno;
                 this.baselayout1.saverowdata();
 
             }

@@ -109,7 +109,7 @@ namespace TELDEVIK.cm_contract
         /// The state lookup maps stored codes to names through code/name columns, so getstatetable
         /// must return both columns.
         /// </summary>
-        private void cm_workorder_Load(object sender, EventArgs e)
+        private void cm_workorder_query_Load(object sender, EventArgs e)
         {
             grid_m.retrieve();
             statedw.DataSource = dbclient.getstatetable();
@@ -125,15 +125,15 @@ namespace TELDEVIK.cm_contract
         private void toolStripButton7_Click(object sender, EventArgs e)
         {
             if (grid_m.gridview.RowCount < 1) return;
-            bool ib1 = true;
+            bool canedit = true;
             // ToString on the state cell throws if the focused row has no state value; nothing
             // here catches it.
             string state = grid_m.gridview.GetFocusedRowCellValue("state").ToString();
-            if (state != "0" && state != "10") ib1 = false;
+            if (state != "0" && state != "10") canedit = false;
 
             cm_workorder_m_edit ce = new cm_workorder_m_edit();
             ce.gd = grid_m;
-            ce.ib_caneditdata = ib1;
+            ce.ib_caneditdata = canedit;
             ce.ShowDialog();
         }
 
@@ -170,18 +170,18 @@ namespace TELDEVIK.cm_contract
         {
             if (e.Column.FieldName == "qty" || e.Column.FieldName == "price")
             {
-                decimal dc1, dc2, dc3;
-                dc3 = 0;
+                decimal qty, price, amount;
+                amount = 0;
 
                 // The direct (decimal) casts throw when either cell is empty (DBNull) or holds
                 // another numeric type; the catch then leaves amount unchanged, so a row with only
                 // one of qty and price filled keeps its old amount.
                 try
                 {
-                    dc1 = (decimal)gridView2.GetFocusedRowCellValue("qty");
-                    dc2 = (decimal)gridView2.GetFocusedRowCellValue("price");
-                    dc3 = Math.Round(dc1 * dc2, 2, MidpointRounding.AwayFromZero);
-                    gridView2.SetFocusedRowCellValue("amount", dc3); 
+                    qty = (decimal)gridView2.GetFocusedRowCellValue("qty");
+                    price = (decimal)gridView2.GetFocusedRowCellValue("price");
+                    amount = Math.Round(qty * price, 2, MidpointRounding.AwayFromZero);
+                    gridView2.SetFocusedRowCellValue("amount", amount); 
                 }
                 catch (Exception ex) { }
             }
@@ -1139,7 +1139,7 @@ namespace TELDEVIK.cm_contract
             LookAndFeel.SkinName = "Metropolis";
             Name = "cm_workorder_query";
             Text = "工作指令";
-            Load += new EventHandler(cm_workorder_Load);
+            Load += new EventHandler(cm_workorder_query_Load);
             ((System.ComponentModel.ISupportInitialize)(splitContainerControl1)).EndInit();
             splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(zhhhtabcontrol1)).EndInit();

@@ -27,7 +27,7 @@ namespace TELDEVIK.cm_cost
             { }
         }
 
-        private void cm_workorder_Load(object sender, EventArgs e)
+        private void cm_cash_plan_Load(object sender, EventArgs e)
         {
           
 

@@ -1168,7 +1168,7 @@ namespace TELDEVIK.cm_cost
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "cm_cost_collect";
             this.Text = "成本归集";
-            this.Load += new System.EventHandler(this.cm_workorder_Load);
+            this.Load += new System.EventHandler(this.cm_cost_collect_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

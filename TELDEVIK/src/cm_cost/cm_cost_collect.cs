@@ -24,7 +24,7 @@ namespace TELDEVIK.cm_cost
 
         }
 
-        private void cm_workorder_Load(object sender, EventArgs e)
+        private void cm_cost_collect_Load(object sender, EventArgs e)
         {
             //控件和数据库关联
             maingrid = grid_m;

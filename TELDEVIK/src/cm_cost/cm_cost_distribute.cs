@@ -84,20 +84,20 @@ namespace TELDEVIK.cm_cost
             InitializeComponent();
         }
         //窗体加载
-        private void cm_workorder_Load(object sender, EventArgs e)
+        private void cm_cost_distribute_Load(object sender, EventArgs e)
         {
             // grid_m is registered as the form's maingrid before the assignment list is loaded.
             this.maingrid = this.grid_m;
-            (this.grid_d as framegrid).retrieve();
+            this.grid_d.retrieve();
         }
         private void toolStripButton3_Click(object sender, EventArgs e)
         {
-            (this.grid_m as framegrid).f_update();
+            this.grid_m.f_update();
         }
 
         private void toolStripButton5_Click(object sender, EventArgs e)
         {
-            (this.grid_d as framegrid).f_deleterow();
+            this.grid_d.f_deleterow();
         }
 
         /// <summary>
@@ -106,8 +106,8 @@ namespace TELDEVIK.cm_cost
         /// </summary>
         private void toolStripButton6_Click(object sender, EventArgs e)
         {
-            (this.grid_d as framegrid).f_update();
-            (this.grid_m as framegrid).retrieve();
+            this.grid_d.f_update();
+            this.grid_m.retrieve();
         }
 
         /// <summary>
@@ -137,20 +137,20 @@ namespace TELDEVIK.cm_cost
                 // a fresh assignment carries the whole cost. If f_addrow returns a negative value,
                 // the method returns at once. Rows already added stay unsaved, and grid_m is not
                 // reloaded.
-                if ((this.grid_d as framegrid).f_addrow() < 0) return;
-                (this.grid_d as framegrid).gridview.SetFocusedRowCellValue("wbsid", f.wbsid);
-                (this.grid_d as framegrid).gridview.SetFocusedRowCellValue("wbscode", f.wbscode);
-                (this.grid_d as framegrid).gridview.SetFocusedRowCellValue("costcode", this.grid_m.gridview.GetRowCellValue(tmprows[i], "costcode"));
-                (this.grid_d as framegrid).gridview.SetFocusedRowCellValue("costname", this.grid_m.gridview.GetRowCellValue(tmprows[i], "costname"));
-                (this.grid_d as framegrid).gridview.SetFocusedRowCellValue("cltyear", this.grid_m.gridview.GetRowCellValue(tmprows[i], "cltyear"));
-                (this.grid_d as framegrid).gridview.SetFocusedRowCellValue("cltmonth", this.grid_m.gridview.GetRowCellValue(tmprows[i], "cltmonth"));
-                (this.grid_d as framegrid).gridview.SetFocusedRowCellValue("costcltid", this.grid_m.gridview.GetRowCellValue(tmprows[i], "id"));
-                (this.grid_d as framegrid).gridview.SetFocusedRowCellValue("costamount", this.grid_m.gridview.GetRowCellValue(tmprows[i], "actcost"));
-                (this.grid_d as framegrid).gridview.SetFocusedRowCellValue("distrate", 1);
-                (this.grid_d as framegrid).gridview.SetFocusedRowCellValue("amount", this.grid_m.gridview.GetRowCellValue(tmprows[i], "actcost"));
+                if (this.grid_d.f_addrow() < 0) return;
+                this.grid_d.gridview.SetFocusedRowCellValue("wbsid", f.wbsid);
+                this.grid_d.gridview.SetFocusedRowCellValue("wbscode", f.wbscode);
+                this.grid_d.gridview.SetFocusedRowCellValue("costcode", this.grid_m.gridview.GetRowCellValue(tmprows[i], "costcode"));
+                this.grid_d.gridview.SetFocusedRowCellValue("costname", this.grid_m.gridview.GetRowCellValue(tmprows[i], "costname"));
+                this.grid_d.gridview.SetFocusedRowCellValue("cltyear", this.grid_m.gridview.GetRowCellValue(tmprows[i], "cltyear"));
+                this.grid_d.gridview.SetFocusedRowCellValue("cltmonth", this.grid_m.gridview.GetRowCellValue(tmprows[i], "cltmonth"));
+                this.grid_d.gridview.SetFocusedRowCellValue("costcltid", this.grid_m.gridview.GetRowCellValue(tmprows[i], "id"));
+                this.grid_d.gridview.SetFocusedRowCellValue("costamount", this.grid_m.gridview.GetRowCellValue(tmprows[i], "actcost"));
+                this.grid_d.gridview.SetFocusedRowCellValue("distrate", 1);
+                this.grid_d.gridview.SetFocusedRowCellValue("amount", this.grid_m.gridview.GetRowCellValue(tmprows[i], "actcost"));
             }
-            (this.grid_d as framegrid).f_update();
-            (this.grid_m as framegrid).retrieve();
+            this.grid_d.f_update();
+            this.grid_m.retrieve();
 
         }
 
@@ -161,23 +161,23 @@ namespace TELDEVIK.cm_cost
             // leave amount as it is.
             if (e.Column.FieldName == "distrate")
             {
-                decimal amt1, amt2, amt3;
-                amt3 = 0;
+                decimal distrate, costamount, amount;
+                amount = 0;
                 try
                 {
                     // Both casts need boxed decimals. A null or non-decimal value throws here and
                     // lands in the empty catch, leaving amount unchanged.
-                    amt1 = (decimal)e.Value;
-                    amt2 = (decimal)this.gridView2.GetFocusedRowCellValue("costamount");
+                    distrate = (decimal)e.Value;
+                    costamount = (decimal)this.gridView2.GetFocusedRowCellValue("costamount");
                     // Shares above 1 are capped at 1, matching the spin editor's MaxValue of 1.
                     // There is no lower bound here.
-                    if (amt1 > 1) amt1 = 1;
+                    if (distrate > 1) distrate = 1;
                     // The amount is rounded to 2 decimals, with halves rounded away from zero. For
                     // example, share 0.35 of 1234.57 gives 432.0995, which becomes 432.10. Setting
                     // amount raises CellValueChanged again, but the column check above stops it at
                     // once.
-                    amt3 = Math.Round(amt1 * amt2, 2, MidpointRounding.AwayFromZero);
-                    this.gridView2.SetFocusedRowCellValue("amount", amt3);
+                    amount = Math.Round(distrate * costamount, 2, MidpointRounding.AwayFromZero);
+                    this.gridView2.SetFocusedRowCellValue("amount", amount);
                 }
                 catch (Exception)
                 { }
@@ -1084,7 +1084,7 @@ namespace TELDEVIK.cm_cost
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "cm_cost_distribute";
             this.Text = "费用分配";
-            this.Load += new System.EventHandler(this.cm_workorder_Load);
+            this.Load += new System.EventHandler(this.cm_cost_distribute_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

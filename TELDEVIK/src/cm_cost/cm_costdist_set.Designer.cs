@@ -1147,7 +1147,7 @@ namespace TELDEVIK.cm_cost
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "cm_costdist_set";
             this.Text = "成本分解";
-            this.Load += new System.EventHandler(this.pm_wbs_set_Load);
+            this.Load += new System.EventHandler(this.cm_costdist_set_Load);
             this.Shown += new System.EventHandler(this.cm_costdist_set_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);

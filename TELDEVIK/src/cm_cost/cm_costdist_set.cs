@@ -28,7 +28,7 @@ namespace TELDEVIK.cm_cost
             this.frametreelist1.retrieve(base.Curcontext.projcode);
            
         }
-        private void pm_wbs_set_Load(object sender, EventArgs e)
+        private void cm_costdist_set_Load(object sender, EventArgs e)
         {
         }
         private void toolStripButton2_Click(object sender, EventArgs e)

@@ -875,7 +875,7 @@ namespace TELDEVIK.cm_cost
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "cm_costplan";
             this.Text = "成本计划";
-            this.Load += new System.EventHandler(this.cm_workorder_Load);
+            this.Load += new System.EventHandler(this.cm_costplan_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

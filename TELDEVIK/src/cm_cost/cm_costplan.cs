@@ -16,7 +16,7 @@ namespace TELDEVIK.cm_cost
             { }
         }
 
-        private void cm_workorder_Load(object sender, EventArgs e)
+        private void cm_costplan_Load(object sender, EventArgs e)
         {
             // Registers grid_m as the form's main grid before anything else uses it.
             this.maingrid = grid_m;
@@ -115,14 +115,14 @@ namespace TELDEVIK.cm_cost
             //计算金额
             if (e.Column.FieldName == "qty" || e.Column.FieldName == "price")
             {
-                decimal a, b,c;
-                c = 0;
+                decimal qty, price,amount;
+                amount = 0;
                 try
                 {
-                    a = (decimal)gridView2.GetFocusedRowCellValue("qty");
-                    b = (decimal)gridView2.GetFocusedRowCellValue("price");
-                    c = Math.Round(a * b, 2, MidpointRounding.AwayFromZero);
-                    gridView2.SetFocusedRowCellValue("amount", c);
+                    qty = (decimal)gridView2.GetFocusedRowCellValue("qty");
+                    price = (decimal)gridView2.GetFocusedRowCellValue("price");
+                    amount = Math.Round(qty * price, 2, MidpointRounding.AwayFromZero);
+                    gridView2.SetFocusedRowCellValue("amount", amount);
                 }
                 catch (Exception)
                 {

@@ -29,7 +29,7 @@ namespace TELDEVIK.cm_cost
             InitializeComponent();
         }
 
-        private void mm_outstk_dept_query_Load(object sender, EventArgs e)
+        private void cm_getpay_allproj_Load(object sender, EventArgs e)
         {
             // The returned table must have the columns projcode, gettype, type and amount, because
             // the pivot fields bind to those names; any other columns are ignored.
@@ -51,9 +51,8 @@ namespace TELDEVIK.cm_cost
             // Cancelling the dialog leaves FileName empty, so nothing is exported.
             if (sfd.FileName == "") return;
 
-            string dd = sfd.FileName;
             // Always writes XLSX format to the chosen path, whatever extension the user typed.
-            pivotGridControl1.ExportToXlsx(dd);
+            pivotGridControl1.ExportToXlsx(sfd.FileName);
         }
 
         protected override void Dispose(bool disposing)
@@ -259,7 +258,7 @@ namespace TELDEVIK.cm_cost
             this.Name = "cm_getpay_allproj";
             this.Text = "各项目收支统计";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.mm_outstk_dept_query_Load);
+            this.Load += new System.EventHandler(this.cm_getpay_allproj_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);
