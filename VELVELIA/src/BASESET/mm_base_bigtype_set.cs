@@ -136,7 +136,7 @@ namespace VELVELIA.BASESET
         /// The handler name does not match this form's name, but InitializeComponent attaches it to
         /// this form's Load event. If it is renamed, that hookup must be renamed with it.
         /// </summary>
-        private void mm_base_stockinfo_Load(object sender, EventArgs e)
+        private void mm_base_bigtype_set_Load(object sender, EventArgs e)
         {
             // This loads the rows through the grid's configured select, so only parentid '0' rows
             // appear.
@@ -939,7 +939,7 @@ namespace VELVELIA.BASESET
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "mm_base_bigtype_set";
             this.Text = "大类设置";
-            this.Load += new System.EventHandler(this.mm_base_stockinfo_Load);
+            this.Load += new System.EventHandler(this.mm_base_bigtype_set_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

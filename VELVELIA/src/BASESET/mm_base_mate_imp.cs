@@ -165,7 +165,7 @@ namespace VELVELIA.BASESET
 
         }
 
-        private void mm_base_stockinfo_Load(object sender, EventArgs e)
+        private void mm_base_mate_imp_Load(object sender, EventArgs e)
         {
             // Loads the grid when the form opens; the configured queries end with "1=2", so the
             // grid starts empty and holds only rows the user adds.
@@ -935,7 +935,7 @@ namespace VELVELIA.BASESET
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "mm_base_mate_imp";
             this.Text = "编码导入";
-            this.Load += new System.EventHandler(this.mm_base_stockinfo_Load);
+            this.Load += new System.EventHandler(this.mm_base_mate_imp_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

@@ -52,7 +52,7 @@ namespace VELVELIA.BASESET
             InitializeComponent();
         }
 
-        private void mm_base_supplier_select_Load(object sender, EventArgs e)
+        private void mm_base_supplier_account_init_Load(object sender, EventArgs e)
         {
             // The value fills the {0} placeholder in the grid's select, so only rows whose mainid
             // equals supplier_id are listed.
@@ -486,7 +486,7 @@ namespace VELVELIA.BASESET
             this.Name = "mm_base_supplier_account_init";
             this.Text = "往来单位期初维护";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.mm_base_supplier_select_Load);
+            this.Load += new System.EventHandler(this.mm_base_supplier_account_init_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

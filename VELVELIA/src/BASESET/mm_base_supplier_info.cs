@@ -72,7 +72,7 @@ namespace VELVELIA.BASESET
 		/// Loads the grid when the form opens; the handler name differs from the class name but is
 		/// wired by the Load event.
 		/// </summary>
-		private void mm_base_supplier_select_Load(object sender, System.EventArgs e)
+		private void mm_base_supplier_info_Load(object sender, System.EventArgs e)
 		{
 			grid_m.retrieve();
 		}
@@ -619,7 +619,7 @@ namespace VELVELIA.BASESET
 			this.LookAndFeel.SkinName = "Metropolis";
 			this.Name = "mm_base_supplier_info";
 			this.Text = "供应商维护";
-			this.Load += new System.EventHandler(this.mm_base_supplier_select_Load);
+			this.Load += new System.EventHandler(this.mm_base_supplier_info_Load);
 			this.framesplitcon1.Panel1.ResumeLayout(false);
 			this.framesplitcon1.Panel1.PerformLayout();
 			this.framesplitcon1.Panel2.ResumeLayout(false);

@@ -100,7 +100,7 @@ namespace VELVELIA.INSTK
 		/// <summary>
 		/// Runs once when the form loads and fills the grid before the user touches the selector.
 		/// </summary>
-		private void mm_instk_order_remain_Load(object sender, System.EventArgs e)
+		private void mm_instk_invoice_input_Load(object sender, System.EventArgs e)
 		{
 			string oldsql;
 			// U_oldsql keeps its "(1=1)" placeholder and is never overwritten, so each filter is
@@ -1152,7 +1152,7 @@ namespace VELVELIA.INSTK
 			this.Name = "mm_instk_invoice_input";
 			this.Text = "依据合同入库";
 			this.U_ibcheckauth = false;
-			this.Load += new System.EventHandler(this.mm_instk_order_remain_Load);
+			this.Load += new System.EventHandler(this.mm_instk_invoice_input_Load);
 			this.framesplitcon1.Panel1.ResumeLayout(false);
 			this.framesplitcon1.Panel1.PerformLayout();
 			this.framesplitcon1.Panel2.ResumeLayout(false);

@@ -204,7 +204,7 @@ namespace VELVELIA.INSTK
         }
        
         
-        private void mm_instk_edit_Load(object sender, EventArgs e)
+        private void mm_instk_modify_Load(object sender, EventArgs e)
         {
             // The header grid is loaded when the form opens.
             grid_m.retrieve();
@@ -2587,7 +2587,7 @@ namespace VELVELIA.INSTK
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "mm_instk_modify";
             this.Text = "入库单编制";
-            this.Load += new System.EventHandler(this.mm_instk_edit_Load);
+            this.Load += new System.EventHandler(this.mm_instk_modify_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

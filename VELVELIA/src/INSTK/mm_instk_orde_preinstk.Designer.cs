@@ -581,7 +581,7 @@ namespace VELVELIA.INSTK
             this.Name = "mm_instk_orde_preinstk";
             this.Text = "依据合同入库";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.mm_instk_order_remain_Load);
+            this.Load += new System.EventHandler(this.mm_instk_orde_preinstk_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

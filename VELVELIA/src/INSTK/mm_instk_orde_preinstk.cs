@@ -18,7 +18,7 @@ namespace VELVELIA.INSTK
         /// The caller must set gd, mainid and orderno before the form loads; gd receives the
         /// stock-in lines.
         /// </summary>
-        private void mm_instk_order_remain_Load(object sender, EventArgs e)
+        private void mm_instk_orde_preinstk_Load(object sender, EventArgs e)
         {
             //设置子表的where条件
             if (!string.IsNullOrEmpty(orderno))

@@ -597,7 +597,7 @@ namespace VELVELIA.INSTK
             this.Name = "mm_instk_order_select";
             this.Text = "订单选择";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.mm_instk_order_remain_Load);
+            this.Load += new System.EventHandler(this.mm_instk_order_select_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

@@ -21,7 +21,7 @@ namespace VELVELIA.INSTK
             InitializeComponent();
         }
 
-        private void mm_instk_order_remain_Load(object sender, EventArgs e)
+        private void mm_instk_order_select_Load(object sender, EventArgs e)
         {
             // The list is limited to the current project's code.
             framegrid1.retrieve(Curcontext.projcode);

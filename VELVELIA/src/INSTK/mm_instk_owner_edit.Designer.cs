@@ -1278,7 +1278,7 @@ namespace VELVELIA.INSTK
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "mm_instk_owner_edit";
             this.Text = "甲供入库单编制";
-            this.Load += new System.EventHandler(this.mm_instk_edit_Load);
+            this.Load += new System.EventHandler(this.mm_instk_owner_edit_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

@@ -16,7 +16,7 @@ namespace VELVELIA.INSTK
             InitializeComponent();
         }
 
-        private void mm_instk_edit_Load(object sender, EventArgs e)
+        private void mm_instk_owner_edit_Load(object sender, EventArgs e)
         {
             grid_m.retrieve();
         }

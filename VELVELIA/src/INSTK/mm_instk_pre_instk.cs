@@ -137,7 +137,7 @@ namespace VELVELIA.INSTK
         }
 
         //基本信息加载
-        private void mm_instk_edit_Load(object sender, EventArgs e)
+        private void mm_instk_pre_instk_Load(object sender, EventArgs e)
         {
             // Only headers still being drafted (state '0') are loaded. Submitting sets a header to
             // '10', so it no longer matches this filter after the reload.
@@ -1900,7 +1900,7 @@ namespace VELVELIA.INSTK
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "mm_instk_pre_instk";
             this.Text = "入库单编制";
-            this.Load += new System.EventHandler(this.mm_instk_edit_Load);
+            this.Load += new System.EventHandler(this.mm_instk_pre_instk_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

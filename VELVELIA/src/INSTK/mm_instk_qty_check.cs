@@ -130,7 +130,7 @@ namespace VELVELIA.INSTK
         /// This handler is attached to Load in InitializeComponent, so the first list shows before
         /// the combo is ever changed.
         /// </summary>
-        private void mm_instk_order_remain_Load(object sender, EventArgs e)
+        private void mm_instk_qty_check_Load(object sender, EventArgs e)
         {
             framegrid1.retrieve("mm_instk_qty_check_a", "");
         }
@@ -1353,7 +1353,7 @@ namespace VELVELIA.INSTK
             this.Name = "mm_instk_qty_check";
             this.Text = "数量验收";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.mm_instk_order_remain_Load);
+            this.Load += new System.EventHandler(this.mm_instk_qty_check_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

@@ -41,7 +41,7 @@ namespace VELVELIA.MRP
             
         }
 
-        private void mm_mrp_edit_list_Load(object sender, EventArgs e)
+        private void mm_mrp_all_Load(object sender, EventArgs e)
         {
             //此处定义过滤器显示的列的ID 字符串用，分割
             string filtercolstr = "0,10,30,50,70";
@@ -104,7 +104,7 @@ namespace VELVELIA.MRP
 
         }
 
-        private void mm_mrp_edit_list_Resize(object sender, EventArgs e)
+        private void mm_mrp_all_Resize(object sender, EventArgs e)
         {
 
         }

@@ -92,7 +92,7 @@ namespace VELVELIA.MRP
             this.grid_d.f_deleterow();
         }
 
-        private void mm_mrp_edit_list_Load(object sender, EventArgs e)
+        private void mm_mrp_check_Load(object sender, EventArgs e)
         {
             // The open parameter picks the mode: "审核" lists plans in state 20, any other non-empty
             // value lists plans in state 50 and writes the approval fields.
@@ -177,7 +177,7 @@ namespace VELVELIA.MRP
             }
         }
 
-        private void mm_mrp_edit_list_Resize(object sender, EventArgs e)
+        private void mm_mrp_check_Resize(object sender, EventArgs e)
         {
             
         }

@@ -864,8 +864,8 @@ namespace VELVELIA.MRP
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "mm_mrp_collect";
             this.Text = "需求计划编制";
-            this.Load += new System.EventHandler(this.mm_mrp_edit_list_Load);
-            this.Resize += new System.EventHandler(this.mm_mrp_edit_list_Resize);
+            this.Load += new System.EventHandler(this.mm_mrp_collect_Load);
+            this.Resize += new System.EventHandler(this.mm_mrp_collect_Resize);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

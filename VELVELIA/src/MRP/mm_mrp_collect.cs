@@ -36,7 +36,7 @@ namespace VELVELIA.MRP
         {
         }
 
-        private void mm_mrp_edit_list_Load(object sender, EventArgs e)
+        private void mm_mrp_collect_Load(object sender, EventArgs e)
         {
             // Attaching the finder to grid_m makes its searches run against the plan list.
             grid_m.retrieve("70");
@@ -88,7 +88,7 @@ namespace VELVELIA.MRP
         {
         }
 
-        private void mm_mrp_edit_list_Resize(object sender, EventArgs e)
+        private void mm_mrp_collect_Resize(object sender, EventArgs e)
         {
         }
 

@@ -18,7 +18,7 @@ namespace VELVELIA.ORDER
 		public string supplierid = null;
 		public string askno = null;
 		public string suppliername = null;
-		private void mm_instk_order_remain_Load(object sender, System.EventArgs e)
+		private void mm_order_ask_select_Load(object sender, System.EventArgs e)
 		{
 			this.framegrid1.retrieve();
 		}

@@ -412,7 +412,7 @@ WHERE a.id = b.mainid  AND b.contactid = c.id AND b.isselect = '1' and (1=1)";
 			this.Name = "mm_order_ask_select";
 			this.Text = "询价单选择";
 			this.U_ibcheckauth = false;
-			this.Load += new System.EventHandler(this.mm_instk_order_remain_Load);
+			this.Load += new System.EventHandler(this.mm_order_ask_select_Load);
 			this.framesplitcon1.Panel1.ResumeLayout(false);
 			this.framesplitcon1.Panel1.PerformLayout();
 			this.framesplitcon1.Panel2.ResumeLayout(false);

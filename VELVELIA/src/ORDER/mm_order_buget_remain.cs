@@ -56,7 +56,7 @@ namespace VELVELIA.ORDER
             InitializeComponent();
         }
 
-        private void mm_instk_order_remain_Load(object sender, EventArgs e)
+        private void mm_order_buget_remain_Load(object sender, EventArgs e)
         {
             // Only an empty string disables ordering. A null mainid leaves the button enabled.
             if (mainid == "") toolStripButton1.Enabled = false;
@@ -599,7 +599,7 @@ namespace VELVELIA.ORDER
             this.Name = "mm_order_buget_remain";
             this.Text = "预算未下订单清单";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.mm_instk_order_remain_Load);
+            this.Load += new System.EventHandler(this.mm_order_buget_remain_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

@@ -21,7 +21,7 @@ namespace VELVELIA.ORDER
 
         }
 
-        private void mm_order_edit_Load(object sender, EventArgs e)
+        private void mm_order_edit_check_Load(object sender, EventArgs e)
         {
 
             // The open parameter picks the step and is also used as the button caption. Without it

@@ -1079,7 +1079,7 @@ namespace VELVELIA.ORDER
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "mm_order_edit_over";
             this.Text = "采购订单编制";
-            this.Load += new System.EventHandler(this.mm_order_edit_Load);
+            this.Load += new System.EventHandler(this.mm_order_edit_over_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

@@ -33,7 +33,7 @@ namespace VELVELIA.ORDER
 
         }
 
-        private void mm_order_edit_Load(object sender, EventArgs e)
+        private void mm_order_edit_over_Load(object sender, EventArgs e)
         {
             // Compares as text, so the state codes must keep the same width for '30' to order
             // correctly.

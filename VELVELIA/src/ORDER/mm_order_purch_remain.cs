@@ -83,7 +83,7 @@ namespace VELVELIA.ORDER
             InitializeComponent();
         }
 
-        private void mm_instk_order_remain_Load(object sender, EventArgs e)
+        private void mm_order_purch_remain_Load(object sender, EventArgs e)
         {
             // Only an empty string disables the button; a null mainid leaves it enabled.
             if (this.mainid == "") this.toolStripButton1.Enabled = false;
@@ -824,7 +824,7 @@ namespace VELVELIA.ORDER
             this.Name = "mm_order_purch_remain";
             this.Text = "采购计划未下订单清单";
             this.U_ibcheckauth = false;
-            this.Load += new EventHandler(this.mm_instk_order_remain_Load);
+            this.Load += new EventHandler(this.mm_order_purch_remain_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

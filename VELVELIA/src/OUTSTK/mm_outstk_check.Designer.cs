@@ -1205,7 +1205,7 @@ namespace VELVELIA.OUTSTK
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "mm_outstk_check";
             this.Text = "出库单查询打印";
-            this.Load += new System.EventHandler(this.mm_outstk_query_Load);
+            this.Load += new System.EventHandler(this.mm_outstk_check_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

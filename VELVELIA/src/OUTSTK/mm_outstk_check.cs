@@ -31,7 +31,7 @@ namespace VELVELIA.OUTSTK
             cellreport1.f_show_report("r_pmm_outstk_list_print","mm_outstk_d.mainid='"+lsmainid+"'");
         }
 
-        private void mm_outstk_query_Load(object sender, EventArgs e)
+        private void mm_outstk_check_Load(object sender, EventArgs e)
         {
             grid_m.retrieve("30");
 

@@ -1378,7 +1378,7 @@ namespace VELVELIA.OUTSTK
 			this.LookAndFeel.SkinName = "Metropolis";
 			this.Name = "mm_outstk_in2out";
 			this.Text = "直入直出管理";
-			this.Load += new System.EventHandler(this.mm_outstk_query_Load);
+			this.Load += new System.EventHandler(this.mm_outstk_in2out_Load);
 			((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
 			this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();
@@ -1441,7 +1441,7 @@ namespace VELVELIA.OUTSTK
 
 		}
 
-		private void mm_outstk_query_Load(object sender, System.EventArgs e)
+		private void mm_outstk_in2out_Load(object sender, System.EventArgs e)
 		{
 			// Loads the master grid with the "0,10" argument. The approval handler reloads with
 			// the same argument.

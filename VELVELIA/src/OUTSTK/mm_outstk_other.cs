@@ -154,7 +154,7 @@ namespace VELVELIA.OUTSTK
             InitializeComponent();
         }
        
-        private void mm_outstk_free_Load(object sender, EventArgs e)
+        private void mm_outstk_other_Load(object sender, EventArgs e)
         {
             //读取库存清单的数据
             grid_stk.retrieve();
@@ -2030,7 +2030,7 @@ namespace VELVELIA.OUTSTK
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "mm_outstk_other";
             this.Text = "出库单编制";
-            this.Load += new System.EventHandler(this.mm_outstk_free_Load);
+            this.Load += new System.EventHandler(this.mm_outstk_other_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

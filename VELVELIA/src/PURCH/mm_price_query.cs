@@ -41,7 +41,7 @@ namespace VELVELIA.PURCH
         /// Loads the inquiry sheet list once, passing the retrieve argument as given. grid_sup is
         /// bound to grid_m through its parent grid and the "mainid" foreign key.
         /// </summary>
-        private void mm_price_collect_Load(object sender, EventArgs e)
+        private void mm_price_query_Load(object sender, EventArgs e)
         {
             grid_m.retrieve("0,10,50,90");
         }
@@ -1377,7 +1377,7 @@ namespace VELVELIA.PURCH
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "mm_price_query";
             this.Text = "报价收集";
-            this.Load += new System.EventHandler(this.mm_price_collect_Load);
+            this.Load += new System.EventHandler(this.mm_price_query_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

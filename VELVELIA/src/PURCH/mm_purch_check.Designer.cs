@@ -1062,7 +1062,7 @@ namespace VELVELIA.PURCH
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "mm_purch_check";
             this.Text = "采购计划审核";
-            this.Load += new System.EventHandler(this.mm_purch_edit_Load);
+            this.Load += new System.EventHandler(this.mm_purch_check_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

@@ -14,7 +14,7 @@ namespace VELVELIA.PURCH
             InitializeComponent();
         }
 
-        private void mm_purch_edit_Load(object sender, EventArgs e)
+        private void mm_purch_check_Load(object sender, EventArgs e)
         {
             // Without an open parameter the form shows a message and loads nothing.
             if (!string.IsNullOrEmpty(this.openparm))

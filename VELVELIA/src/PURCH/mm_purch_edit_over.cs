@@ -24,7 +24,7 @@ namespace VELVELIA.PURCH
             InitializeComponent();
         }
 
-        private void mm_purch_edit_Load(object sender, EventArgs e)
+        private void mm_purch_edit_over_Load(object sender, EventArgs e)
         {
             string s = "state in ( '50','30','70')";
             // The stored list query holds the text "(1=1)" as a filter slot. If that text is
@@ -1264,7 +1264,7 @@ namespace VELVELIA.PURCH
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "mm_purch_edit_over";
             this.Text = "采购计划";
-            this.Load += new System.EventHandler(this.mm_purch_edit_Load);
+            this.Load += new System.EventHandler(this.mm_purch_edit_over_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

@@ -1075,7 +1075,7 @@ namespace VELVELIA.RENT
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "mm_rentmoney";
             this.Text = "租赁费管理";
-            this.Load += new System.EventHandler(this.eqp_rentmoney_Load);
+            this.Load += new System.EventHandler(this.mm_rentmoney_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

@@ -23,7 +23,7 @@ namespace VELVELIA.RENT
 
         }
 
-        private void eqp_rentmoney_Load(object sender, EventArgs e)
+        private void mm_rentmoney_Load(object sender, EventArgs e)
         {
             grid_m.retrieve("0,10");
             // The state lookup shows "name" and stores "code", which matches the state strings

@@ -26,7 +26,7 @@ namespace VELVELIA.RENT
 		{
 		}
 		//加载
-		private void mm_order_edit_Load(object sender, System.EventArgs e)
+		private void mm_rentorder_edit_Load(object sender, System.EventArgs e)
 		{
 			// The base query is expected to hold the literal "(1=1)" as a placeholder; it becomes
 			// a filter on header states 0 and 10. If U_oldsql has no "(1=1)", Replace changes
@@ -1383,7 +1383,7 @@ namespace VELVELIA.RENT
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "mm_rentorder_edit";
             this.Text = "租赁订单编制";
-            this.Load += new System.EventHandler(this.mm_order_edit_Load);
+            this.Load += new System.EventHandler(this.mm_rentorder_edit_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

@@ -615,7 +615,7 @@ namespace VELVELIA.RENT
             this.Name = "mm_rentorder_select";
             this.Text = "订单选择";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.mm_instk_order_remain_Load);
+            this.Load += new System.EventHandler(this.mm_rentorder_select_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

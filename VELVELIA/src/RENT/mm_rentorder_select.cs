@@ -24,7 +24,7 @@ namespace VELVELIA.RENT
             InitializeComponent();
         }
 
-        private void mm_instk_order_remain_Load(object sender, EventArgs e)
+        private void mm_rentorder_select_Load(object sender, EventArgs e)
         {
             // The grid is filled only with rows for the current project code.
             framegrid1.retrieve(base.Curcontext.projcode);
