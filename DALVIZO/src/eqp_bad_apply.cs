@@ -33,7 +33,7 @@ namespace DALVIZO
             grid_m.gridview.SetFocusedRowCellValue("contactname", ss.suppliername);
         }
 
-        private void eqp_car_trans_Load(object sender, EventArgs e)
+        private void eqp_bad_apply_Load(object sender, EventArgs e)
         {
             // Lists only requests in state 0 or 10, the same states the edit buttons accept.
             grid_m.retrieve("'0','10'");
@@ -244,10 +244,10 @@ namespace DALVIZO
             string sheetno = grid_m.gridview.GetFocusedRowCellValue("sheetno").ToString();
             string title = grid_m.gridview.GetFocusedRowCellValue("title").ToString();
             // The workflow is keyed by this form's code, the row id and the master table name. A
-            // count above zero means it started.
-            int count = fw_flow_oper.startworkflow("eqp_bad_apply", id, sheetno, title, "mm_equip_bad_m");
+            // flow id above zero means it started.
+            int flowid = fw_flow_oper.startworkflow("eqp_bad_apply", id, sheetno, title, "mm_equip_bad_m");
 
-            if (count > 0)
+            if (flowid > 0)
             {
                 // 30 takes the request out of the editable states, and the reload below lists only
                 // 0 and 10, so the submitted row drops out of view.

@@ -776,7 +776,7 @@ namespace DALVIZO
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "eqp_bad_apply_approval";
             this.Text = "设备报废单";
-            this.Load += new System.EventHandler(this.eqp_car_trans_Load);
+            this.Load += new System.EventHandler(this.eqp_bad_apply_approval_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

@@ -29,7 +29,7 @@ namespace DALVIZO
         /// The state lookup shows "name" and stores "code", so state values written elsewhere in
         /// this form must be codes.
         /// </summary>
-        private void eqp_car_trans_Load(object sender, System.EventArgs e)
+        private void eqp_bad_apply_approval_Load(object sender, System.EventArgs e)
         {
             this.grid_m.retrieve("50");
             this.statedw1.DataSource = RalteRen.baseclass.dbclient.getstatetable();

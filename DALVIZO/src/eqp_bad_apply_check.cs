@@ -79,7 +79,7 @@ namespace DALVIZO
         /// Fills the master grid with "30" and binds the state lookup, whose cells show "name"
         /// while storing "code".
         /// </summary>
-        private void eqp_car_trans_Load(object sender, EventArgs e)
+        private void eqp_bad_apply_check_Load(object sender, EventArgs e)
         {
             this.grid_m.retrieve("30");
             this.statedw1.DataSource = dbclient.getstatetable();

@@ -95,7 +95,7 @@ namespace DALVIZO
         /// Loads the requests, then binds the state lookup so state codes show as names from the
         /// code/name table.
         /// </summary>
-        private void eqp_car_trans_Load(object sender, EventArgs e)
+        private void eqp_bad_apply_query_Load(object sender, EventArgs e)
         {
             this.grid_m.retrieve();
             statedw1.DataSource = RalteRen.baseclass.dbclient.getstatetable();
@@ -108,10 +108,10 @@ namespace DALVIZO
             // With no request rows there is no focused state to check, so nothing is done.
             if (this.gridView1.RowCount < 1)
             { return; }
-            string str = this.gridView1.GetFocusedRowCellValue("state").ToString();
+            string state = this.gridView1.GetFocusedRowCellValue("state").ToString();
             // Lines can only be added while the request is in state "0" (new) or "10" (set by
             // reverse approval or cancel).
-            if (str != "0" && str != "10")
+            if (state != "0" && state != "10")
             { return; }
             eqp_equip_select equipSelect = new eqp_equip_select();
             equipSelect.ShowDialog();
@@ -145,9 +145,9 @@ namespace DALVIZO
         {
             if (this.gridView1.RowCount < 1)
             { return; }
-            string str = this.gridView1.GetFocusedRowCellValue("state").ToString();
+            string state = this.gridView1.GetFocusedRowCellValue("state").ToString();
             // Deleting lines follows the same editable-state rule as adding them.
-            if (str != "0" && str != "10")
+            if (state != "0" && state != "10")
             { return; }
             this.grid_d.f_deleterow();
         }
@@ -156,8 +156,8 @@ namespace DALVIZO
         {
             if (this.gridView1.RowCount < 1)
             { return; }
-            string str = this.gridView1.GetFocusedRowCellValue("state").ToString();
-            if (str != "0" && str != "10")
+            string state = this.gridView1.GetFocusedRowCellValue("state").ToString();
+            if (state != "0" && state != "10")
             { return; }
             // Lines are saved first, then the request total is rebuilt from the grid and saved on
             // the request row.
@@ -194,8 +194,8 @@ namespace DALVIZO
         {
             if (this.gridView1.RowCount < 1)
             { return; }
-            string str = this.gridView1.GetFocusedRowCellValue("state").ToString();
-            if (str != "0" && str != "10")
+            string state = this.gridView1.GetFocusedRowCellValue("state").ToString();
+            if (state != "0" && state != "10")
             { return; }
             this.grid_m.f_deleterow();
             
@@ -222,12 +222,12 @@ namespace DALVIZO
             {
                 return;
             }
-            string str = this.gridView1.GetFocusedRowCellValue("id").ToString();
+            string id = this.gridView1.GetFocusedRowCellValue("id").ToString();
             // The request goes back to state "10" and is saved before its workflow records are
             // cleared by id.
             this.gridView1.SetFocusedRowCellValue("state", "10");
             this.grid_m.f_update();
-            RalteRen.baseclass.dbclient.executesql("wf_clear_flow_info", str);
+            RalteRen.baseclass.dbclient.executesql("wf_clear_flow_info", id);
         }
 
         private void gridView2_FocusedColumnChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedColumnChangedEventArgs e)
@@ -1145,7 +1145,7 @@ namespace DALVIZO
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "eqp_bad_apply_query";
             this.Text = "设备报废单";
-            this.Load += new System.EventHandler(this.eqp_car_trans_Load);
+            this.Load += new System.EventHandler(this.eqp_bad_apply_query_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

@@ -138,15 +138,15 @@ namespace DALVIZO
         {
             if (e.Column.FieldName == "qty" || e.Column.FieldName == "price")
             {
-                decimal y1, y2;
+                decimal qty, price;
                 decimal l_amount = 0;
                 // A blank qty or price cannot be cast to decimal, so the cast throws and amount
                 // keeps its old value.
                 try
                 { 
-                    y1 = (decimal)gridView2.GetFocusedRowCellValue("qty");
-                    y2 = (decimal)gridView2.GetFocusedRowCellValue("price");
-                    l_amount = Math.Round(y1 * y2, 2, MidpointRounding.AwayFromZero);
+                    qty = (decimal)gridView2.GetFocusedRowCellValue("qty");
+                    price = (decimal)gridView2.GetFocusedRowCellValue("price");
+                    l_amount = Math.Round(qty * price, 2, MidpointRounding.AwayFromZero);
                     gridView2.SetFocusedRowCellValue("amount", l_amount);
                 }
                 catch (Exception ) { }

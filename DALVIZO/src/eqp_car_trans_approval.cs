@@ -90,7 +90,7 @@ namespace DALVIZO
             grid_m.gridview.SetFocusedRowCellValue("contactname", child.suppliername);
         }
 
-        private void eqp_car_trans_Load(object sender, EventArgs e)
+        private void eqp_car_trans_approval_Load(object sender, EventArgs e)
         {
             // Loads the orders through retrieve with the argument "50", the same call used again
             // after an approval.
@@ -1087,7 +1087,7 @@ namespace DALVIZO
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "eqp_car_trans_approval";
             this.Text = "车辆运输单";
-            this.Load += new System.EventHandler(this.eqp_car_trans_Load);
+            this.Load += new System.EventHandler(this.eqp_car_trans_approval_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

@@ -813,7 +813,7 @@ namespace DALVIZO
         this.LookAndFeel.SkinName = "Metropolis";
         this.Name = "eqp_car_trans_check";
         this.Text = "车辆运输单";
-        this.Load += new System.EventHandler(this.eqp_car_trans_Load);
+        this.Load += new System.EventHandler(this.eqp_car_trans_check_Load);
         this.splitContainerControl1.EndInit();
         this.splitContainerControl1.ResumeLayout(false);
         this.zhhhtabcontrol1.EndInit();

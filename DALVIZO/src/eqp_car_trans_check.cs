@@ -21,7 +21,7 @@ namespace DALVIZO
             grid_m.gridview.SetFocusedRowCellValue("contactname", msp.suppliername);
         }
 
-        private void eqp_car_trans_Load(object sender, EventArgs e)
+        private void eqp_car_trans_check_Load(object sender, EventArgs e)
         {
             grid_m.retrieve("30");
             this.statedw1.DataSource = RalteRen.baseclass.dbclient.getstatetable();

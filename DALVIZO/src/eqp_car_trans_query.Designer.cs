@@ -792,7 +792,7 @@ namespace DALVIZO {
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "eqp_car_trans_query";
             this.Text = "车辆运输单";
-            this.Load += new System.EventHandler(this.eqp_car_trans_Load);
+            this.Load += new System.EventHandler(this.eqp_car_trans_query_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

@@ -22,7 +22,7 @@ namespace DALVIZO
             grid_m.gridview.SetFocusedRowCellValue("contactid", f.supplier_id);
             grid_m.gridview.SetFocusedRowCellValue("contactname", f.suppliername);
         }
-        private void eqp_car_trans_Load(object sender, EventArgs e)
+        private void eqp_car_trans_query_Load(object sender, EventArgs e)
         {
 
             grid_m.retrieve();

@@ -60,7 +60,7 @@ namespace DALVIZO
         /// <summary>
         /// Loads the grid rows when the form opens.
         /// </summary>
-        private void eqp_equip_select_Load(object sender, EventArgs e)
+        private void eqp_equip_depr_Load(object sender, EventArgs e)
         {
             grid_m.retrieve();
         }
@@ -540,7 +540,7 @@ namespace DALVIZO
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "eqp_equip_depr";
             this.Text = "设备折旧记录";
-            this.Load += new EventHandler(this.eqp_equip_select_Load);
+            this.Load += new EventHandler(this.eqp_equip_depr_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

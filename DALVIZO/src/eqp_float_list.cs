@@ -67,8 +67,8 @@ namespace DALVIZO
             f.ShowDialog();
             if (string.IsNullOrEmpty(f.empname))
                 return;
-            ((framegrid)grid_d).gridview.SetFocusedRowCellValue("getdept", f.deptname);
-            ((framegrid)grid_d).gridview.SetFocusedRowCellValue("whoget", f.empname);
+            grid_d.gridview.SetFocusedRowCellValue("getdept", f.deptname);
+            grid_d.gridview.SetFocusedRowCellValue("whoget", f.empname);
         }
 
     }

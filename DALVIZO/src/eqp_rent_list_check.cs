@@ -87,7 +87,7 @@ namespace DALVIZO
 		/// state 50 and approves to 70. An order therefore reaches approval only after passing the
 		/// check. Any openparm other than "审核" is treated as approval.
 		/// </summary>
-		private void eqp_rent_list_Load(object sender, EventArgs e)
+		private void eqp_rent_list_check_Load(object sender, EventArgs e)
 		{
 			//审批时只打开审核通过的单据
 			if (openparm == "审核")
@@ -1012,7 +1012,7 @@ namespace DALVIZO
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "eqp_rent_list_check";
             this.Text = "设备租赁单";
-            this.Load += new System.EventHandler(this.eqp_rent_list_Load);
+            this.Load += new System.EventHandler(this.eqp_rent_list_check_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

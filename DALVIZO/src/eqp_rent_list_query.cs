@@ -14,7 +14,7 @@ namespace DALVIZO {
             InitializeComponent();
         }
 
-        private void eqp_rent_list_Load(object sender, System.EventArgs e)
+        private void eqp_rent_list_query_Load(object sender, System.EventArgs e)
         {
             grid_m.retrieve();
             // The state lookup is bound only after the master grid has loaded, so its code-to-name
@@ -991,7 +991,7 @@ namespace DALVIZO {
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "eqp_rent_list_query";
             this.Text = "设备租赁单";
-            this.Load += new System.EventHandler(this.eqp_rent_list_Load);
+            this.Load += new System.EventHandler(this.eqp_rent_list_query_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

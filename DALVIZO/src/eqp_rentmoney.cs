@@ -881,8 +881,8 @@ namespace DALVIZO
                     string currentid = this.gridView1.GetFocusedRowCellValue("id").ToString();
                     string currentsheetno = this.gridView1.GetFocusedRowCellValue("sheetno").ToString();
                     string currentsheetname = this.gridView1.GetFocusedRowCellValue("sheetname").ToString();
-                    int temp = fw_flow_oper.startworkflow("mm_equip_rentmoney", currentid, currentsheetno, currentsheetname, "mm_equip_rentmoney");
-                    if (temp > 0)
+                    int flowid = fw_flow_oper.startworkflow("mm_equip_rentmoney", currentid, currentsheetno, currentsheetname, "mm_equip_rentmoney");
+                    if (flowid > 0)
                     {
                         this.gridView1.SetFocusedRowCellValue("state", "30");
                         // The save message is turned off for this update and not turned back on

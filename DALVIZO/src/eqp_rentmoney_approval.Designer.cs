@@ -915,7 +915,7 @@ namespace DALVIZO
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "eqp_rentmoney_approval";
             this.Text = "租赁费管理";
-            this.Load += new System.EventHandler(this.eqp_rentmoney_Load);
+            this.Load += new System.EventHandler(this.eqp_rentmoney_approval_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

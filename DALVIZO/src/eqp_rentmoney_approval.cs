@@ -28,7 +28,7 @@ namespace DALVIZO
             this.grid_m.gridview.SetFocusedRowCellValue("renttype", ss.renttype);
         }
 
-        private void eqp_rentmoney_Load(object sender, EventArgs e)
+        private void eqp_rentmoney_approval_Load(object sender, EventArgs e)
         {
             grid_m.retrieve("50");
             statedw.DataSource = dbclient.getstatetable();

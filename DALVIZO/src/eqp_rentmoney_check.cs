@@ -100,7 +100,7 @@ namespace DALVIZO
 			grid_m.gridview.SetFocusedRowCellValue("renttype", sheet.renttype);
 		}
 
-		private void eqp_rentmoney_Load(object sender, EventArgs e)
+		private void eqp_rentmoney_check_Load(object sender, EventArgs e)
 		{
 			// Loads the fee records; the detail grid follows through its parent link on mainid.
 			grid_m.retrieve("30");  //根据业务逻辑查询数据
@@ -1168,7 +1168,7 @@ namespace DALVIZO
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "eqp_rentmoney_check";
             this.Text = "租赁费管理";
-            this.Load += new System.EventHandler(this.eqp_rentmoney_Load);
+            this.Load += new System.EventHandler(this.eqp_rentmoney_check_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

@@ -30,7 +30,7 @@ namespace DALVIZO
             grid_m.gridview.SetFocusedRowCellValue("sheetid", frm.sheetid);
         }
 
-        private void eqp_rentmoney_Load(object sender, EventArgs e)
+        private void eqp_rentmoney_query_Load(object sender, EventArgs e)
         {
             //
             this.grid_m.retrieve();

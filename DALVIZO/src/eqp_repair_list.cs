@@ -63,14 +63,14 @@ namespace DALVIZO
         private void toolStripButton4_Click(object sender, EventArgs e)
         {
             //检查是否有明细未录入设备
-            string ss = "";
+            string equipid = "";
             int err = 0;
             for (int i = 0; i < grid_d.gridview.RowCount; i++)
             {
-                ss = grid_d.gridview.GetRowCellValue(i, "equipid").ToString();
+                equipid = grid_d.gridview.GetRowCellValue(i, "equipid").ToString();
                 // A DBNull cell turns into "" through ToString, so a line with no equipment counts
                 // as missing.
-                if (ss == "" || ss == null)
+                if (equipid == "" || equipid == null)
                 {
                     err++;
                 }
@@ -116,15 +116,15 @@ namespace DALVIZO
 
             try
             {
-                decimal dec=0;
+                decimal total=0;
                 for (int i = 0; i < grid_d.gridview.RowCount; i++)
                 {
                     // The order total is the sum of the line amounts, for example 3.02 + 10.50 =
                     // 13.52. A line with an empty amount counts as zero.
                     object v = grid_d.gridview.GetRowCellValue(i, "amount");
-                    if (v != null && v != DBNull.Value) dec += Convert.ToDecimal(v);
+                    if (v != null && v != DBNull.Value) total += Convert.ToDecimal(v);
                 }
-                grid_m.gridview.SetFocusedRowCellValue("amount", dec);
+                grid_m.gridview.SetFocusedRowCellValue("amount", total);
 
                 // The header save message is turned off only for this save and back on afterwards,
                 // so the header's own save button keeps its usual behaviour.
@@ -239,9 +239,9 @@ namespace DALVIZO
             if (grid_m.gridview.RowCount < 1) return;
             try
             {
-                String ss = grid_m.gridview.GetFocusedRowCellValue("state").ToString();
+                String state = grid_m.gridview.GetFocusedRowCellValue("state").ToString();
                 // Attachments can be uploaded or deleted only while the order is in state 0 or 10.
-                if (ss == "0" || ss == "10")
+                if (state == "0" || state == "10")
                     u_FILE_UP1.ib_canUporDel = true;
                 else
                     u_FILE_UP1.ib_canUporDel = false;

@@ -510,7 +510,7 @@ namespace GALSAVEX
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "hr_cert_list";
             this.Text = "人员证件管理";
-            this.Load += new System.EventHandler(this.eqp_car_trans_Load);
+            this.Load += new System.EventHandler(this.hr_cert_list_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

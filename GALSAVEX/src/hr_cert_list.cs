@@ -27,7 +27,7 @@ namespace GALSAVEX
 
         }
 
-        private void eqp_car_trans_Load(object sender, EventArgs e)
+        private void hr_cert_list_Load(object sender, EventArgs e)
         {
 
             this.grid_m.retrieve();

@@ -46,7 +46,7 @@ namespace GALSAVEX
             // field.
             item_dt.DefaultView.Sort = "sortno asc";
             DataTable item_dt2 = item_dt.DefaultView.ToTable();
-            string aaaa = "";
+            string fieldname = "";
             int i_count = this.grid_d.gridview.Columns.Count;
             for (int i = 0; i < item_dt2.Rows.Count; i++)
             {
@@ -56,7 +56,7 @@ namespace GALSAVEX
                 col_caption = item_dt2.Rows[i]["itemname"].ToString();
                 DevExpress.XtraGrid.Columns.GridColumn col1 = 
                     this.grid_d.gridview.Columns.ColumnByFieldName(col_name);
-                if (i < i_count) aaaa = this.grid_d.gridview.Columns[i].FieldName;
+                if (i < i_count) fieldname = this.grid_d.gridview.Columns[i].FieldName;
                 // Items with no matching column in the detail grid are skipped.
                 if ( col1 != null)
                 {
@@ -93,17 +93,17 @@ namespace GALSAVEX
 
         private void repositoryItemButtonEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            hr_worklog_select aaa = new hr_worklog_select();
-            aaa.ShowDialog();
+            hr_worklog_select frm = new hr_worklog_select();
+            frm.ShowDialog();
             // The values are copied from the dialog only when a work log was picked.
-            if (string.IsNullOrEmpty(aaa.logid)) return;
-            string logid = aaa.logid;
-            string logname = aaa.logname;
+            if (string.IsNullOrEmpty(frm.logid)) return;
+            string logid = frm.logid;
+            string logname = frm.logname;
             this.grid_m.gridview.SetFocusedRowCellValue("worklog", logid);
             this.grid_m.gridview.SetFocusedRowCellValue("worklogname",logname );
-            this.grid_m.gridview.SetFocusedRowCellValue("dept",aaa.deptname );
-            this.grid_m.gridview.SetFocusedRowCellValue("years",aaa.workyear);
-            this.grid_m.gridview.SetFocusedRowCellValue("monthe",aaa.workmonth);
+            this.grid_m.gridview.SetFocusedRowCellValue("dept",frm.deptname );
+            this.grid_m.gridview.SetFocusedRowCellValue("years",frm.workyear);
+            this.grid_m.gridview.SetFocusedRowCellValue("monthe",frm.workmonth);
 
 
         }
@@ -135,11 +135,11 @@ namespace GALSAVEX
         {
             if (this.grid_m.gridview.RowCount < 1) return;
             if (MessageBox.Show("确定要提交工资表吗？", "提示", MessageBoxButtons.YesNo) == DialogResult.No) return;
-            string kkkk = this.grid_m.gridview.GetFocusedRowCellValue("id").ToString();
-            string bbbb = this.grid_m.gridview.GetFocusedRowCellValue("sheetno").ToString();
-            string cccc = this.grid_m.gridview.GetFocusedRowCellValue("name").ToString();
-            int iii = RalteRen.flow.fw_flow_oper.startworkflow("hr_emp_salary_m", kkkk, bbbb, cccc, "hr_emp_salary_m");
-            if (iii > 0)
+            string id = this.grid_m.gridview.GetFocusedRowCellValue("id").ToString();
+            string sheetno = this.grid_m.gridview.GetFocusedRowCellValue("sheetno").ToString();
+            string sheetname = this.grid_m.gridview.GetFocusedRowCellValue("name").ToString();
+            int flowid = RalteRen.flow.fw_flow_oper.startworkflow("hr_emp_salary_m", id, sheetno, sheetname, "hr_emp_salary_m");
+            if (flowid > 0)
             {
                 // The state changes only when starting the flow returns a positive value.
                 this.grid_m.gridview.SetFocusedRowCellValue("state", "30");
@@ -173,7 +173,7 @@ namespace GALSAVEX
             cct.cur_paravalues = id;
             // The server result is not inspected, so the completion handler reports success
             // whatever the service returns.
-            CurContext rrr = BLLclient.bll_func(cct);
+            BLLclient.bll_func(cct);
             
            
 

@@ -2233,7 +2233,7 @@ namespace GALSAVEX
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "hr_emp_salary_calc_approval";
             this.Text = "工资审核";
-            this.Load += new System.EventHandler(this.hr_emp_salary_calc_Load);
+            this.Load += new System.EventHandler(this.hr_emp_salary_calc_approval_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

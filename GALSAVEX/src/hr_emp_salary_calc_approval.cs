@@ -219,7 +219,7 @@ namespace GALSAVEX
 		{
 			this.InitializeComponent();
 		}
-		private void hr_emp_salary_calc_Load(object sender, EventArgs e)
+		private void hr_emp_salary_calc_approval_Load(object sender, EventArgs e)
         {
                 // The master list of sheets is loaded first, because the detail grid is bound to
                 // it as its parent through mainid.
@@ -245,7 +245,7 @@ namespace GALSAVEX
             // positions computed below.
             dt2.DefaultView.Sort = "sortno asc";
             DataTable dtzd = dt2.DefaultView.ToTable();
-            string ss = "";
+            string fieldname = "";
             // Positional reads stay within the column count, so more items than columns do not
             // fail the load.
             int columnscount = grid_d.gridview.Columns.Count;
@@ -257,7 +257,7 @@ namespace GALSAVEX
                 czd = dtzd.Rows[i]["itemcode"].ToString().ToLower();
                 czdm = dtzd.Rows[i]["itemname"].ToString();
                 DevExpress.XtraGrid.Columns.GridColumn mycolumn = grid_d.gridview.Columns.ColumnByFieldName(czd);
-                if (i < columnscount) ss = grid_d.gridview.Columns[i].FieldName;
+                if (i < columnscount) fieldname = grid_d.gridview.Columns[i].FieldName;
                 // Items with no matching grid column are skipped. Columns that no item names keep
                 // the caption and visibility set in the designer.
                 if (mycolumn != null)

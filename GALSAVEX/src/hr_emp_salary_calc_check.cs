@@ -23,7 +23,7 @@ namespace GALSAVEX
             InitializeComponent();
         }
 
-        private void hr_emp_salary_calc_Load(object sender, EventArgs e)
+        private void hr_emp_salary_calc_check_Load(object sender, EventArgs e)
         {
             // Loads the sheets awaiting review with the argument "30", the same one used to
             // refresh after a review.

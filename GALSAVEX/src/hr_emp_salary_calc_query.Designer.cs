@@ -2214,7 +2214,7 @@ namespace GALSAVEX
             LookAndFeel.SkinName = "Metropolis";
             Name = "hr_emp_salary_calc_query";
             Text = "员工工资查询";
-            Load += new System.EventHandler(hr_emp_salary_calc_Load);
+            Load += new System.EventHandler(hr_emp_salary_calc_query_Load);
             ((System.ComponentModel.ISupportInitialize)(splitContainerControl1)).EndInit();
             splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(zhhhtabcontrol1)).EndInit();

@@ -37,7 +37,7 @@ namespace GALSAVEX
             string reportid = grid_m.gridview.GetFocusedRowCellValue("id").ToString();
             cellreport1.f_show_report("r_hr_emp_salary_query_self", reportid);
         }
-        private void hr_emp_salary_calc_Load(object sender, EventArgs e)
+        private void hr_emp_salary_calc_query_Load(object sender, EventArgs e)
         {
             grid_m.retrieve();
             // The detail grid is retrieved here only when the master grid has no rows.
@@ -45,8 +45,8 @@ namespace GALSAVEX
             //动态决定自定义列
             DataTable dttmp = new DataTable();
             dttmp = dbclient.getdt("hr_salary_item_calc", "");
-            string spayname = "";
-            string scol = "";
+            string col_name = "";
+            string col_caption = "";
             // The sort has to be applied before ToTable. Only then does loop index i follow
             // sortno, and i drives the visible position.
             dttmp.DefaultView.Sort = "sortno asc"; //排序
@@ -57,18 +57,18 @@ namespace GALSAVEX
             {
                 // Item codes are lowercased to match the grid's field names such as "a01". An item
                 // with no matching column is skipped by the null check below.
-                spayname = dttmp1.Rows[i]["itemcode"].ToString().ToLower();
-                scol = dttmp1.Rows[i]["itemname"].ToString();
-                DevExpress.XtraGrid.Columns.GridColumn acol = grid_d.gridview.Columns.ColumnByFieldName(spayname);
+                col_name = dttmp1.Rows[i]["itemcode"].ToString().ToLower();
+                col_caption = dttmp1.Rows[i]["itemname"].ToString();
+                DevExpress.XtraGrid.Columns.GridColumn acol = grid_d.gridview.Columns.ColumnByFieldName(col_name);
                 if (i < gridcount) fieldname = grid_d.gridview.Columns[i].FieldName;
                 if (acol != null)
                 {
-                    grid_d.gridview.Columns[spayname].Caption = scol;
+                    grid_d.gridview.Columns[col_name].Caption = col_caption;
                     // Configured items go at visible positions 10 and up, after the fixed columns
                     // the designer places at 0 to 9. They follow sortno order, so the third item
                     // gets index 12.
-                    grid_d.gridview.Columns[spayname].VisibleIndex = 10 + i;
-                    grid_d.gridview.Columns[spayname].Visible = true;
+                    grid_d.gridview.Columns[col_name].VisibleIndex = 10 + i;
+                    grid_d.gridview.Columns[col_name].Visible = true;
 
                 }
 
