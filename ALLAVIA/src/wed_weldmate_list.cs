@@ -69,7 +69,7 @@ namespace ALLAVIA
             f.ShowDialog();
 		}
 
-		private void wed_wps_list_Load(object sender, System.EventArgs e)
+		private void wed_weldmate_list_Load(object sender, System.EventArgs e)
 		{
             this.grid_m.retrieve();
             // The lookup source is set after retrieve; until then state cells have no name to
@@ -625,7 +625,7 @@ namespace ALLAVIA
             this.Name = "wed_weldmate_list";
             this.Text = "焊材评定清单";
             this.wincct = curContext1;
-            this.Load += new System.EventHandler(this.wed_wps_list_Load);
+            this.Load += new System.EventHandler(this.wed_weldmate_list_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

@@ -139,7 +139,7 @@ namespace LORVOLOR
             dbclient.executesql("pm_task_get_budgetmate", this.mainid);
         }
 
-        private void pm_wbs_select_Load(object sender, EventArgs e)
+        private void pm_budget_cont_select_Load(object sender, EventArgs e)
         {
             this.framegrid1.retrieve(globalvar.cct.projcode);
             // This takes an empty copy of the loaded schema and runs after retrieve, so U_DT is
@@ -618,7 +618,7 @@ namespace LORVOLOR
             this.Name = "pm_budget_cont_select";
             this.Text = "预算工程量选择";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.pm_wbs_select_Load);
+            this.Load += new System.EventHandler(this.pm_budget_cont_select_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

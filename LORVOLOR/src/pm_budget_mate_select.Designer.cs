@@ -471,7 +471,7 @@ namespace LORVOLOR
             this.Name = "pm_budget_mate_select";
             this.Text = "预算材料量选择";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.pm_wbs_select_Load);
+            this.Load += new System.EventHandler(this.pm_budget_mate_select_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

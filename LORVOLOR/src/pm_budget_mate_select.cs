@@ -75,7 +75,7 @@ namespace LORVOLOR
             grid_m.retrieve(globalvar.cct.projcode);
         }
 
-        private void pm_wbs_select_Load(object sender, EventArgs e)
+        private void pm_budget_mate_select_Load(object sender, EventArgs e)
         {
             grid_m.retrieve(globalvar.cct.projcode);
         }

@@ -466,7 +466,7 @@ namespace LORVOLOR
             this.Name = "pm_contract_cont_select";
             this.Text = "合同工程量选择";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.pm_wbs_select_Load);
+            this.Load += new System.EventHandler(this.pm_contract_cont_select_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

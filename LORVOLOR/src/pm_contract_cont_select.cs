@@ -70,7 +70,7 @@ namespace LORVOLOR
             framegrid1.retrieve(globalvar.cct.projcode);
         }
 
-        private void pm_wbs_select_Load(object sender, EventArgs e)
+        private void pm_contract_cont_select_Load(object sender, EventArgs e)
         {
             framegrid1.retrieve(globalvar.cct.projcode);
             dt_data = this.framegrid1.U_DT.Clone();

@@ -52,7 +52,7 @@ namespace LORVOLOR
 		{
 			InitializeComponent();
 		}
-		private void pm_risk_main_edit_Load(object sender, System.EventArgs e)
+		private void pm_cr_edit_Load(object sender, System.EventArgs e)
 		{
 		   // Binds every editor inside baselayout1 to the row in gd; the editors carry their
 		   // column name in Tag. ib_caneditdata is passed through so read-only access reaches the
@@ -70,8 +70,8 @@ namespace LORVOLOR
                 // number.
                 if (string.IsNullOrEmpty(devTextEdit2.Text))
                 {
-                    string as_state=gd.f_getcode("保存前");
-                    devTextEdit2.Text = as_state;
+                    string ls_code=gd.f_getcode("保存前");
+                    devTextEdit2.Text = ls_code;
                 }
                 baselayout1.saverowdata();
 		    }
@@ -650,7 +650,7 @@ namespace LORVOLOR
             this.Name = "pm_fcr_edit";
             this.Text = "FCR编辑";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.pm_risk_main_edit_Load);
+            this.Load += new System.EventHandler(this.pm_cr_edit_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

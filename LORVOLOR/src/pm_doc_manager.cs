@@ -76,7 +76,7 @@ namespace LORVOLOR
         /// The tree is retrieved before ExpandAll because there are no nodes to expand until it
         /// loads.
         /// </summary>
-        private void pm_wbs_set_Load(object sender, EventArgs e)
+        private void pm_doc_manager_Load(object sender, EventArgs e)
         {
             // Retrieve reads dm_filetype and builds the hierarchy from the id and parentid columns
             // set on the tree.
@@ -846,7 +846,7 @@ namespace LORVOLOR
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "pm_doc_manager";
             this.Text = "资料管理";
-            this.Load += new System.EventHandler(this.pm_wbs_set_Load);
+            this.Load += new System.EventHandler(this.pm_doc_manager_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

@@ -74,7 +74,7 @@ namespace LORVOLOR
         /// Runs on Load although its name comes from another form; the handler is wired in
         /// InitializeComponent.
         /// </summary>
-        private void pm_risk_main_edit_Load(object sender, System.EventArgs e)
+        private void pm_fcr_edit_Load(object sender, System.EventArgs e)
         {
             // Binds each editor to the field named in its Tag, so changing a Tag changes which
             // column the editor reads and writes.
@@ -686,7 +686,7 @@ namespace LORVOLOR
             this.Name = "pm_fcr_edit";
             this.Text = "FCR编辑";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.pm_risk_main_edit_Load);
+            this.Load += new System.EventHandler(this.pm_fcr_edit_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

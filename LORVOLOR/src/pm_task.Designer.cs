@@ -2238,7 +2238,7 @@ namespace LORVOLOR
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "pm_task";
             this.Text = "作业计划";
-            this.Load += new System.EventHandler(this.pm_wbs_set_Load);
+            this.Load += new System.EventHandler(this.pm_task_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

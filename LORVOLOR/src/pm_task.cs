@@ -15,7 +15,7 @@ namespace LORVOLOR
         {
             InitializeComponent();
         }
-        private void pm_wbs_set_Load(object sender, EventArgs e)
+        private void pm_task_Load(object sender, EventArgs e)
         {
             // The tree is loaded for the current project code.
             this.frametreelist1.retrieve(globalvar.cct.projcode);

@@ -1516,7 +1516,7 @@ namespace LORVOLOR
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "pm_task_over";
             this.Text = "作业完工报量";
-            this.Load += new System.EventHandler(this.pm_risk_list_Load);
+            this.Load += new System.EventHandler(this.pm_task_over_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

@@ -24,7 +24,7 @@ namespace LORVOLOR
             return System.Convert.ToDecimal(value);
         }
 
-        private void pm_risk_list_Load(object sender, EventArgs e)
+        private void pm_task_over_Load(object sender, EventArgs e)
         {
             grid_m.retrieve();
 
@@ -63,18 +63,18 @@ namespace LORVOLOR
             int findrow;
             decimal target_qty;
             Decimal unit_price;
-            object o2 = null;
+            object finish_qty = null;
             // Any row whose finish_qty is DBNull gets the budget quantity, and its finish_cost is
             // recomputed from it; rows that already hold a finish_qty keep both values. Example:
             // target_qty 12.5 at unit_price 3.333 gives finish_cost 41.66 (41.6625 rounded to 2
             // places).
             for (findrow = 0; findrow < grid_d_prj.gridview.RowCount; findrow++)
             {
-                o2 = grid_d_prj.gridview.GetRowCellValue(findrow, "finish_qty");
+                finish_qty = grid_d_prj.gridview.GetRowCellValue(findrow, "finish_qty");
                 // An empty target_qty or unit_price counts as zero.
                 target_qty = ToDecimalOrZero(grid_d_prj.gridview.GetRowCellValue(findrow, "target_qty"));
                 unit_price = ToDecimalOrZero(grid_d_prj.gridview.GetRowCellValue(findrow, "unit_price"));
-                if (System.Convert.IsDBNull(o2))
+                if (System.Convert.IsDBNull(finish_qty))
                 {
                     grid_d_prj.gridview.SetRowCellValue(findrow, "finish_qty", target_qty);
                     grid_d_prj.gridview.SetRowCellValue(findrow, "finish_cost", Math.Round(target_qty * unit_price, 2, MidpointRounding.AwayFromZero));

@@ -127,7 +127,7 @@ namespace LORVOLOR
 			return System.Convert.ToDecimal(value);
 		}
 
-		private void pm_risk_list_Load(object sender, System.EventArgs e)
+		private void pm_task_over_query_Load(object sender, System.EventArgs e)
 		{
 			// Loading the master grid also drives the two detail grids, which are tied to it
 			// through mainid.
@@ -1743,7 +1743,7 @@ namespace LORVOLOR
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "pm_task_over_query";
             this.Text = "已完工作业查询";
-            this.Load += new System.EventHandler(this.pm_risk_list_Load);
+            this.Load += new System.EventHandler(this.pm_task_over_query_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

@@ -482,7 +482,7 @@ namespace LORVOLOR
             this.Name = "pm_task_select";
             this.Text = "作业选择";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.mm_base_supplier_select_Load);
+            this.Load += new System.EventHandler(this.pm_task_select_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

@@ -21,7 +21,7 @@ namespace LORVOLOR
             InitializeComponent();
         }
 
-        private void mm_base_supplier_select_Load(object sender, EventArgs e)
+        private void pm_task_select_Load(object sender, EventArgs e)
         {
 
             // The argument is "taskid@projcode"; the grid's query lists every task of this project

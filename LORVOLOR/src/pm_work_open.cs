@@ -69,7 +69,7 @@ namespace LORVOLOR
             set.ShowDialog();
         }
 
-        private void pm_cr_Load(object sender, EventArgs e)
+        private void pm_work_open_Load(object sender, EventArgs e)
         {
             grid_m.retrieve();
             // The state lookup maps stored codes to names; its display and value fields must stay
@@ -737,7 +737,7 @@ namespace LORVOLOR
             this.Name = "pm_work_open";
             this.Text = "开工管理";
             this.wincct = curContext1;
-            this.Load += new System.EventHandler(this.pm_cr_Load);
+            this.Load += new System.EventHandler(this.pm_work_open_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

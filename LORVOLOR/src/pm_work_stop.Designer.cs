@@ -620,7 +620,7 @@ namespace LORVOLOR
             this.Name = "pm_work_stop";
             this.Text = "停工管理";
             this.wincct = curContext1;
-            this.Load += new System.EventHandler(this.pm_cr_Load);
+            this.Load += new System.EventHandler(this.pm_work_stop_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

@@ -27,7 +27,7 @@ namespace LORVOLOR
             ec.ShowDialog();
         }
 
-        private void pm_cr_Load(object sender, EventArgs e)
+        private void pm_work_stop_Load(object sender, EventArgs e)
         {
             this.grid_m.retrieve();
             // Lets the restartstate column show each state's name while storing its code.
@@ -71,8 +71,8 @@ namespace LORVOLOR
              string id = this.grid_m.gridview.GetFocusedRowCellValue("id").ToString();
              string sheetno = this.grid_m.gridview.GetFocusedRowCellValue("restartsheetno").ToString();
              string runname = this.grid_m.gridview.GetFocusedRowCellValue("projname").ToString();
-             int i = RalteRen.flow.fw_flow_oper.startworkflow("pm_work_stop_restart", id, sheetno, runname, "pm_work_stop");                        
-             if (i > 0)
+             int flowid = RalteRen.flow.fw_flow_oper.startworkflow("pm_work_stop_restart", id, sheetno, runname, "pm_work_stop");                        
+             if (flowid > 0)
              {
                  // Only after the workflow starts (result > 0) is the row marked "30" and saved
                  // quietly. The reload then asks only for states '0' and '10', so the submitted

@@ -560,7 +560,7 @@ namespace SYMEZA
             this.Name = "hse_daycheck_edit";
             this.Text = "安全日常巡检记录";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.pm_risk_main_edit_Load);
+            this.Load += new System.EventHandler(this.hse_daycheck_edit_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

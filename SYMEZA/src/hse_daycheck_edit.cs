@@ -14,7 +14,7 @@ namespace SYMEZA
             InitializeComponent();
         }
 
-        private void pm_risk_main_edit_Load(object sender, EventArgs e)
+        private void hse_daycheck_edit_Load(object sender, EventArgs e)
         {
             // Each editor's Tag names the record column it binds to, so renaming a Tag without the
             // column breaks loading and saving.

@@ -69,7 +69,7 @@ namespace SYMEZA
 		/// <summary>
 		/// The load handler fetches rows with the grid's U_newsql query.
 		/// </summary>
-		private void hse_fire_def_Load(object sender, System.EventArgs e)
+		private void hse_daycheck_list_Load(object sender, System.EventArgs e)
 		{
             grid_m.retrieve();
 		}
@@ -563,7 +563,7 @@ namespace SYMEZA
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "hse_daycheck_list";
             this.Text = "安全日常巡检";
-            this.Load += new System.EventHandler(this.hse_fire_def_Load);
+            this.Load += new System.EventHandler(this.hse_daycheck_list_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

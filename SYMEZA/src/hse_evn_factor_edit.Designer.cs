@@ -655,7 +655,7 @@ namespace SYMEZA
             this.Name = "hse_evn_factor_edit";
             this.Text = "环境因素编辑";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.pm_risk_main_edit_Load);
+            this.Load += new System.EventHandler(this.hse_evn_factor_edit_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

@@ -11,7 +11,7 @@ namespace SYMEZA
             InitializeComponent();
         }
 
-        private void pm_risk_main_edit_Load(object sender, EventArgs e)
+        private void hse_evn_factor_edit_Load(object sender, EventArgs e)
         {
             // Fills each editor from the gd row by matching its Tag to a column; the flag sets
             // whether the editors can be changed.

@@ -15,7 +15,7 @@ namespace SYMEZA
         /// <summary>
         /// Load事件
         /// </summary>
-        private void pm_risk_main_edit_Load(object sender, EventArgs e)
+        private void hse_fire_def_edit_Load(object sender, EventArgs e)
         {
             // The edit flag is passed along with gd, so the fields are bound in step with whether
             // this record may be edited.

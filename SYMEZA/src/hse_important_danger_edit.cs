@@ -56,7 +56,7 @@ namespace SYMEZA
             InitializeComponent();
         }
 
-        private void pm_risk_main_edit_Load(object sender, EventArgs e)
+        private void hse_important_danger_edit_Load(object sender, EventArgs e)
         {
             // Binding passes the edit permission along, so the fields load with the row from gd
             // and follow ib_caneditdata.
@@ -681,7 +681,7 @@ namespace SYMEZA
             this.Name = "hse_important_danger_edit";
             this.Text = "危险源编辑";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.pm_risk_main_edit_Load);
+            this.Load += new System.EventHandler(this.hse_important_danger_edit_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

@@ -80,7 +80,7 @@ namespace SYMEZA
         }
 
         //form窗口加载
-        private void pm_risk_main_edit_Load(object sender, EventArgs e)
+        private void hse_safe_danger_edit_Load(object sender, EventArgs e)
         {
             //form窗口加载完毕后,把数据gd绑定到布局
             baselayout1.bindlayoutdata(gd, ib_caneditdata);
@@ -836,7 +836,7 @@ namespace SYMEZA
             this.Name = "hse_safe_danger_edit";
             this.Text = "安全隐患编辑";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.pm_risk_main_edit_Load);
+            this.Load += new System.EventHandler(this.hse_safe_danger_edit_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

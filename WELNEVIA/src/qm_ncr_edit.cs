@@ -11,7 +11,7 @@ namespace WELNEVIA
             InitializeComponent();
         }
 
-        private void pm_risk_main_edit_Load(object sender, EventArgs e)
+        private void qm_ncr_edit_Load(object sender, EventArgs e)
         {
             //绑定数据面板、配置数据库操作权限
             baselayout1.bindlayoutdata(gd, this.ib_caneditdata);

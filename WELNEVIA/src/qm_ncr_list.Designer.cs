@@ -678,7 +678,7 @@ namespace WELNEVIA
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "qm_ncr_list";
             this.Text = "NCR信息";
-            this.Load += new System.EventHandler(this.qm_itp_edit_Load);
+            this.Load += new System.EventHandler(this.qm_ncr_list_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

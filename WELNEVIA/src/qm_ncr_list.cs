@@ -28,7 +28,7 @@ namespace WELNEVIA
             ncr.ShowDialog();
         }
 
-        private void qm_itp_edit_Load(object sender, EventArgs e)
+        private void qm_ncr_list_Load(object sender, EventArgs e)
         {
             this.grid_m.retrieve();
             // The state column holds codes; this lookup shows each code by its "name" column.

@@ -56,7 +56,7 @@ namespace WELNEVIA
         /// <summary>
         /// 窗体加载事件
         /// </summary>
-        private void pm_risk_main_edit_Load(object sender, EventArgs e)
+        private void qm_observe_edit_Load(object sender, EventArgs e)
         {
             // Binding is passed the edit flag, so the same flag governs both what the fields allow
             // and whether save does anything.
@@ -76,8 +76,8 @@ namespace WELNEVIA
                 // already loaded for an existing record is kept.
                 if (string.IsNullOrEmpty(devTextEdit2.Text))
                 {
-                    string kksj = gd.f_getcode("保存前");
-                    devTextEdit2.Text = kksj;
+                    string ls_code = gd.f_getcode("保存前");
+                    devTextEdit2.Text = ls_code;
                 }
                 // The number is written into the box before saving so that the row save picks it
                 // up with the other fields.
@@ -644,7 +644,7 @@ namespace WELNEVIA
             this.Name = "qm_observe_edit";
             this.Text = "观察单编辑";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.pm_risk_main_edit_Load);
+            this.Load += new System.EventHandler(this.qm_observe_edit_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

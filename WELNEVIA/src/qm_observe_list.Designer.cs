@@ -619,7 +619,7 @@ namespace WELNEVIA
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "qm_observe_list";
             this.Text = "质量观察单";
-            this.Load += new System.EventHandler(this.qm_itp_edit_Load);
+            this.Load += new System.EventHandler(this.qm_observe_list_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             this.splitContainerControl1.PerformLayout();

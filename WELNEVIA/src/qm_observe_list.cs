@@ -26,7 +26,7 @@ namespace WELNEVIA
             qob.ShowDialog();
         }
 
-        private void qm_itp_edit_Load(object sender, EventArgs e)
+        private void qm_observe_list_Load(object sender, EventArgs e)
         {
             grid_m.retrieve();
             // Maps stored state codes to readable names in the state column.

@@ -503,7 +503,7 @@ namespace WELNEVIA
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "pm_file_query";
             this.Text = "文件查询";
-            this.Load += new System.EventHandler(this.pm_cr_Load);
+            this.Load += new System.EventHandler(this.pm_file_query_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

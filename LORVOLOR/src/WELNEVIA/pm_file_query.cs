@@ -33,7 +33,7 @@ namespace WELNEVIA
         /// <summary>
         /// Runs on form Load: fills the grid and the status lookup once when the screen opens.
         /// </summary>
-        private void pm_cr_Load(object sender, EventArgs e)
+        private void pm_file_query_Load(object sender, EventArgs e)
         {
 
             grid_m.retrieve();

@@ -49,7 +49,7 @@ namespace WELNEVIA
             this.grid_m.gridview.SetFocusedRowCellValue("state", "0");
         }
 
-        private void pm_cr_Load(object sender, EventArgs e)
+        private void pm_work_plan_Load(object sender, EventArgs e)
         {
             this.grid_m.retrieve();
             // The state lookup is bound after retrieve, and its "code" values are matched against
@@ -621,7 +621,7 @@ namespace WELNEVIA
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "pm_work_plan";
             this.Text = "施工方案管理";
-            this.Load += new System.EventHandler(this.pm_cr_Load);
+            this.Load += new System.EventHandler(this.pm_work_plan_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

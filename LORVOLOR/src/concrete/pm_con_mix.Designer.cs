@@ -502,7 +502,7 @@ namespace LORVOLOR.concrete
             this.Name = "pm_con_mix";
             this.Text = "砼配合比";
             this.wincct = curContext2;
-            this.Load += new System.EventHandler(this.hse_fire_def_Load);
+            this.Load += new System.EventHandler(this.pm_con_mix_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

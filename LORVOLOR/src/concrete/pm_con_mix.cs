@@ -39,7 +39,7 @@ namespace LORVOLOR.concrete
         /// <summary>
         /// This handler is wired to Load despite its name; it fills the grid when the form opens.
         /// </summary>
-        private void hse_fire_def_Load(object sender, EventArgs e) {
+        private void pm_con_mix_Load(object sender, EventArgs e) {
             grid_m.retrieve();
         }
 

@@ -874,7 +874,7 @@ namespace LORVOLOR.concrete
             this.Name = "pm_con_plan_edit";
             this.Text = "砼需求信息";
             this.wincct = curContext1;
-            this.Load += new System.EventHandler(this.pm_cr_Load);
+            this.Load += new System.EventHandler(this.pm_con_plan_edit_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

@@ -43,7 +43,7 @@ namespace LORVOLOR.concrete
             grid_m.f_update();
         }
 
-        private void pm_cr_Load(object sender, EventArgs e)
+        private void pm_con_plan_edit_Load(object sender, EventArgs e)
         {
             grid_m.retrieve();
             statedw.DataSource = dbclient.getstatetable();

@@ -49,7 +49,7 @@ namespace LORVOLOR.concrete
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void pm_risk_main_edit_Load(object sender, EventArgs e)
+        private void pm_con_plan_main_Load(object sender, EventArgs e)
         {
             //绑定主表数据集
             baselayout1.bindlayoutdata(gd, ib_caneditdata);
@@ -432,7 +432,7 @@ namespace LORVOLOR.concrete
             this.Text = "砼需求主信息";
             this.U_ibcheckauth = false;
             this.wincct = curContext3;
-            this.Load += new System.EventHandler(this.pm_risk_main_edit_Load);
+            this.Load += new System.EventHandler(this.pm_con_plan_main_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

@@ -86,7 +86,7 @@ namespace LORVOLOR.concrete
         /// The handler name does not match this form, but the Load event is wired to it in
         /// InitializeComponent, so renaming it means updating that wiring too.
         /// </summary>
-        private void hse_fire_def_Load(object sender, EventArgs e)
+        private void pm_con_workorder_Load(object sender, EventArgs e)
         {
             grid_m.retrieve();
         }
@@ -663,7 +663,7 @@ namespace LORVOLOR.concrete
             this.Name = "pm_con_workorder";
             this.Text = "浇筑令";
             this.wincct = curContext1;
-            this.Load += new System.EventHandler(this.hse_fire_def_Load);
+            this.Load += new System.EventHandler(this.pm_con_workorder_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

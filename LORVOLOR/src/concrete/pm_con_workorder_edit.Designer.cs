@@ -735,7 +735,7 @@ namespace LORVOLOR.concrete
             this.Text = "浇筑令编制";
             this.U_ibcheckauth = false;
             this.wincct = curContext2;
-            this.Load += new System.EventHandler(this.pm_risk_main_edit_Load);
+            this.Load += new System.EventHandler(this.pm_con_workorder_edit_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

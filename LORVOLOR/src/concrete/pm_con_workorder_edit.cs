@@ -10,7 +10,7 @@ namespace LORVOLOR.concrete
 			this.InitializeComponent();
 		}
 
-		private void pm_risk_main_edit_Load(object sender, EventArgs e)
+		private void pm_con_workorder_edit_Load(object sender, EventArgs e)
 		{
 			// The cement grade dropdown is filled before binding, so the bound value can match a
 			// list entry.
@@ -23,10 +23,10 @@ namespace LORVOLOR.concrete
 			// The generated order number overwrites the typed one only when f_getcode returns a
 			// non-empty code; otherwise the entered number is kept. It must be written before
 			// saverowdata so the saved row carries it.
-			string text = this.gd.f_getcode("保存前");
-			if (text != "")
+			string ls_code = this.gd.f_getcode("保存前");
+			if (ls_code != "")
 			{
-				this.devTextEdit2.Text = text;
+				this.devTextEdit2.Text = ls_code;
 			}
 			this.baselayout1.saverowdata();
 		}

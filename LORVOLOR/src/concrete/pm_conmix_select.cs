@@ -62,7 +62,7 @@ namespace LORVOLOR.concrete
             InitializeComponent();
         }
 
-        private void mm_base_supplier_select_Load(object sender, EventArgs e)
+        private void pm_conmix_select_Load(object sender, EventArgs e)
         {
             // Fills the grid from its configured query when the form opens, so the list is current
             // each time the dialog is shown.
@@ -74,9 +74,9 @@ namespace LORVOLOR.concrete
         {
             // Reads from the focused row only; with MultiSelect on, other selected rows are
             // ignored. The keys must match the columns' FieldName values.
-            if (((GridView)framegrid1.gridview).GetFocusedRowCellValue("sheetno") == null) return;
-            mixno = ((GridView)framegrid1.gridview).GetFocusedRowCellValue("sheetno").ToString();
-            congrade = ((GridView)framegrid1.gridview).GetFocusedRowCellValue("concretegrade").ToString();
+            if (framegrid1.gridview.GetFocusedRowCellValue("sheetno") == null) return;
+            mixno = framegrid1.gridview.GetFocusedRowCellValue("sheetno").ToString();
+            congrade = framegrid1.gridview.GetFocusedRowCellValue("concretegrade").ToString();
             // OK tells the caller that mixno and congrade are filled. If the form is closed any
             // other way, both stay empty strings.
             DialogResult = DialogResult.OK;
@@ -87,9 +87,9 @@ namespace LORVOLOR.concrete
         {
             // Same steps as the toolbar button. Keep the two handlers in step so both ways of
             // choosing return the same values.
-            if (((GridView)framegrid1.gridview).GetFocusedRowCellValue("sheetno") == null) return;
-            mixno = ((GridView)framegrid1.gridview).GetFocusedRowCellValue("sheetno").ToString();
-            congrade = ((GridView)framegrid1.gridview).GetFocusedRowCellValue("concretegrade").ToString();
+            if (framegrid1.gridview.GetFocusedRowCellValue("sheetno") == null) return;
+            mixno = framegrid1.gridview.GetFocusedRowCellValue("sheetno").ToString();
+            congrade = framegrid1.gridview.GetFocusedRowCellValue("concretegrade").ToString();
             DialogResult = DialogResult.OK;
             Close();
         }
@@ -524,7 +524,7 @@ namespace LORVOLOR.concrete
             this.Text = "配合比选择";
             this.U_ibcheckauth = false;
             this.wincct = curContext;
-            this.Load += new System.EventHandler(this.mm_base_supplier_select_Load);
+            this.Load += new System.EventHandler(this.pm_conmix_select_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);
