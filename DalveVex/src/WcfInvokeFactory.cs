@@ -17,7 +17,7 @@ namespace DalveVex
         /// <summary>
         /// 通过WCF URL 和绑定类型获得wcf构造工厂对象
         /// </summary>
-        public static T CreateServiceByUrl<T>(string url, string bing)
+        public static T CreateServiceByUrl<T>(string url, string bindingName)
         {
             // Any failure in this block, including the empty-url check, is rethrown as one generic
             // exception without the inner one, so the original cause is not passed on.
@@ -26,7 +26,7 @@ namespace DalveVex
                 // A null or empty url is rejected before an EndpointAddress is built from it.
                 if (string.IsNullOrEmpty(url)) throw new NotSupportedException("请求的wcf地址不存在或者为空!");
                 EndpointAddress ep = new EndpointAddress(url);
-                Binding binding = CreateBinding(bing);
+                Binding binding = CreateBinding(bindingName);
                 ChannelFactory<T> channelFactory = new ChannelFactory<T>(binding, ep);
                 return channelFactory.CreateChannel();
             }

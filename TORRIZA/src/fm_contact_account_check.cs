@@ -58,7 +58,7 @@ namespace TORRIZA
 			this.grid_m.gridview.SetFocusedRowCellValue("contactid", mm_supplier_select.supplier_id);
 			this.grid_m.gridview.SetFocusedRowCellValue("aboutcontact", mm_supplier_select.suppliername);
 		}
-		private void fm_inmoney_list_Load(object sender, System.EventArgs e)
+		private void fm_contact_account_check_Load(object sender, System.EventArgs e)
 		{
 			this.grid_m.retrieve();
 			// The state lookup stores "code" in the row and shows "name", so the state strings
@@ -84,10 +84,10 @@ namespace TORRIZA
 			{
 				return;
 			}
-			string value = this.grid_m.gridview.GetFocusedRowCellValue("state").ToString();
+			string state = this.grid_m.gridview.GetFocusedRowCellValue("state").ToString();
 			// Only draft states "0" and "10" may be deleted; any other state leaves the row
 			// untouched.
-			if (value != "0" && value != "10")
+			if (state != "0" && state != "10")
 			{
 				return;
 			}
@@ -103,9 +103,9 @@ namespace TORRIZA
 			{
 				return;
 			}
-			string value = this.grid_m.gridview.GetFocusedRowCellValue("state").ToString();
+			string state = this.grid_m.gridview.GetFocusedRowCellValue("state").ToString();
 			// Detail rows may be added only under an upper row that is still in draft.
-			if (value != "0" && value != "10")
+			if (state != "0" && state != "10")
 			{
 				return;
 			}
@@ -120,8 +120,8 @@ namespace TORRIZA
 			{
 				return;
 			}
-			string value = this.grid_m.gridview.GetFocusedRowCellValue("state").ToString();
-			if (value != "0" && value != "10")
+			string state = this.grid_m.gridview.GetFocusedRowCellValue("state").ToString();
+			if (state != "0" && state != "10")
 			{
 				return;
 			}
@@ -133,10 +133,10 @@ namespace TORRIZA
 			{
 				return;
 			}
-			string value = this.grid_m.gridview.GetFocusedRowCellValue("state").ToString();
+			string state = this.grid_m.gridview.GetFocusedRowCellValue("state").ToString();
 			// Saving details uses the same draft check, so details of a non-draft row are not
 			// written.
-			if (value != "0" && value != "10")
+			if (state != "0" && state != "10")
 			{
 				return;
 			}
@@ -151,12 +151,12 @@ namespace TORRIZA
 			{
 				return;
 			}
-			string value = this.grid_m.gridview.GetFocusedRowCellValue("id").ToString();
-			string value2 = this.grid_m.gridview.GetFocusedRowCellValue("comcode").ToString();
-			string value3 = this.grid_m.gridview.GetFocusedRowCellValue("projcode").ToString();
+			string id = this.grid_m.gridview.GetFocusedRowCellValue("id").ToString();
+			string comcode = this.grid_m.gridview.GetFocusedRowCellValue("comcode").ToString();
+			string projcode = this.grid_m.gridview.GetFocusedRowCellValue("projcode").ToString();
 			// The key order is id, projcode, comcode joined by "@", e.g. id 12, project P1,
 			// company C1 gives "12@P1@C1"; the detail query depends on this order.
-			this.grid_d.retrieve("v_fm_contact_checkaccount_detail", value + "@" + value3 + "@" + value2);
+			this.grid_d.retrieve("v_fm_contact_checkaccount_detail", id + "@" + projcode + "@" + comcode);
 		}
 		protected override void Dispose(bool disposing)
 		{
@@ -700,7 +700,7 @@ namespace TORRIZA
 			base.LookAndFeel.SkinName = "Metropolis";
 			base.Name = "fm_contact_account_check";
 			this.Text = "往来单位对账单";
-			base.Load += new System.EventHandler(this.fm_inmoney_list_Load);
+			base.Load += new System.EventHandler(this.fm_contact_account_check_Load);
 			((System.ComponentModel.ISupportInitialize)base.splitContainerControl1).EndInit();
 			base.splitContainerControl1.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)this.zhhhtabcontrol1).EndInit();

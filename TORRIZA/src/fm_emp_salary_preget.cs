@@ -15,8 +15,8 @@ namespace TORRIZA
 	public class fm_emp_salary_preget : F_SHEET_LIST
 	{
 		private IContainer components = null;
-		private string st1;
-		private string st2;
+		private string unconfirmed_arg;
+		private string paid_arg;
 		private frametoolbar frametoolbar1;
 		private frametabcontrol frametabcontrol1;
 		private DevExpress.XtraTab.XtraTabPage xtraTabPage2;
@@ -125,14 +125,14 @@ namespace TORRIZA
 			this.framegrid1.f_update();
 		}
 
-		private void hr_emp_salary_preget_Load(object sender, EventArgs e)
+		private void fm_emp_salary_preget_Load(object sender, EventArgs e)
 		{
-			// st1 and st2 must be set before any retrieve. The tab-change handler reads them to
-			// reload each grid.
-			this.st1 = "0";
-			this.st2 = "1";
+			// unconfirmed_arg and paid_arg must be set before any retrieve. The tab-change handler
+			// reads them to reload each grid.
+			this.unconfirmed_arg = "0";
+			this.paid_arg = "1";
 			// Only the first tab is loaded here. The second is loaded when it is first selected.
-			this.framegrid1.retrieve(this.st1);
+			this.framegrid1.retrieve(this.unconfirmed_arg);
 			// Each lookup editor gets its own table from a separate getstatetable call. Both map
 			// the code column to the name shown.
 			this.statedw.DataSource = dbclient.getstatetable();
@@ -157,9 +157,8 @@ namespace TORRIZA
 				// retrieve. "1" is the argument the paid tab uses.
 				this.framegrid2.gridview.SetFocusedRowCellValue("isover", "0");
 				this.framegrid2.f_update();
-				// Reloading with the paid tab's argument refreshes its rows after the save. It
-				// uses the literal "1", which is the same value as st2.
-				this.framegrid2.retrieve("1");
+				// Reloading with the paid tab's argument refreshes its rows after the save.
+				this.framegrid2.retrieve(this.paid_arg);
 			}
 		}
 
@@ -179,9 +178,9 @@ namespace TORRIZA
 			// or reversed on one tab shows up on the other, and any unsaved edits in the reloaded
 			// grid are replaced.
 			if (e.Page == this.xtraTabPage1)
-				this.framegrid1.retrieve(this.st1);
+				this.framegrid1.retrieve(this.unconfirmed_arg);
 			else
-				this.framegrid2.retrieve(this.st2);
+				this.framegrid2.retrieve(this.paid_arg);
 		}
 		protected override void Dispose(bool disposing)
 		{
@@ -1095,7 +1094,7 @@ namespace TORRIZA
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "fm_emp_salary_preget";
             this.Text = "员工预支工资记录";
-            this.Load += new System.EventHandler(this.hr_emp_salary_preget_Load);
+            this.Load += new System.EventHandler(this.fm_emp_salary_preget_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

@@ -61,7 +61,7 @@ namespace TelreTor
         }
  
 		//自动加载模块自定义数据，例如sql
-		private void auth_emp_select_Load(object sender, EventArgs e)
+		private void base_wf_log_list_Load(object sender, EventArgs e)
 		{
             // Load runs the designer's wf_flow_log query against this record; dataid must be set
             // before the form is shown, since an empty value leaves the '{0}' filter with nothing
@@ -509,7 +509,7 @@ namespace TelreTor
             this.Name = "base_wf_log_list";
             this.Text = "流程日志查看";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.auth_emp_select_Load);
+            this.Load += new System.EventHandler(this.base_wf_log_list_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

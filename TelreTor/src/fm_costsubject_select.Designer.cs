@@ -266,7 +266,7 @@ namespace TelreTor
             this.Name = "fm_costsubject_select";
             this.Text = "成本科目选择";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.fm_costsubject_Load);
+            this.Load += new System.EventHandler(this.fm_costsubject_select_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

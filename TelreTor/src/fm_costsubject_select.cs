@@ -22,7 +22,7 @@ namespace TelreTor
         {
             getcost();
         }
-        private void fm_costsubject_Load(object sender, EventArgs e)
+        private void fm_costsubject_select_Load(object sender, EventArgs e)
         {
             frametreelist2.retrieve();
             // Expanding after retrieve shows every level of the loaded tree at once.

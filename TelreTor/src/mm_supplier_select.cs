@@ -55,7 +55,7 @@ namespace TelreTor
       this.InitializeComponent();
     }
 
-    private void mm_base_supplier_select_Load(object sender, EventArgs e)
+    private void mm_supplier_select_Load(object sender, EventArgs e)
     {
       // Loads the rows through the grid's configured queries when the form first loads; selection
       // handlers assume this has populated the grid.
@@ -192,21 +192,21 @@ namespace TelreTor
       this.framegrid1.Name = "framegrid1";
       this.framegrid1.Size = new Size(920, 371);
       this.framegrid1.TabIndex = 0;
-      this.framegrid1.U_DS = (System.Data.DataSet) null;
-      this.framegrid1.U_DT = (System.Data.DataTable) null;
+      this.framegrid1.U_DS = null;
+      this.framegrid1.U_DT = null;
       this.framegrid1.U_fkcolumn = "";
       this.framegrid1.U_ibautosetreadonly = true;
       this.framegrid1.U_newsql = resources.GetString("framegrid1.U_newsql");
       this.framegrid1.U_oldsql = resources.GetString("framegrid1.U_oldsql");
-      this.framegrid1.U_pagecontrol = (framepagecontrol) null;
+      this.framegrid1.U_pagecontrol = null;
       this.framegrid1.U_pageordercolumn = "";
-      this.framegrid1.U_parentgrid = (framegrid) null;
+      this.framegrid1.U_parentgrid = null;
       this.framegrid1.U_pkcolumn = "";
       this.framegrid1.U_setpageshow = false;
       this.framegrid1.U_tablecode = "mm_supplier_select";
       this.framegrid1.U_tablename = "mm_contact_info";
-      this.framegrid1.U_text = (string) null;
-      this.framegrid1.U_toolbar = (frametoolbar) null;
+      this.framegrid1.U_text = null;
+      this.framegrid1.U_toolbar = null;
       this.framegrid1.U_updatesql = resources.GetString("framegrid1.U_updatesql");
       this.framegrid1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[1]
       {
@@ -434,15 +434,15 @@ namespace TelreTor
       this.colremark.FieldName = "remark";
       this.colremark.Name = "colremark";
       this.colremark.OptionsColumn.ReadOnly = true;
-      this.frametoolbar1.AddNewItem = (ToolStripItem) null;
+      this.frametoolbar1.AddNewItem = null;
       this.frametoolbar1.BackColor = Color.Transparent;
       this.frametoolbar1.Changetype = frametoolbar.ChangeType.uo;
-      this.frametoolbar1.CountItem = (ToolStripItem) null;
+      this.frametoolbar1.CountItem = null;
       this.frametoolbar1.Currstate = frametoolbar.CurrState.browse;
-      this.frametoolbar1.DeleteItem = (ToolStripItem) null;
+      this.frametoolbar1.DeleteItem = null;
       this.frametoolbar1.Font = new Font("宋体", 9f);
-      this.frametoolbar1.Freepage = (DevExpress.XtraTab.XtraTabPage) null;
-      this.frametoolbar1.Gridpage = (DevExpress.XtraTab.XtraTabPage) null;
+      this.frametoolbar1.Freepage = null;
+      this.frametoolbar1.Gridpage = null;
       this.frametoolbar1.GripStyle = ToolStripGripStyle.Hidden;
       this.frametoolbar1.IbGridAndFree = false;
       this.frametoolbar1.Items.AddRange(new ToolStripItem[1]
@@ -450,14 +450,14 @@ namespace TelreTor
         (ToolStripItem) this.toolStripButton1
       });
       this.frametoolbar1.Location = new Point(0, 0);
-      this.frametoolbar1.MoveFirstItem = (ToolStripItem) null;
-      this.frametoolbar1.MoveLastItem = (ToolStripItem) null;
-      this.frametoolbar1.MoveNextItem = (ToolStripItem) null;
-      this.frametoolbar1.MovePreviousItem = (ToolStripItem) null;
+      this.frametoolbar1.MoveFirstItem = null;
+      this.frametoolbar1.MoveLastItem = null;
+      this.frametoolbar1.MoveNextItem = null;
+      this.frametoolbar1.MovePreviousItem = null;
       this.frametoolbar1.Name = "frametoolbar1";
       this.frametoolbar1.Padding = new Padding(0);
-      this.frametoolbar1.ParentForm = (baseform) null;
-      this.frametoolbar1.PositionItem = (ToolStripItem) null;
+      this.frametoolbar1.ParentForm = null;
+      this.frametoolbar1.PositionItem = null;
       this.frametoolbar1.Size = new Size(920, 25);
       this.frametoolbar1.TabIndex = 0;
       this.frametoolbar1.Text = "frametoolbar1";
@@ -475,7 +475,7 @@ namespace TelreTor
       this.Name = "mm_supplier_select";
       this.Text = "供应商选择";
       this.U_ibcheckauth = false;
-      this.Load += new EventHandler(this.mm_base_supplier_select_Load);
+      this.Load += new EventHandler(this.mm_supplier_select_Load);
       this.framesplitcon1.Panel1.ResumeLayout(false);
       this.framesplitcon1.Panel1.PerformLayout();
       this.framesplitcon1.Panel2.ResumeLayout(false);
