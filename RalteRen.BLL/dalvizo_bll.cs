@@ -64,7 +64,7 @@ namespace RalteRen.BLL
                     start = new DateTime(accountdate.Year, accountdate.Month, 1);
                 if (start > periodend) continue;
 
-                decimal days = (decimal)((periodend - start).Days + 1);
+                decimal days = (periodend - start).Days + 1;
                 string rentunit = d["rentunit"].ToString();
                 decimal rentqty;
                 if (rentunit.Contains("月")) rentqty = Math.Round(days / 30m, 2, MidpointRounding.AwayFromZero);

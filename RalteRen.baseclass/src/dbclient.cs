@@ -760,7 +760,7 @@ namespace RalteRen.baseclass
         /// <returns></returns>
         public static DataSet localds(string OldSqltext)
         {
-            DataSet z = new DataSet();
+            DataSet ds = new DataSet();
             f_connect_db();
             string con = s_connect ;
             switch (dbmstype.ToLower())
@@ -774,13 +774,13 @@ namespace RalteRen.baseclass
                     cmd.Connection = conn;
                     cmd.CommandText = OldSqltext;
                     SqlDataAdapter da = new SqlDataAdapter(cmd);
-                    da.Fill(z);
+                    da.Fill(ds);
                     conn.Close();
                     break;
                 case "dm":
                     break;
             }
-            return z;
+            return ds;
         }
 
         /// <summary>
@@ -791,8 +791,8 @@ namespace RalteRen.baseclass
         {
             f_connect_db();
             string con = s_connect;
-            DataTable c = new DataTable();
-            c.TableName = "ss";
+            DataTable dt = new DataTable();
+            dt.TableName = "ss";
             switch (dbmstype.ToLower())
             {
                 case "sql":
@@ -804,13 +804,13 @@ namespace RalteRen.baseclass
                     cmd.Connection = conn;
                     cmd.CommandText = oldsqltext;
                     SqlDataAdapter da = new SqlDataAdapter(cmd);
-                    da.Fill(c);
+                    da.Fill(dt);
                     conn.Close();
                     break;
                 case "dm":
                     break;
             }
-            return c;
+            return dt;
         }
 
         #endregion

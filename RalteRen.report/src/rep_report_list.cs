@@ -75,13 +75,13 @@ namespace RalteRen.report
         private void toolStripButton5_Click(object sender, EventArgs e)
         {
             string s = "";
-            int[] i = this.framegrid1.gridview.GetSelectedRows();
-            for (int j = 0; j < i.Length; j++)
+            int[] sel = this.framegrid1.gridview.GetSelectedRows();
+            for (int j = 0; j < sel.Length; j++)
             {
                 // Builds a quoted id list for the export queries: each id is followed by ',' and
                 // "a'" closes the last quote, so ids X and Y give X','Y','a'. With no rows
                 // selected the list is just a'.
-                s += this.framegrid1.gridview.GetRowCellValue(i[j], "rep_id").ToString() + "','";
+                s += this.framegrid1.gridview.GetRowCellValue(sel[j], "rep_id").ToString() + "','";
             }
             s += "a'";
             string strpath = Application.StartupPath + "\\报表.ds";
