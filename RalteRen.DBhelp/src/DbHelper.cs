@@ -266,7 +266,7 @@ namespace RalteRen.DBhelp
                 result.cur_sql_errorcode = -1;
                 return result;
             }
-            string[] sqls = SplitSql(sql);
+            string[] sqls = data2sql.splitsql(sql);
 
             f_connect_db();
            
@@ -720,24 +720,6 @@ namespace RalteRen.DBhelp
                 }
             }
             return sb.ToString();
-        }
-        private static string[] SplitSql(string sql)
-        {
-            List<string> parts = new List<string>();
-            StringBuilder cur = new StringBuilder();
-            bool inquote = false;
-            foreach (char c in sql)
-            {
-                if (c == '\'') inquote = !inquote;
-                if (c == ';' && !inquote)
-                {
-                    parts.Add(cur.ToString());
-                    cur.Clear();
-                }
-                else cur.Append(c);
-            }
-            parts.Add(cur.ToString());
-            return parts.ToArray();
         }
         public static void writelog(string errsql, string errmsg)
         {

@@ -14,6 +14,31 @@ namespace RalteRen.DBhelp
         public static string tablename = null;
 
 
+        //json 字符串值中的 \ " 和控制字符转义
+        internal static string jsonescape(string s)
+        {
+            return s.Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\t", "\\t").Replace("\r", "\\r").Replace("\n", "\\n");
+        }
+
+        //按;拆分多条sql，引号内的;不拆
+        internal static string[] splitsql(string sql)
+        {
+            List<string> parts = new List<string>();
+            bool inquote = false;
+            int start = 0;
+            for (int k = 0; k < sql.Length; k++)
+            {
+                if (sql[k] == '\'') inquote = !inquote;
+                else if (sql[k] == ';' && !inquote)
+                {
+                    parts.Add(sql.Substring(start, k - start));
+                    start = k + 1;
+                }
+            }
+            parts.Add(sql.Substring(start));
+            return parts.ToArray();
+        }
+
         public static DataTable getnewtable(DataTable dt_1)
         {
             if (dt_1.Columns.Contains("rownumno"))

@@ -297,7 +297,7 @@ namespace RalteRen.DBhelp
                 cct.cur_sql_errorcode = -1;
                 return cct;
             }
-            string[] allsqlarry = splitsql(sql);
+            string[] allsqlarry = data2sql.splitsql(sql);
             f_connect_db();
             MySqlConnection conn = new MySqlConnection(s_connect);
             MySqlTransaction trans = null;
@@ -687,9 +687,9 @@ namespace RalteRen.DBhelp
                 for (int j = 0; j < dt.Columns.Count; j++)
                 {
                     jsonString.Append("\"");
-                    jsonString.Append(jsonescape(dt.Columns[j].ColumnName));
+                    jsonString.Append(data2sql.jsonescape(dt.Columns[j].ColumnName));
                     jsonString.Append("\":\"");
-                    jsonString.Append(jsonescape(dt.Rows[i][j].ToString()));
+                    jsonString.Append(data2sql.jsonescape(dt.Rows[i][j].ToString()));
                     jsonString.Append("\",");
                 }
                 if (dt.Columns.Count > 0)
@@ -705,30 +705,6 @@ namespace RalteRen.DBhelp
             return jsonString.ToString();
         }
 
-        //json 字符串值中的 \ " 和控制字符转义
-        private static string jsonescape(string s)
-        {
-            return s.Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\t", "\\t").Replace("\r", "\\r").Replace("\n", "\\n");
-        }
-
-        //按;拆分多条sql，引号内的;不拆
-        private static string[] splitsql(string sql)
-        {
-            List<string> parts = new List<string>();
-            bool inquote = false;
-            int start = 0;
-            for (int k = 0; k < sql.Length; k++)
-            {
-                if (sql[k] == '\'') inquote = !inquote;
-                else if (sql[k] == ';' && !inquote)
-                {
-                    parts.Add(sql.Substring(start, k - start));
-                    start = k + 1;
-                }
-            }
-            parts.Add(sql.Substring(start));
-            return parts.ToArray();
-        }
 
         /// <summary>
         /// 记录错误  
@@ -891,7 +867,7 @@ namespace RalteRen.DBhelp
         public static DataSet getds(string sql)
         {
             CurContext cct = new CurContext();
-            string[] allsqlarry = splitsql(sql);
+            string[] allsqlarry = data2sql.splitsql(sql);
             DataSet ds = new DataSet();
             f_connect_db();
             MySqlConnection conn = new MySqlConnection(s_connect);

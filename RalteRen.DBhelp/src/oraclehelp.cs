@@ -226,7 +226,7 @@ namespace RalteRen.DBhelp {
                 returncct.cur_sql_errorcode = -1;
                 return returncct;
             }
-            string[] sqlarray = splitsql(sql);
+            string[] sqlarray = data2sql.splitsql(sql);
             f_connect_db();
             var oraclecon = new orclient(s_connect);
             try
@@ -755,23 +755,6 @@ namespace RalteRen.DBhelp {
             return jsonBuilder.ToString().Replace("\t", "\\t").Replace("\r\n", "\\r\\n");
         }
 
-        private static string[] splitsql(string sql)
-        {
-            List<string> parts = new List<string>();
-            bool inquote = false;
-            int start = 0;
-            for (int k = 0; k < sql.Length; k++)
-            {
-                if (sql[k] == '\'') inquote = !inquote;
-                else if (sql[k] == ';' && !inquote)
-                {
-                    parts.Add(sql.Substring(start, k - start));
-                    start = k + 1;
-                }
-            }
-            parts.Add(sql.Substring(start));
-            return parts.ToArray();
-        }
 
        //记录日志 
         public static void errorlog(string errsql,string errmsg,CurContext cct)

@@ -76,7 +76,7 @@ namespace RalteRen.DBhelp
         public static System.Data.DataSet getds(string sql)
         {
             CurContext cct = new CurContext();
-            string[] ss= splitsql(sql);
+            string[] ss= data2sql.splitsql(sql);
             System.Data.DataSet ds = new DataSet();
             f_connect_db();
             SqlConnection cnt = new SqlConnection(s_connect);
@@ -313,7 +313,7 @@ namespace RalteRen.DBhelp
                 return cct;
             }
 
-            string[] sqlarr = splitsql(sql);
+            string[] sqlarr = data2sql.splitsql(sql);
             f_connect_db();
             SqlConnection cnt = new SqlConnection(s_connect);
             try
@@ -882,9 +882,9 @@ FROM ( select  row_number() OVER( ORDER BY " + ordercolum + @" ) AS 行号 , cou
                 for (int j = 0; j < dt.Columns.Count; j++)
                 {
                     jsonBuilder.Append("\"");
-                    jsonBuilder.Append(JsonEscape(dt.Columns[j].ColumnName));
+                    jsonBuilder.Append(data2sql.jsonescape(dt.Columns[j].ColumnName));
                     jsonBuilder.Append("\":\"");
-                    jsonBuilder.Append(JsonEscape(dt.Rows[i][j].ToString()));
+                    jsonBuilder.Append(data2sql.jsonescape(dt.Rows[i][j].ToString()));
                     jsonBuilder.Append("\",");
                 }
                 if (dt.Columns.Count > 0)
@@ -899,30 +899,6 @@ FROM ( select  row_number() OVER( ORDER BY " + ordercolum + @" ) AS 行号 , cou
             }
 
             return jsonBuilder.ToString();
-        }
-
-        private static string JsonEscape(string s)
-        {
-            return s.Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\t", "\\t").Replace("\r", "\\r").Replace("\n", "\\n");
-        }
-
-        //按;拆分多条sql，引号内的;不拆
-        private static string[] splitsql(string sql)
-        {
-            System.Collections.Generic.List<string> parts = new System.Collections.Generic.List<string>();
-            bool inquote = false;
-            int start = 0;
-            for (int k = 0; k < sql.Length; k++)
-            {
-                if (sql[k] == '\'') inquote = !inquote;
-                else if (sql[k] == ';' && !inquote)
-                {
-                    parts.Add(sql.Substring(start, k - start));
-                    start = k + 1;
-                }
-            }
-            parts.Add(sql.Substring(start));
-            return parts.ToArray();
         }
 
 
