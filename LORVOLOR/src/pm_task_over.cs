@@ -17,7 +17,7 @@ namespace LORVOLOR
             InitializeComponent();
         }
 
-        private static decimal ToDecimalOrZero(object value)
+        internal static decimal ToDecimalOrZero(object value)
         {
             if (value == null || System.Convert.IsDBNull(value) || (value is string && ((string)value).Length == 0))
                 return 0m;

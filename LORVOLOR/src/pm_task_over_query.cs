@@ -120,13 +120,6 @@ namespace LORVOLOR
 			InitializeComponent();
 		}
 
-		private static decimal ToDecimalOrZero(object value)
-		{
-			if (value == null || System.Convert.IsDBNull(value) || (value is string && ((string)value).Length == 0))
-				return 0m;
-			return System.Convert.ToDecimal(value);
-		}
-
 		private void pm_task_over_query_Load(object sender, System.EventArgs e)
 		{
 			// Loading the master grid also drives the two detail grids, which are tied to it
@@ -178,8 +171,8 @@ namespace LORVOLOR
             {
                 finish_qty = this.grid_d_prj.gridview.GetRowCellValue(i, "finish_qty");
                 // An empty target_qty or unit_price counts as zero.
-                target_qty = ToDecimalOrZero(this.grid_d_prj.gridview.GetRowCellValue(i, "target_qty"));
-                un_price = ToDecimalOrZero(this.grid_d_prj.gridview.GetRowCellValue(i, "unit_price"));
+                target_qty = pm_task_over.ToDecimalOrZero(this.grid_d_prj.gridview.GetRowCellValue(i, "target_qty"));
+                un_price = pm_task_over.ToDecimalOrZero(this.grid_d_prj.gridview.GetRowCellValue(i, "unit_price"));
                 // Only rows with a database-null finish_qty are filled in. A quantity the user
                 // already entered is kept, and its finish_cost is not recalculated from the price.
                 if (System.Convert.IsDBNull(finish_qty))
@@ -265,15 +258,15 @@ namespace LORVOLOR
 			{
 				// price is read from the focused row, which is assumed to be the row whose cell
 				// changed. An empty price or edited value counts as zero.
-				decimal price =ToDecimalOrZero(this.gridView5.GetFocusedRowCellValue("price"));
-				decimal qty=ToDecimalOrZero(e.Value);
+				decimal price =pm_task_over.ToDecimalOrZero(this.gridView5.GetFocusedRowCellValue("price"));
+				decimal qty=pm_task_over.ToDecimalOrZero(e.Value);
 				this.gridView5.SetFocusedRowCellValue("realamount", Math.Round(price*qty,2,MidpointRounding.AwayFromZero));
 
 			}
 			if (e.Column.FieldName == "planqty")
 			{
-				decimal price =ToDecimalOrZero(this.gridView5.GetFocusedRowCellValue("price"));
-				decimal qty=ToDecimalOrZero(e.Value);
+				decimal price =pm_task_over.ToDecimalOrZero(this.gridView5.GetFocusedRowCellValue("price"));
+				decimal qty=pm_task_over.ToDecimalOrZero(e.Value);
 				this.gridView5.SetFocusedRowCellValue("planamount", Math.Round(price*qty,2,MidpointRounding.AwayFromZero));
 
 			}
