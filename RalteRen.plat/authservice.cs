@@ -108,6 +108,19 @@ namespace RalteRen.plat
             return 1;
         }
 
+        /// <summary>
+        /// 只凭 token 检查（文件的上传、下载、删除只带 token）：有效返回1，无效返回-1
+        /// </summary>
+        public static int check_token(string token)
+        {
+            if (string.IsNullOrEmpty(token)) return -1;
+            Dictionary<string, object> paras = new Dictionary<string, object>();
+            paras["@token"] = token;
+            DataTable dt = dbface.get_datatable("select id from sys_user where token = @token and stopuse = 0", paras);
+            if (dt == null || dt.Rows.Count == 0) return -1;
+            return 1;
+        }
+
         //按用户编码查用户并比较密码；失败时在 cct 中写入错误并返回 null
         private static DataRow finduser(CurContext cct)
         {

@@ -20,8 +20,8 @@ namespace ALLAVIA
             // The dialog works on this grid directly, so its edits land in grid_m and are kept
             // only when Save calls f_update.
             wd.gd = this.grid_m;
-            wd.ShowDialog();
             wd.ib_insertrow = true;
+            wd.ShowDialog();
 
         }
 

@@ -224,9 +224,9 @@ namespace DALVIZO
             }
             string id = this.gridView1.GetFocusedRowCellValue("id").ToString();
             // The request goes back to state "10" and is saved before its workflow records are
-            // cleared by id.
+            // cleared by id; a failed save clears nothing.
             this.gridView1.SetFocusedRowCellValue("state", "10");
-            this.grid_m.f_update();
+            if (this.grid_m.f_update() < 0) return;
             RalteRen.baseclass.dbclient.executesql("wf_clear_flow_info", id);
         }
 

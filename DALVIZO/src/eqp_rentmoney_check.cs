@@ -84,13 +84,13 @@ namespace DALVIZO
 			//在InitializeComponent() 调用之后添加所有初始化代码
 		}
 		/// <summary>
-		/// Fills the focused fee record from the chosen rental sheet. Cancelling the dialog still
-		/// writes whatever the selector's properties hold.
+		/// Fills the focused fee record from the chosen rental sheet. Cancelling the dialog leaves
+		/// the record untouched.
 		/// </summary>
 		private void repositoryItemButtonEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) 
 		{
 			eqp_rentsheet_select sheet = new eqp_rentsheet_select();
-			sheet.ShowDialog();
+			if (sheet.ShowDialog() == System.Windows.Forms.DialogResult.Cancel) return;
 			grid_m.gridview.SetFocusedRowCellValue("refno", sheet.sheetno);
 			grid_m.gridview.SetFocusedRowCellValue("aboutcontact", sheet.contactid);
 			grid_m.gridview.SetFocusedRowCellValue("contactname", sheet.contactname);

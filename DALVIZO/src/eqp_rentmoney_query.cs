@@ -71,7 +71,7 @@ namespace DALVIZO
             // Setting state to "10" and saving first makes the header editable again, since the
             // edit and delete buttons accept only "0" and "10".
             this.grid_m.gridview.SetFocusedRowCellValue("state", "10");
-            this.grid_m.f_update();
+            if (this.grid_m.f_update() < 0) return;
             // The workflow is cleared only after the state change has been saved, and it uses the
             // id read before that save.
             dbclient.executesql("wf_clear_flow_info", s_id);

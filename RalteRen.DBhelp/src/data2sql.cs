@@ -41,6 +41,8 @@ namespace RalteRen.DBhelp
 
         public static DataTable getnewtable(DataTable dt_1)
         {
+            //没有变动时 GetChanges() 为 null：当作空表
+            if (dt_1 == null) return new DataTable();
             if (dt_1.Columns.Contains("rownumno"))
                 dt_1.Columns.Remove("rownumno");
 

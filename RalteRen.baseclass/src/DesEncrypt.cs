@@ -11,7 +11,7 @@ namespace RalteRen.baseclass
         {
             //加密算法选择DES
             SymmetricAlgorithm sa = new TripleDESCryptoServiceProvider();
-            ((TripleDESCryptoServiceProvider)sa).Mode = CipherMode.ECB;//修改加密模式
+            ((TripleDESCryptoServiceProvider)sa).Mode = CipherMode.CBC;//修改加密模式
             sa.Padding = System.Security.Cryptography.PaddingMode.PKCS7;//修改填充模式
             //随机生成加密密钥和初始化向量
             sa.GenerateKey();
@@ -33,7 +33,7 @@ namespace RalteRen.baseclass
         {
             //加密算法选择DES
             SymmetricAlgorithm sa = new TripleDESCryptoServiceProvider();
-            ((TripleDESCryptoServiceProvider)sa).Mode = CipherMode.ECB;//修改加密模式
+            ((TripleDESCryptoServiceProvider)sa).Mode = CipherMode.CBC;//修改加密模式
             sa.Padding = System.Security.Cryptography.PaddingMode.PKCS7;//修改填充模式
             //密钥和向量导入
             byte[] inputByteArray = System.Text.Encoding.UTF8.GetBytes(text);
@@ -53,7 +53,7 @@ namespace RalteRen.baseclass
             string key = "<base64-3des-key>";
             string iv = "<base64-3des-iv>";
             SymmetricAlgorithm sa = new TripleDESCryptoServiceProvider();
-            ((TripleDESCryptoServiceProvider)sa).Mode = CipherMode.ECB;//修改加密模式
+            ((TripleDESCryptoServiceProvider)sa).Mode = CipherMode.CBC;//修改加密模式
             sa.Padding = System.Security.Cryptography.PaddingMode.PKCS7;//修改填充模式
             //密钥和向量导入
             byte[] inputByteArray = System.Text.Encoding.UTF8.GetBytes(text);
@@ -74,7 +74,7 @@ namespace RalteRen.baseclass
             //密钥和向量导入
             sa.Key = Convert.FromBase64String(key);
             sa.IV = Convert.FromBase64String(iv);
-            ((TripleDESCryptoServiceProvider)sa).Mode = CipherMode.ECB;//修改加密模式
+            ((TripleDESCryptoServiceProvider)sa).Mode = CipherMode.CBC;//修改加密模式
             sa.Padding = System.Security.Cryptography.PaddingMode.PKCS7;//修改填充模式
             byte[] inputByteArray = Convert.FromBase64String(encryptText);
             using (MemoryStream ms = new MemoryStream())
@@ -96,7 +96,7 @@ namespace RalteRen.baseclass
             //密钥和向量导入
             sa.Key = Convert.FromBase64String(key);
             sa.IV = Convert.FromBase64String(iv);
-            ((TripleDESCryptoServiceProvider)sa).Mode = CipherMode.ECB;//修改加密模式
+            ((TripleDESCryptoServiceProvider)sa).Mode = CipherMode.CBC;//修改加密模式
             sa.Padding = System.Security.Cryptography.PaddingMode.PKCS7;//修改填充模式
             byte[] inputByteArray = Convert.FromBase64String(encryptText);
             using (MemoryStream ms = new MemoryStream())

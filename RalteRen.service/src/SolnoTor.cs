@@ -191,6 +191,7 @@ namespace RalteRen.service
         /// <returns></returns>
         public FileContext UplodaFile(byte[] filedata, string fileorgname, string fileid, string dircode, long offset, ref string fullpath, string token)
         {
+			if (RalteRen.plat.authservice.check_token(token) < 0) return new FileContext { errorcode = -1 };
 			return RalteRen.plat.FileUpload.uploadfile(filedata, fileorgname, fileid, dircode, offset, ref fullpath);
         }
 
@@ -203,6 +204,7 @@ namespace RalteRen.service
         /// <returns></returns>
         public FileContext DownloadFile(string filepath, long offset, int readlength, string token)
         {
+			if (RalteRen.plat.authservice.check_token(token) < 0) return new FileContext { errorcode = -1 };
 			return RalteRen.plat.FileUpload.downloadfile(filepath, offset, readlength);
         }
 
@@ -215,6 +217,7 @@ namespace RalteRen.service
         /// <returns></returns>
         public int deletefile(string filepath, string fileid, string token)
         {
+			if (RalteRen.plat.authservice.check_token(token) < 0) return -1;
 			return RalteRen.plat.FileUpload.deletefile(filepath, fileid);
         }
     }

@@ -53,8 +53,9 @@ namespace TORRIZA
 		{
 			TelreTor.mm_supplier_select mm_supplier_select = new TelreTor.mm_supplier_select();
 			mm_supplier_select.ShowDialog();
-			// Runs once the dialog closes, whatever the user chose, and writes the picked supplier
-			// into the focused upper row.
+			// Runs once the dialog closes; closing it without a choice leaves the row as it was,
+			// else the picked supplier goes into the focused upper row.
+			if (string.IsNullOrEmpty(mm_supplier_select.supplier_id)) return;
 			this.grid_m.gridview.SetFocusedRowCellValue("contactid", mm_supplier_select.supplier_id);
 			this.grid_m.gridview.SetFocusedRowCellValue("aboutcontact", mm_supplier_select.suppliername);
 		}

@@ -88,6 +88,8 @@ namespace TORRIZA
 		}
 		private void toolStripButton1_Click(object sender, EventArgs e)
 		{
+            // Return and confirm act on the unconfirmed tab's grid, so only while that tab is shown.
+            if (this.frametabcontrol1.SelectedTabPage != this.xtraTabPage1) return;
             // The return needs a non-empty return reason. Convert.ToString turns null and DBNull
             // into "", so a missing value is blocked the same as an empty one. A reason of only
             // spaces still passes.
@@ -113,6 +115,7 @@ namespace TORRIZA
 		}
 		private void toolStripButton4_Click(object sender, EventArgs e)
 		{
+			if (this.frametabcontrol1.SelectedTabPage != this.xtraTabPage1) return;
 			// These three cells are set on the focused row first and then saved together by
 			// f_update. If any of them moved after the update, that change would stay unsaved in
 			// the grid.

@@ -1410,6 +1410,7 @@ namespace TORRIZA
         {
             hr_dept_emplist fm = new hr_dept_emplist();
             fm.ShowDialog();
+            if (string.IsNullOrEmpty(fm.empname)) return;
             grid_m.gridview.SetFocusedRowCellValue("deptcode", fm.deptcode);
             grid_m.gridview.SetFocusedRowCellValue("deptname", fm.deptname);
             grid_m.gridview.SetFocusedRowCellValue("aboutmam", fm.empname);

@@ -124,9 +124,9 @@ namespace WELNEVIA
 
         private void toolStripButton7_Click(object sender, EventArgs e)
         {
-            // The focused plan's state is set to "0" first, so the save below writes that state
-            // together with any other pending changes.
-            this.grid_m.gridview.SetFocusedRowCellValue("state", "0");
+            // The focused plan's state is set to "50" (审核) first, so the save below writes that
+            // state together with any other pending changes.
+            this.grid_m.gridview.SetFocusedRowCellValue("state", "50");
             grid_m.f_update();
         }
 

@@ -327,7 +327,14 @@ namespace RalteRen.Tests
         [Fact]
         public void rent_fee_check()
         {
-            review("DALVIZO.eqp_rentmoney_check", "mm_equip_rentmoney", header("mm_equip_rentmoney", "30"), "30", "50", "check");
+            string id = header("mm_equip_rentmoney", "30", "refno", "ZL-T-01");
+            // the rental sheet picker closed without a choice leaves the record's sheet
+            Form f = open("DALVIZO.eqp_rentmoney_check");
+            Assert.True(focus(gm(f), id));
+            run(() => gm(f).gridview.PerformCellButtonClick(gm(f).gridview.FocusedRowHandle, gm(f).gridview.Columns["refno"]), dlg => { });
+            Assert.Equal("ZL-T-01", gm(f).gridview.GetFocusedRowCellValue("refno"));
+            f.Close();
+            review("DALVIZO.eqp_rentmoney_check", "mm_equip_rentmoney", id, "30", "50", "check");
         }
 
         [Fact]

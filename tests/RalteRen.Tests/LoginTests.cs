@@ -14,6 +14,7 @@ namespace RalteRen.Tests
             Assert.Equal(0, ok.cur_sql_errorcode);
             Assert.False(string.IsNullOrEmpty(ok.userid));
             Assert.True(globalvar.dt_allmenu.Rows.Count > 0);
+            globalvar.cct.token = ok.token;   // the new login's token replaces the session's, as login.cs takes it
 
             CurContext bad = authclient.checkuser(ServiceFixture.User, "wrong");
             Assert.True(bad.cur_sql_errorcode < 0);

@@ -25,6 +25,7 @@ namespace RalteRen.Tests
             Assert.Equal(0, ok.cur_sql_errorcode);
             Assert.Equal("D01", ok.deptcode);
             Assert.False(string.IsNullOrEmpty(ok.token));
+            globalvar.cct.token = ok.token;   // the new login replaces the session's token
             DataTable menu = ZipTools.DecompressionDataSet(ok.cur_databyte).Tables[0];
             Assert.Contains(menu.Select("classname='TELDEVIK.cm_budget.cm_bid_budget_edit'"), r => r["assemblyname"].ToString() == "TELDEVIK");
 
@@ -90,6 +91,8 @@ namespace RalteRen.Tests
             for (FileContext d; (d = proxy.DownloadFile(full, got.Length, 128 * 1024, globalvar.cct.token)).filedata.Length > 0;)
                 got.Write(d.filedata, 0, d.filedata.Length);
             Assert.Equal(data, got.ToArray());
+            Assert.Null(proxy.DownloadFile(full, 0, 128 * 1024, "").filedata);
+            Assert.Equal(-1, proxy.deletefile(full, fileid, ""));
 
             Assert.Equal(1, proxy.deletefile(full, fileid, globalvar.cct.token));
             Assert.Equal(0, proxy.getfileinfobyfilename(full).filelength);

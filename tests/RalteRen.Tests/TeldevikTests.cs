@@ -990,11 +990,22 @@ namespace RalteRen.Tests
             Assert.Equal(title, db("cm_costplan_m", "tilte", id));
             Assert.Equal("0", db("cm_costplan_m", "state", id));
 
+            // a file attached to the draft plan is still listed under the plan once it is checked
+            string local = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(local, "计划附件 " + id);
             Form f = open(cls);
             Assert.True(focus(grid(f), id));
             Assert.Equal(2, grid(f, "grid_d").gridview.RowCount);
+            Assert.Equal(1, field<U_FILE_UP>(f, "u_FILE_UP1").f_uploadfiles(new[] { local }));
             click(f, "toolStripButton8");
             close(f);
+            f = open(cls);
+            Assert.True(focus(grid(f), id));
+            U_FILE_UP up = field<U_FILE_UP>(f, "u_FILE_UP1");
+            Assert.Equal("cm_costplan_m", up.dt_files.Rows.Cast<System.Data.DataRow>().Single()["tablename"]);
+            Assert.Equal(1, up.f_deletefile(up.dt_files.Rows[0]));
+            close(f);
+            System.IO.File.Delete(local);
             Assert.Equal(3500m, Convert.ToDecimal(ServiceFixture.Scalar("select sum(bugetamount) from cm_costplan_d where mainid=@p0", id)));
             Assert.Equal("0102", Convert.ToString(ServiceFixture.Scalar("select costcode from cm_costplan_d where mainid=@p0 and wbscode='W01.01'", id)));
             Assert.Equal("50", db("cm_costplan_m", "state", id));

@@ -150,6 +150,12 @@ namespace RalteRen.Tests
                 focus(g2, "id", id);
                 click(f, "toolStripButton5");
                 Assert.Equal("0", db("hr_emp_salary_preget", "isover", id));
+                // 确认 on the paid tab leaves the unconfirmed tab's row alone
+                run(() => tab.SelectedTabPage = field<DevExpress.XtraTab.XtraTabPage>(f, "xtraTabPage1"), null);
+                focus(g1, "id", id);
+                run(() => tab.SelectedTabPage = field<DevExpress.XtraTab.XtraTabPage>(f, "xtraTabPage2"), null);
+                click(f, "toolStripButton4");
+                Assert.Equal("0", db("hr_emp_salary_preget", "isover", id));
                 run(() => tab.SelectedTabPage = field<DevExpress.XtraTab.XtraTabPage>(f, "xtraTabPage1"), null);
                 focus(g1, "id", id);
                 click(f, "toolStripButton1");
@@ -221,6 +227,8 @@ namespace RalteRen.Tests
                     focus(field<framegrid>(dlg, "framegrid1"), "id", "emp_admin");
                     field<ToolStripButton>(dlg, "toolStripButton2").PerformClick();
                 });
+                // the picker closed without a choice keeps them
+                run(() => m.gridview.PerformCellButtonClick(m.gridview.FocusedRowHandle, m.gridview.Columns["deptcode"]), dlg => { });
                 click(f, "toolStripButton3");
                 string id = ServiceFixture.Scalar("select id from fm_othermoney_m where sheetno = @p0", no)?.ToString();
                 Assert.Equal("0", db("fm_othermoney_m", "state", id));

@@ -110,6 +110,10 @@ namespace RalteRen.Tests
                 Form f = open("VELVELIA.OUTSTK.mm_outstk_in2out");
                 framegrid gm = grid(f), gd = grid(f, "grid_d");
                 Assert.True(focus(gm, mid));
+                // the supplier and department pickers closed without a choice keep the header's
+                picker(f, gm, "bt_supname", dlg => { });
+                picker(f, gm, "bt_dept", dlg => { });
+                Assert.Equal("D80", gm.gridview.GetFocusedRowCellValue("deptcode"));
                 run(() =>
                 {
                     gd.f_addrow();
@@ -808,6 +812,7 @@ namespace RalteRen.Tests
                 click(f, "toolStripButton5");
                 click(f, "toolStripButton9");
                 picker(f, grid(f, "grid_sup"), "bt_sup", dlg => pick(dlg, "framegrid1", "id", cid));
+                picker(f, grid(f, "grid_sup"), "bt_sup", dlg => { });
                 click(f, "toolStripButton11");
                 click(f, "toolStripButton4");
                 Assert.Single(messages);   // 询价单生成成功！ only, no 查询错误
@@ -937,6 +942,9 @@ namespace RalteRen.Tests
             {
                 Form f = open(cls);
                 Assert.True(focus(grid(f), mid));
+                // the department picker closed without a choice keeps the note's department
+                picker(f, grid(f), "bt_dept", dlg => { });
+                Assert.Equal("D78", grid(f).gridview.GetFocusedRowCellValue("deptcode"));
                 framegrid gs = grid(f, "grid_stk");
                 Assert.True(focus(gs, iid));
                 gs.gridview.SetFocusedRowCellValue("iqty", 4m);

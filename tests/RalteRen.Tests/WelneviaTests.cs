@@ -59,6 +59,18 @@ namespace RalteRen.Tests
             f.Close();
             Assert.Equal(0, count("qm_itp_d", did));
             Assert.Equal(0, count("qm_itp_m", id));
+
+            // 审核 moves a plan to 50, and an approved plan is no longer deleted
+            f = open(cls);
+            gm = field<framegrid>(f, "grid_m");
+            click(f, "toolStripButton1");
+            id = gm.gridview.GetFocusedDataRow()["id"].ToString();
+            click(f, "toolStripButton7");
+            click(f, "toolStripButton2");
+            click(f, "toolStripButton3");
+            f.Close();
+            Assert.Equal("50", db("qm_itp_m", "state", id));
+            ServiceFixture.Scalar("delete from qm_itp_m where id=@p0", id);
         }
 
         [Fact]

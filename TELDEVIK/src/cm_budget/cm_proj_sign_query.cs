@@ -130,10 +130,11 @@ namespace TELDEVIK.cm_budget
 			// prompts before doing nothing.
 			if (grid_m.gridview.RowCount < 1) return;
 			string id = grid_m.gridview.GetFocusedRowCellValue("id").ToString();
-			// The state is set to "10" and saved before the workflow records are cleared. If the
-			// clear call fails, the sheet stays reopened with its old flow data.
+			// The state is set to "10" and saved before the workflow records are cleared; a failed
+			// save clears nothing. If the clear call fails, the sheet stays reopened with its old
+			// flow data.
 			grid_m.gridview.SetFocusedRowCellValue("state", "10");
-			grid_m.f_update();
+			if (grid_m.f_update() < 0) return;
 			// This passes the sheet id to wf_clear_flow_info, which clears its approval flow
 			// information.
 			RalteRen.baseclass.dbclient.executesql("wf_clear_flow_info", id);

@@ -244,7 +244,7 @@ namespace TELDEVIK.cm_contract
                 return;
             string id = grid_m.gridview.GetFocusedRowCellValue("id").ToString();
             grid_m.gridview.SetFocusedRowCellValue("state", "10");
-            grid_m.f_update();
+            if (grid_m.f_update() < 0) return;
             // Clears every approval-flow record for this application, as the confirmation message
             // warns.
             dbclient.executesql("wf_clear_flow_info", id);

@@ -133,9 +133,9 @@ namespace TELDEVIK.cm_contract
             string id = this.grid_m.gridview.GetFocusedRowCellValue("id").ToString();
 
             // State 10 is written and saved before the flow records are cleared, so the order is
-            // editable again even if clearing fails.
+            // editable again even if clearing fails; a failed save clears nothing.
             this.grid_m.gridview.SetFocusedRowCellValue("state", "10");
-            this.grid_m.f_update();
+            if (this.grid_m.f_update() < 0) return;
 
             // Passes the header id to the wf_clear_flow_info call, which removes the approval flow
             // records for this order.

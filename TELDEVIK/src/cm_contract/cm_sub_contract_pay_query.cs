@@ -95,12 +95,12 @@ namespace TELDEVIK.cm_contract
 			                   MessageBoxButtons.YesNo)==DialogResult.No)return;
 			
 			// The state is written to the row and saved before the workflow is cleared, so if
-			// f_update throws, the flow info stays untouched; if the clear call fails, the row is
+			// the save fails, the flow info stays untouched; if the clear call fails, the row is
 			// already back in state "10" with its old flow records.
 			string ls_id = grid_m.gridview.GetFocusedRowCellValue("id").ToString();
 			grid_m.gridview.SetFocusedRowCellValue("state","10");
 			
-			grid_m.f_update();
+			if (grid_m.f_update() < 0) return;
 			dbclient.executesql("wf_clear_flow_info",ls_id);
 		}
 		

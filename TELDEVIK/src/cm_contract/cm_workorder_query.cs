@@ -140,7 +140,7 @@ namespace TELDEVIK.cm_contract
         /// <summary>
         /// Resets the focused order to state "10" and wipes its approval flow. The order matters:
         /// the state is saved through f_update first, and wf_clear_flow_info runs afterwards with
-        /// the same id, so a failure in the save happens before any flow information is cleared.
+        /// the same id, so a failed save leaves the flow information as it was.
         /// </summary>
         private void toolStripButton8_Click(object sender, EventArgs e)
         {
@@ -151,7 +151,7 @@ namespace TELDEVIK.cm_contract
             // targets the order that was focused when the user confirmed.
             string idval = grid_m.gridview.GetFocusedRowCellValue("id").ToString();
             grid_m.gridview.SetFocusedRowCellValue("state", "10");
-            grid_m.f_update();
+            if (grid_m.f_update() < 0) return;
             dbclient.executesql("wf_clear_flow_info", idval);
         }
 

@@ -122,9 +122,9 @@ namespace TELDEVIK.cm_cost
         {
             if (this.grid_m.gridview.RowCount < 1) return;
             string _state = this.grid_m.gridview.GetFocusedRowCellValue("state").ToString();
-            // Attachments reload only for headers in state "0" or "10"; for other states the file
-            // list is not refreshed.
-            if (_state != "0" && _state != "10") return;
+            // Attachments reload for every header; they can be uploaded or deleted only in state
+            // "0" or "10".
+            u_FILE_UP1.ib_canUporDel = _state == "0" || _state == "10";
             string ls_id= this.grid_m.gridview.GetFocusedRowCellValue("id").ToString();
             u_FILE_UP1.f_getfiles(ls_id);
         }

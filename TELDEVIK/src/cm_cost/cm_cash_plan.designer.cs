@@ -867,7 +867,7 @@ namespace TELDEVIK.cm_cost
             this.u_FILE_UP1.Name = "u_FILE_UP1";
             this.u_FILE_UP1.Size = new System.Drawing.Size(786, 235);
             this.u_FILE_UP1.TabIndex = 0;
-            this.u_FILE_UP1.u_tablename = "cm_workorder_m";
+            this.u_FILE_UP1.u_tablename = "cm_costplan_m";
             this.u_FILE_UP1.u_typecode = "cm";
             // 
             // cm_cash_plan

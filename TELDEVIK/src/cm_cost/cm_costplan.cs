@@ -151,11 +151,10 @@ namespace TELDEVIK.cm_cost
             //附件
             if (grid_m.gridview.RowCount < 1)
                 return;     //不存在数据
-            // Rows whose state is neither "0" nor "10" return here, so the attachment list is only
-            // reloaded for plans that are not yet approved.
+            // The attachment list is reloaded for every plan; only plans in state "0" or "10" take
+            // uploads and deletes.
             string state = grid_m.gridview.GetFocusedRowCellValue("state").ToString();
-            if (state != "0" && state != "10")////审核后不能编辑
-                return; 
+            u_FILE_UP1.ib_canUporDel = state == "0" || state == "10";////审核后不能编辑
             
 
             // The attachment list is keyed by the focused main row's id.

@@ -448,8 +448,8 @@ namespace VELVELIA.OUTSTK
         {
             TelreTor.hr_dept_emplist dept = new TelreTor.hr_dept_emplist();
             dept.ShowDialog();
-            // The values are written even if the dialog is closed without choosing, so whatever
-            // the dialog holds replaces the current cells.
+            // Closing the dialog without choosing leaves the current cells as they were.
+            if (string.IsNullOrEmpty(dept.empname)) return;
             gridView2.SetFocusedRowCellValue("deptcode", dept.deptcode);
             gridView2.SetFocusedRowCellValue("whoget", dept.empname);
             gridView2.SetFocusedRowCellValue("deptname", dept.deptname);

@@ -1613,9 +1613,9 @@ namespace VELVELIA.OUTSTK
 			if(rh<1)
 				return;
 			mm_supplier_select select = new mm_supplier_select();
-			select.ShowDialog();
+			// Supplier id and name are written back only when a supplier was chosen.
+			if (select.ShowDialog() != DialogResult.OK) return;
 			
-			// Supplier id and name are written back whatever way the dialog was closed.
 			this.grid_m.gridview.SetFocusedRowCellValue("supplierid", select.supplier_id);
 			this.grid_m.gridview.SetFocusedRowCellValue("suppliername", select.suppliername);
 		}
@@ -1663,6 +1663,7 @@ namespace VELVELIA.OUTSTK
 		{
 			hr_dept_emplist f=new hr_dept_emplist();
 			f.ShowDialog();
+			if (string.IsNullOrEmpty(f.empname)) return;
 
 			// The department lookup fills three fields at once: code, recipient name and
 			// department name.

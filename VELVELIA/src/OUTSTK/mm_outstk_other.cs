@@ -428,6 +428,7 @@ namespace VELVELIA.OUTSTK
             // from the same dialog, so the three fields stay consistent with each other.
             hr_dept_emplist hr_dept_emplist = new hr_dept_emplist();
             hr_dept_emplist.ShowDialog();
+            if (string.IsNullOrEmpty(hr_dept_emplist.empname)) return;
             gridView2.SetFocusedRowCellValue("deptcode", hr_dept_emplist.deptcode);
             gridView2.SetFocusedRowCellValue("whoget", hr_dept_emplist.empname);
             gridView2.SetFocusedRowCellValue("deptname", hr_dept_emplist.deptname);

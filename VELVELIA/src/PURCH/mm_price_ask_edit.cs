@@ -204,9 +204,9 @@ namespace VELVELIA.PURCH
         private void bt_sup_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
                 TelreTor.mm_supplier_select uf = new TelreTor.mm_supplier_select();
-                uf.ShowDialog();
-                // Writes the dialog's supplier name and id into the focused supplier row after the
-                // dialog closes.
+                // Writes the chosen supplier's name and id into the focused supplier row; closing
+                // the dialog without a choice leaves the row as it was.
+                if (uf.ShowDialog() != DialogResult.OK) return;
                 grid_sup.gridview.SetFocusedRowCellValue("contactname", uf.suppliername);
                 grid_sup.gridview.SetFocusedRowCellValue("contactid", uf.supplier_id);
         }    
