@@ -424,7 +424,13 @@ namespace RalteRen.Tests
                 Assert.Contains("|供应商：供应商56|", r);
                 Assert.Contains("|TM56|", r);
                 Assert.Contains("|4|4|5|", r);
+                framegrid gd = grid(f, "grid_d");
+                type(gd, "qtyacpt", 3m);
+                type(gd, "price", 6m);
+                click(f, "toolStripButton6");
                 close(f);
+                Assert.Equal(3m, Convert.ToDecimal(db("mm_instock", "qtyacpt", did)));
+                Assert.Equal(18m, Convert.ToDecimal(db("mm_instock", "allmoney", did)));
             }
             finally { droporder(om, id); }
         }

@@ -346,9 +346,10 @@ namespace VELVELIA.INSTK
                     decimal qtyarrived = (decimal)gridView2.GetRowCellValue(currhandle, "qtyarrived");
                     decimal price = (decimal)gridView2.GetRowCellValue(currhandle, "price");
                     gridView2.SetRowCellValue(currhandle, "allmoney", qtyarrived * price);
-                    // Editing the arrived quantity overwrites qtyacpt and factweight, so any
-                    // earlier accepted or received figures on this row are lost.
-                    gridView2.SetRowCellValue(currhandle, "qtyacpt", qtyarrived);
+                    // Editing the arrived quantity overwrites qtyacpt and factweight. A price edit
+                    // fills qtyacpt only while it is empty, so a typed accepted quantity is kept.
+                    if (e.Column.FieldName == "qtyarrived" || Convert.IsDBNull(gridView2.GetRowCellValue(currhandle, "qtyacpt")))
+                        gridView2.SetRowCellValue(currhandle, "qtyacpt", qtyarrived);
 
                     gridView2.SetRowCellValue(currhandle, "factrate", 1);
                     gridView2.SetRowCellValue(currhandle, "factweight", qtyarrived);

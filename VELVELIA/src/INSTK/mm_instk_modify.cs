@@ -527,7 +527,8 @@ namespace VELVELIA.INSTK
                     decimal price = (decimal)gridView2.GetRowCellValue(row, "price");
                     gridView2.SetRowCellValue(row, "allmoney", qtyarrived * price);
                     //字段联动
-                    gridView2.SetRowCellValue(row, "qtyacpt", qtyarrived);
+                    if (e.Column.FieldName == "qtyarrived" || Convert.IsDBNull(gridView2.GetRowCellValue(row, "qtyacpt")))
+                        gridView2.SetRowCellValue(row, "qtyacpt", qtyarrived);
                     gridView2.SetRowCellValue(row, "factrate", 1);
                     // The actual weight is filled in from the quantity, but stays editable. A
                     // later change to price or quantity will overwrite a hand-entered weight.

@@ -294,7 +294,8 @@ namespace VELVELIA.INSTK
                     decimal price = (decimal)gridView2.GetRowCellValue(rh, "price");
                     gridView2.SetRowCellValue(rh, "allmoney", nums * price);
                     //验收数量
-                    gridView2.SetRowCellValue(rh, "qtyacpt", nums);
+                    if (e.Column.FieldName == "qtyarrived" || Convert.IsDBNull(gridView2.GetRowCellValue(rh, "qtyacpt")))
+                        gridView2.SetRowCellValue(rh, "qtyacpt", nums);
                     gridView2.SetRowCellValue(rh, "factrate", 1);
                     gridView2.SetRowCellValue(rh, "factweight", nums);
                 }
